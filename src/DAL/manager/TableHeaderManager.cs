@@ -1,0 +1,186 @@
+using quaridex.asql;
+using quaridex.Booking;
+using quaridex.DAL.daos.impl;
+using quaridex.DAL.dtos.impl;
+using quaridex.enums;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace quaridex.DAL.manager
+{
+    public class TableHeaderManager
+    {
+        private static readonly TableHeaderManager _instance = new TableHeaderManager();
+        private static string OPENTABLE = "OPENTABLE";
+
+        private TableHeaderManager()
+        {
+        }
+
+        public static TableHeaderManager GetInstance()
+        {
+            return _instance;
+        }
+
+        /// <summary>
+        /// Tables with an in-house card or a debitor in a card group return null straight away;
+        /// every path here ends in null.
+        /// </summary>
+        public long? GetRoleForCoverCharge(TableHeaderDTO table)
+        {
+            if ("Y".Equals(table.IsInHouseCard) || (table.Debitor != null && table.Debitor.InhousecardgroupId != null)) return null;
+            InhouseCardGroupDTO group = null;
+            if ("Y".Equals(table.IsInHouseCard))
+            {
+                InhouseCardDTO toCheck = InhouseCardDAO.GetInstance().ReadById(long.Parse(table.CardId));
+                if (toCheck == null) return null;
+                group = toCheck.Group;
+            }
+            else
+            {
+                group = table.Debitor.Inhousecardgroup;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Unlike TableDataManager.HasCaptiveSupply, this uses the loaded Tabledatas and ignores
+        /// balances: one captive-supply entry is enough.
+        /// </summary>
+        public bool HasCaptiveSupply(TableHeaderDTO table)
+        {
+            foreach (TableDataDTO dto in table.Tabledatas)
+            {
+                if (dto.Financetype != null && FinanceTypeManager.GetInstance().IsCaptiveSupply(dto.Financetype)) return true;
+            }
+            return false;
+        }
+
+        public List<TableHeaderDTO>? GetOpenTables(AmadeusSessionDTO amaSession, string tablename)
+        {
+            // Without a waiter on the session there is no open-table lookup and null is returned.
+            int? waiter = amaSession.WaiterId;
+            if (waiter == null)
+                return null;
+            return TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(OPENTABLE, tablename, 0,
+              waiter.Value);
+        }
+
+        public List<TableHeaderDTO>? GetTableHeader(WaiterDTO? waiter, bool isprotectedstation)
+        {
+            int? teamId = waiter?.Waiterteam1Id;
+            int? waiterId = waiter?.Id;
+            // Only a waiter with no team gets a lookup; null waiter or a team member yields null.
+            if (waiterId != null && teamId == null)
+            {
+                return TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(OPENTABLE, null, 0, waiterId.Value);
+            }
+            return null;
+        }
+
+        public long TableGetBalance(AmadeusSessionDTO amaSession, TableHeaderDTO table)
+        {
+            long ret = 0;
+            if (table != null)
+            {
+                List<TableDataDTO> tabledatas = table.Tabledatas;
+                foreach (TableDataDTO dto in tabledatas)
+                {
+                    // Null balances count as 0.
+                    ret += dto.Balance == null ? 0 : dto.Balance.Value;
+                }
+            }
+            return ret;
+        }
+
+        /**
+        * returns null if no result.
+        */
+
+        public TableDataDTO? TableGetLastTableDataRefNotPrinted(TableHeaderDTO table)
+        {
+            // Reloads the header with its entries and sales articles when HasTa is false, so
+            // Tabledatas is populated before filtering.
+            if (!table.HasTa) table = TableHeaderDAO.GetInstance().ReadById(table.Id, "Tabledatas", "Tabledatas.Salesarticle",
+                  "Tabledatas.Salesarticle");
+            // Oldest unprinted root article entry of finance type 1.
+            List<TableDataDTO> current = table.Tabledatas.Where(t => "N".Equals(t.Printed) && t.FinancetypeId == 1 &&
+          !t.ReferenceId.HasValue && t.ArticleId != 0)
+          .OrderBy(t => t.Bookdatetime).ToList();
+            if (current == null || current.Count == 0) return null;
+            return current[0];
+        }
+
+        public List<TableDataDTO> GetUnprintedData(TableHeaderDTO table, int waiterId, int terminalId)
+        {
+            if (!table.HasTa) table = TableHeaderDAO.GetInstance().ReadById(table.Id, "Tabledatas", "Tabledatas.Salesarticle",
+                  "Tabledatas.Salesarticle");
+            // Entries of this waiter and terminal with event number 0, oldest first, expanded
+            // through their reference groups.
+            List<TableDataDTO> unprintededDatas = table.Tabledatas.Where(t => t.EventNumber == 0 && t.ArticleId != 0 && t.WaiterId==waiterId && t.TerminalId==terminalId && t.ArticleId != 0)
+             .OrderBy(t => t.Bookdatetime).ToList();
+
+            return GetTableDataRefList(unprintededDatas, false);
+        }
+
+        private List<TableDataDTO> GetTableDataRefList(List<TableDataDTO> datas, bool withcancel)
+        {
+            List<ITableDataRef>? temp = CompressionManagerImpl.GetInstance().GetTableDataRefList(datas, withcancel);
+            List<TableDataDTO> ret = new List<TableDataDTO>();
+            // temp is declared nullable but is iterated without a check.
+            foreach (ITableDataRef tableDataRef in temp)
+            {
+                ret.AddRange(tableDataRef.TableDataList);
+            }
+            return ret;
+        }
+
+
+        public TableHeaderDTO? CreateCreditNote(AmadeusSessionDTO amaSession, TableHeaderDTO table)
+        {
+            string? tableNumber = GetNextTablenumber(amaSession, table);
+            // The new header is opened on a table number not yet in use.
+            TableHeaderDTO dummy = BookingManagerImpl.GetInstance().OpenTable(tableNumber, amaSession, true);
+            if (dummy != null)
+            {
+                dummy.AccountingType = AccountingType.CREDITNOTE.ToString();
+                // Parent is set only when the source table has an archive parent.
+                dummy.ParentId = table.ArchiveparentId == null ? null : (long?)table.Id;
+                // Guest counts are negated for the credit note; nulls stay null.
+                dummy.NumberAdults = (table.NumberAdults == null ? null : table.NumberAdults * -1);
+                dummy.NumberKids = (table.NumberKids == null ? null : table.NumberKids * -1);
+                dummy.NumberInfants = (table.NumberInfants == null ? null : table.NumberInfants * -1);
+                dummy.DebitorId = table.DebitorId;
+                dummy.DebitorText = table.DebitorText;
+                dummy.Description = table.Description;
+                CompressionManagerImpl.GetInstance().GetCompressed(table.Tabledatas.ToList(), true);
+            }
+            return null;
+        }
+
+        private string GetNextTablenumber(AmadeusSessionDTO amaSession, TableHeaderDTO table)
+        {
+            string tableNumber = table.TableNumber;
+            string toCheck = null;
+            // The "." and "*" table numbers are looked up with a null type, all others under the
+            // EMPTY accounting type.
+            if (!tableNumber.Equals(".") && !tableNumber.Equals("*"))
+                toCheck = AccountingType.EMPTY.ToString();
+            TableHeaderDTO? existing = TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(toCheck,
+              tableNumber, 0, amaSession.WaiterId)?.FirstOrDefault();
+            if (existing == null) return tableNumber;
+            int i = 1;
+            // Appends ".1", ".2" and so on to the number found until no header matches. Each
+            // suffix is added to the last matched number, so "5" can go to "5.1" and then "5.1.2".
+            while (existing != null)
+            {
+                tableNumber = existing.TableNumber + "." + i;
+                existing = TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(toCheck,
+                tableNumber, 0, amaSession.WaiterId)?.FirstOrDefault();
+                i++;
+            }
+            return tableNumber;
+        }
+    }
+}

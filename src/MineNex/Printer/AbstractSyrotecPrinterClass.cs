@@ -1,0 +1,6 @@
+namespace MineNex.Printer
+{
+    public abstract class AbstractSyrotecPrinterClass
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace quaridex.asql {
+    public enum Severity {
+        /// <summary>
+        /// Ordered from least to most severe.
+        /// </summary>
+        INFO, WARN, FAIL
+    }
+}

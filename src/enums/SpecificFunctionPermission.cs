@@ -1,0 +1,9 @@
+namespace quaridex.enums
+{
+    public enum SpecificFunctionPermission {
+        /// <summary>
+        /// Permissions for specific functions that go beyond the normal role rights.
+        /// </summary>
+        VOUCHER, MASTERWAITER
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+using quaridex.interfaces.Synchro.SocketIO.Operation.Impl;
+
+namespace quaridex.interfaces.Synchro.SocketIO.Operation
+{
+    /// <summary>
+    /// Maps socket event names to handlers; the names must match what the server emits.
+    /// </summary>
+    public static class SyrotecSocketIOOperationFactory
+    {
+        private static readonly Dictionary<string, AbstractSyrotecSocketIOOperation> Map = new Dictionary<string, AbstractSyrotecSocketIOOperation>();
+
+        public static Dictionary<string, AbstractSyrotecSocketIOOperation> GetAllOperations()
+        {
+            // The map is built once and then reused; two threads filling it at the same time could
+            // both add keys and throw on duplicates.
+            if (Map.Count != 0)
+            {
+                return Map;
+            }
+
+            // Dictionary.Add throws on a repeated key, so each event name may appear only once.
+            Map.Add("SetValue", new SyrotecSocketIOSetValueOperation());
+            Map.Add("GetValues", new SyrotecSocketIOGetValuesOperation());
+            Map.Add("GetConfig", new SyrotecSocketIOGetConfigOperation());
+            Map.Add("SetConfig", new SyrotecSocketIOSetConfigOperation());
+            Map.Add("StartStammdatenSynchro", new SyrotecSocketIOStartStammOperation());
+            return Map;
+        }
+    }
+}

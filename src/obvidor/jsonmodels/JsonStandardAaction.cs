@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+
+namespace obvidor.jsonmodels
+{
+    public class JsonStandardAaction
+    {
+        /// <summary>
+        /// Standardaktion
+        /// </summary>
+        public string standard { get; set; }
+
+        public string std { get { return standard; } set { standard = value; } }
+    }
+}
