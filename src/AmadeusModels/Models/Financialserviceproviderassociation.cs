@@ -2,7 +2,7 @@ using System;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     public partial class Financialserviceproviderassociation
     {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     public partial class Meccodegroup
     {

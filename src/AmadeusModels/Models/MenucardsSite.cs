@@ -1,6 +1,6 @@
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     public partial class MenucardsSite
     {

@@ -2,7 +2,7 @@ using System;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// A PIN row belongs to exactly one person through the non-null PersonId and is scoped to an

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// A role is scoped to an organization and links to people only through the join rows in

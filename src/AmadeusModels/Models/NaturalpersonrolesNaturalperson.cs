@@ -1,6 +1,6 @@
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Join row between a role and a person. Each side carries its own organization id,

@@ -2,7 +2,7 @@ using System;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// One stored occurrence of a time rule for an organization; the long Id allows more rows than

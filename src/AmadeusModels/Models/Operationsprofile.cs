@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// An operating profile groups sites, terminals, tables and waiters, and may point to one stock
@@ -15,8 +15,8 @@ namespace quaridex.AmadeusModels.Models
         {
             // Amadeussession appears twice because it has two foreign keys to this profile;
             // AmadeussessionOes and AmadeussessionOperationsprofiles are separate relationships.
-            AmadeussessionOes = new HashSet<Amadeussession>();
-            AmadeussessionOperationsprofiles = new HashSet<Amadeussession>();
+            AmadeussessionOes = new HashSet<Syrotecsession>();
+            AmadeussessionOperationsprofiles = new HashSet<Syrotecsession>();
             Sites = new HashSet<Site>();
             Tabledataarchives = new HashSet<Tabledataarchive>();
             Tabledatas = new HashSet<Tabledata>();
@@ -46,8 +46,8 @@ namespace quaridex.AmadeusModels.Models
         /// one without the other leaves the profile inconsistent until saved.
         /// </summary>
         public virtual Stockarticlesupergroup Stockarticlesupergroup { get; set; }
-        public virtual ICollection<Amadeussession> AmadeussessionOes { get; set; }
-        public virtual ICollection<Amadeussession> AmadeussessionOperationsprofiles { get; set; }
+        public virtual ICollection<Syrotecsession> AmadeussessionOes { get; set; }
+        public virtual ICollection<Syrotecsession> AmadeussessionOperationsprofiles { get; set; }
         public virtual ICollection<Site> Sites { get; set; }
         public virtual ICollection<Tabledataarchive> Tabledataarchives { get; set; }
         public virtual ICollection<Tabledata> Tabledatas { get; set; }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Root of the data model: every other entity here carries an OrganizationId and is reached
@@ -20,7 +20,7 @@ namespace quaridex.AmadeusModels.Models
             // Sets use reference equality unless an entity overrides Equals, so adding the same
             // object twice is ignored but two objects with the same Id are both kept.
             Acfinstances = new HashSet<Acfinstance>();
-            Amadeussessions = new HashSet<Amadeussession>();
+            Amadeussessions = new HashSet<Syrotecsession>();
             Cancellationreasons = new HashSet<Cancellationreason>();
             Categories = new HashSet<Category>();
             // Association tables that link two organizations appear twice, once per foreign key
@@ -173,7 +173,7 @@ namespace quaridex.AmadeusModels.Models
         /// </summary>
         public virtual Organization InverseIdNavigation { get; set; }
         public virtual ICollection<Acfinstance> Acfinstances { get; set; }
-        public virtual ICollection<Amadeussession> Amadeussessions { get; set; }
+        public virtual ICollection<Syrotecsession> Amadeussessions { get; set; }
         public virtual ICollection<Cancellationreason> Cancellationreasons { get; set; }
         public virtual ICollection<Category> Categories { get; set; }
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// A numbered, named permission that belongs to exactly one group within one organization.

@@ -2,7 +2,7 @@ using System;
 
 #nullable disable
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Holds one serialized map per row as a single string, scoped to an organization.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// One archived order line belonging to an archived guest check; it mirrors the live line

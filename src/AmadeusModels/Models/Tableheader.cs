@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Open guest check header; its lines live in Tabledatas and it can point to a parent check and
@@ -13,7 +13,7 @@ namespace quaridex.AmadeusModels.Models
         {
             // Empty sets let new headers accept lines, sessions and slips before any load from the
             // database.
-            Amadeussessions = new HashSet<Amadeussession>();
+            Amadeussessions = new HashSet<Syrotecsession>();
             Elpayslips = new HashSet<Elpayslip>();
             InverseTableheaderNavigation = new HashSet<Tableheader>();
             Slipstates = new HashSet<Slipstate>();
@@ -99,7 +99,7 @@ namespace quaridex.AmadeusModels.Models
         public virtual Tableheaderarchive Tableheaderarchive { get; set; }
         public virtual Waiter Waiter { get; set; }
         public virtual Waiterteam Waiterteam { get; set; }
-        public virtual ICollection<Amadeussession> Amadeussessions { get; set; }
+        public virtual ICollection<Syrotecsession> Amadeussessions { get; set; }
         public virtual ICollection<Elpayslip> Elpayslips { get; set; }
         public virtual ICollection<Tableheader> InverseTableheaderNavigation { get; set; }
         public virtual ICollection<Slipstate> Slipstates { get; set; }

@@ -1,6 +1,6 @@
 using System;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Assigns tables to an operations profile through ProfileId; Tablenumbers is one free text

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Groups tags; each Tag points back here through TagcategoryId.

@@ -1,4 +1,4 @@
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Join row between a tag and a sales article price; each side is identified together with its

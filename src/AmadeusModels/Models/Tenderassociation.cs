@@ -1,6 +1,6 @@
 using System;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Links a priced article to a tender article, with a separate organization key for each side.

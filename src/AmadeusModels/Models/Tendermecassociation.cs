@@ -1,4 +1,4 @@
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Join row between a code and a sales article price, each paired with its own organization

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Entity for a terminal row. Besides its own columns it has a navigation for every
@@ -15,8 +15,8 @@ namespace quaridex.AmadeusModels.Models
         /// </summary>
         public Terminal()
         {
-            AmadeussessionTerminalNavigations = new HashSet<Amadeussession>();
-            AmadeussessionTerminals = new HashSet<Amadeussession>();
+            AmadeussessionTerminalNavigations = new HashSet<Syrotecsession>();
+            AmadeussessionTerminals = new HashSet<Syrotecsession>();
             DocumentTerminalNavigations = new HashSet<Document>();
             DocumentTerminals = new HashSet<Document>();
             InverseTerminal1 = new HashSet<Terminal>();
@@ -85,8 +85,8 @@ namespace quaridex.AmadeusModels.Models
         /// Paired collections of one type belong to different foreign keys, so a session or
         /// document shows up only in the collection matching the column that points here.
         /// </summary>
-        public virtual ICollection<Amadeussession> AmadeussessionTerminalNavigations { get; set; }
-        public virtual ICollection<Amadeussession> AmadeussessionTerminals { get; set; }
+        public virtual ICollection<Syrotecsession> AmadeussessionTerminalNavigations { get; set; }
+        public virtual ICollection<Syrotecsession> AmadeussessionTerminals { get; set; }
         public virtual ICollection<Document> DocumentTerminalNavigations { get; set; }
         public virtual ICollection<Document> DocumentTerminals { get; set; }
         public virtual ICollection<Terminal> InverseTerminal1 { get; set; }

@@ -1,6 +1,6 @@
 using System;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Pin and Tan are strings, so leading zeros are kept; both parent keys are required.

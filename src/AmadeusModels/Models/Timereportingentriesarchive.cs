@@ -1,6 +1,6 @@
 using System;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
    /// <summary>
    /// Same columns as Timereportingentry plus its own ArchiveId key, so one Id may appear in

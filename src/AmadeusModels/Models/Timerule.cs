@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Scheduled rule that ties a macro to a recurrence and a trigger; its actions and queued jobs

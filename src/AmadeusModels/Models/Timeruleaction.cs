@@ -1,6 +1,6 @@
 using System;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// One action of a time rule; Target, Number, Parameter and Value are free form and read by the

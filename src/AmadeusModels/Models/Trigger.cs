@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Trigger shared by time rules; TriggerTime is stored as text, not as a DateTime.

@@ -1,4 +1,4 @@
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Backup log entry for a signing device, tied to a Zcount and carrying the device signature

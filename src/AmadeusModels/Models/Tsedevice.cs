@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace quaridex.AmadeusModels.Models
+namespace quaridex.SyrotecModels.Models
 {
     /// <summary>
     /// Fiscal signing device; its backup logs and transactions reference it through TseDeviceId.

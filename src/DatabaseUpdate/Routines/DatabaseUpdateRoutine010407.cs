@@ -1,11 +1,11 @@
 using System;
 using System.Data.Common;
 using System.Transactions;
-using quaridex.AmadeusModels.Models;
-using quaridex.AmadeusMasterModels.Models;
+using quaridex.SyrotecModels.Models;
+using quaridex.SyrotecMasterModels.Models;
 using NLog;
-using Base = quaridex.AmadeusModels.Models;
-using Master = quaridex.AmadeusMasterModels.Models;
+using Base = quaridex.SyrotecModels.Models;
+using Master = quaridex.SyrotecMasterModels.Models;
 using Microsoft.EntityFrameworkCore;
 
 namespace quaridex.DatabaseUpdate.Routines
@@ -49,7 +49,7 @@ namespace quaridex.DatabaseUpdate.Routines
 		{
 			// The context is bound to the organization number. ColumnsExists builds the schema
 			// name from the same number, so the check and the ALTER hit the same database.
-			using (var context = new amadeus_xxx_context(orga.organization_number))
+			using (var context = new syrotec_xxx_context(orga.organization_number))
 			{
 				// 300 seconds, because ALTER TABLE on a large table can rebuild it and outlast the
 				// default command timeout.

@@ -1,12 +1,12 @@
 using System;
 using System.Data.Common;
 using System.Transactions;
-using quaridex.AmadeusDatastoreModels;
-using quaridex.AmadeusModels.Models;
-using quaridex.AmadeusMasterModels.Models;
+using quaridex.SyrotecDatastoreModels;
+using quaridex.SyrotecModels.Models;
+using quaridex.SyrotecMasterModels.Models;
 using NLog;
-using Base = quaridex.AmadeusModels.Models;
-using Master = quaridex.AmadeusMasterModels.Models;
+using Base = quaridex.SyrotecModels.Models;
+using Master = quaridex.SyrotecMasterModels.Models;
 using Microsoft.EntityFrameworkCore;
 
 namespace quaridex.DatabaseUpdate.Routines
@@ -91,7 +91,7 @@ namespace quaridex.DatabaseUpdate.Routines
 
 		private void AddColumnsAmadeusXXXDatabase()
 		{
-			using (var context = new amadeus_xxx_context(orga.organization_number))
+			using (var context = new syrotec_xxx_context(orga.organization_number))
 			{
 				//Tabellen/Spalten-Version: 229
 				//Pickup-Time wird den TableHeaders hinzugefügt
@@ -168,7 +168,7 @@ namespace quaridex.DatabaseUpdate.Routines
 
         private void SetNameCollation()
         {
-            using (var context = new amadeus_xxx_context(orga.organization_number))
+            using (var context = new syrotec_xxx_context(orga.organization_number))
             {
 			    if (!HasRightCollation("SalesArticles", "name", context))
 			    {

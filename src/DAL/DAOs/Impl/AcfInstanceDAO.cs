@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.DTOs.Impl;
 using Microsoft.EntityFrameworkCore;
 
 namespace quaridex.DAL.DAOs.Impl
 {
-    public sealed class AcfInstanceDAO : BaseDao<AcfInstanceDTO, Acfinstance, AcfInstanceMapper, amadeus_xxx_context>,
+    public sealed class AcfInstanceDAO : BaseDao<AcfInstanceDTO, Acfinstance, AcfInstanceMapper, syrotec_xxx_context>,
         IDao<AcfInstanceDTO>
     {
         /// <summary>

@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// class DAO for document archive running number
     /// </summary>
-    public class DocumentRunningNumbersArchiveDAO: BaseDao<DocumentRunningNumbersArchiveDTO, Documentrunningnumbersarchive, DocumentRunningNumbersArchiveMapper, amadeus_xxx_context>, IDao<DocumentRunningNumbersArchiveDTO>
+    public class DocumentRunningNumbersArchiveDAO: BaseDao<DocumentRunningNumbersArchiveDTO, Documentrunningnumbersarchive, DocumentRunningNumbersArchiveMapper, syrotec_xxx_context>, IDao<DocumentRunningNumbersArchiveDTO>
     {
         /// <summary>
         /// The one shared instance is created when the class is first used and is handed out by

@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// class DAO for email address
     /// </summary>
-    public class EmailAddressDAO : BaseDao<EmailAddressDTO, Emailaddress, EmailAddressMapper, amadeus_xxx_context>, IDao<EmailAddressDTO>
+    public class EmailAddressDAO : BaseDao<EmailAddressDTO, Emailaddress, EmailAddressMapper, syrotec_xxx_context>, IDao<EmailAddressDTO>
     {
         /// <summary>
         /// The one shared instance is created when the class is first used and is handed out by

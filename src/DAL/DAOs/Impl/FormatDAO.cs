@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
@@ -12,7 +12,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for Format rows. Callers share the single instance from GetInstance instead of
     /// constructing their own.
     /// </summary>
-    public class FormatDAO : BaseDao<FormatDTO, Format, FormatMapper, amadeus_xxx_context>, IDao<FormatDTO>
+    public class FormatDAO : BaseDao<FormatDTO, Format, FormatMapper, syrotec_xxx_context>, IDao<FormatDTO>
     {
         /// <summary>
         /// Created once when the type initialises, so every caller gets the same DAO.

@@ -1,5 +1,5 @@
-using quaridex.AmadeusDatastoreModels;
-using quaridex.AmadeusDatastoreModels.Models;
+using quaridex.SyrotecDatastoreModels;
+using quaridex.SyrotecDatastoreModels.Models;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using System.Collections.Generic;

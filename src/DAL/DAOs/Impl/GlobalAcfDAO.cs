@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
-using quaridex.AmadeusMasterModels.Models;
+using quaridex.SyrotecMasterModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.DTOs.Impl;
 using Microsoft.EntityFrameworkCore;

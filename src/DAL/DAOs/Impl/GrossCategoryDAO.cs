@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
@@ -12,7 +12,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for gross categories. Callers share the single instance from GetInstance instead
     /// of constructing their own.
     /// </summary>
-    public class GrossCategoryDAO : BaseDao<GrossCategoryDTO, Grosscategory, GrossCategoryMapper, amadeus_xxx_context>, IDao<GrossCategoryDTO>
+    public class GrossCategoryDAO : BaseDao<GrossCategoryDTO, Grosscategory, GrossCategoryMapper, syrotec_xxx_context>, IDao<GrossCategoryDTO>
     {
         /// <summary>
         /// Created once when the type initialises, so every caller gets the same DAO.

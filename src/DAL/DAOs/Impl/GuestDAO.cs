@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
@@ -12,7 +12,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for guests, which are tied to a peripheral equipment device. Callers share the
     /// single instance from GetInstance.
     /// </summary>
-    public class GuestDAO : BaseDao<GuestDTO, Guest, GuestMapper, amadeus_xxx_context>, IDao<GuestDTO>
+    public class GuestDAO : BaseDao<GuestDTO, Guest, GuestMapper, syrotec_xxx_context>, IDao<GuestDTO>
     {
         private static readonly GuestDAO _instance = new GuestDAO();
 

@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
@@ -12,7 +12,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for in-house cards. Callers share the single instance from GetInstance instead
     /// of constructing their own.
     /// </summary>
-    public class InhouseCardDAO : BaseDao<InhouseCardDTO, Inhousecard, InhouseCardMapper, amadeus_xxx_context>, IDao<InhouseCardDTO>
+    public class InhouseCardDAO : BaseDao<InhouseCardDTO, Inhousecard, InhouseCardMapper, syrotec_xxx_context>, IDao<InhouseCardDTO>
     {
         private static readonly InhouseCardDAO _instance = new InhouseCardDAO();
 

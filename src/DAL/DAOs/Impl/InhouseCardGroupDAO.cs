@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
@@ -12,7 +12,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for in-house card groups. Callers share the single instance from GetInstance
     /// instead of constructing their own.
     /// </summary>
-    public class InhouseCardGroupDAO : BaseDao<InhouseCardGroupDTO, Inhousecardgroup, InhouseCardGroupMapper, amadeus_xxx_context>, IDao<InhouseCardGroupDTO>
+    public class InhouseCardGroupDAO : BaseDao<InhouseCardGroupDTO, Inhousecardgroup, InhouseCardGroupMapper, syrotec_xxx_context>, IDao<InhouseCardGroupDTO>
     {
         private static readonly InhouseCardGroupDAO _instance = new InhouseCardGroupDAO();
 

@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
@@ -12,7 +12,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for in-house card roles. Callers share the single instance from GetInstance
     /// instead of constructing their own.
     /// </summary>
-    public class InhouseCardRoleDAO : BaseDao<InhouseCardRoleDTO, Inhousecardrole, InhouseCardRoleMapper, amadeus_xxx_context>, IDao<InhouseCardRoleDTO>
+    public class InhouseCardRoleDAO : BaseDao<InhouseCardRoleDTO, Inhousecardrole, InhouseCardRoleMapper, syrotec_xxx_context>, IDao<InhouseCardRoleDTO>
     {
         private static readonly InhouseCardRoleDAO _instance = new InhouseCardRoleDAO();
 

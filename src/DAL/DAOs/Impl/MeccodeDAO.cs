@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Microsoft.EntityFrameworkCore;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -11,7 +11,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for item codes. A single shared instance is exposed through GetInstance.
     /// </summary>
-    public class MeccodeDAO : BaseDao<MeccodeDTO, Meccode, MeccodeMapper, amadeus_xxx_context>, IDao<MeccodeDTO>
+    public class MeccodeDAO : BaseDao<MeccodeDTO, Meccode, MeccodeMapper, syrotec_xxx_context>, IDao<MeccodeDTO>
     {
         private static readonly MeccodeDAO _instance = new MeccodeDAO();
 

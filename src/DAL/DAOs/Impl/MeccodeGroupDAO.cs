@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -10,7 +10,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for item code groups. A single shared instance is exposed through GetInstance.
     /// </summary>
-    public class MeccodeGroupDAO : BaseDao<MeccodeGroupDTO, Meccodegroup, MeccodeGroupMapper, amadeus_xxx_context>,
+    public class MeccodeGroupDAO : BaseDao<MeccodeGroupDTO, Meccodegroup, MeccodeGroupMapper, syrotec_xxx_context>,
         IDao<MeccodeGroupDTO>
     {
         private static readonly MeccodeGroupDAO _instance = new MeccodeGroupDAO();

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -10,7 +10,7 @@ namespace quaridex.DAL.daos.impl
     /// any version counter.
     /// </summary>
     public class MeccodesSalesArticleDAO :
-        BaseDao<MeccodesSalesArticleDTO, MeccodesSalesarticle, MeccodesSalesArticleMapper, amadeus_xxx_context>,
+        BaseDao<MeccodesSalesArticleDTO, MeccodesSalesarticle, MeccodesSalesArticleMapper, syrotec_xxx_context>,
         IDao<MeccodesSalesArticleDTO>
     {
         private static readonly MeccodesSalesArticleDAO _instance = new MeccodesSalesArticleDAO();

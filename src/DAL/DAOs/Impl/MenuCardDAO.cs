@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -10,7 +10,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for menu cards. A single shared instance is exposed through GetInstance.
     /// </summary>
-    public class MenuCardDAO : BaseDao<MenuCardDTO, Menucard, MenuCardMapper, amadeus_xxx_context>,
+    public class MenuCardDAO : BaseDao<MenuCardDTO, Menucard, MenuCardMapper, syrotec_xxx_context>,
         IDao<MenuCardDTO>
     {
         private static readonly MenuCardDAO _instance = new MenuCardDAO();

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -10,7 +10,7 @@ namespace quaridex.DAL.daos.impl
     /// version counter.
     /// </summary>
     public class MenuCardSiteDAO :
-        BaseDao<MenuCardSiteDTO, MenucardsSite, MenuCardSiteMapper, amadeus_xxx_context>,
+        BaseDao<MenuCardSiteDTO, MenucardsSite, MenuCardSiteMapper, syrotec_xxx_context>,
         IDao<MenuCardSiteDTO>
     {
         private static readonly MenuCardSiteDAO _instance = new MenuCardSiteDAO();

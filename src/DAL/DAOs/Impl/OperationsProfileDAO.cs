@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.BOL.helpers;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
@@ -16,7 +16,7 @@ namespace quaridex.DAL.daos.impl
     /// Used through GetInstance; the one shared instance serves every caller of operations
     /// profiles.
     /// </summary>
-    public class OperationsProfileDAO : BaseDao<OperationsProfileDTO, Operationsprofile, OperationsProfileMapper, amadeus_xxx_context>, IDao<OperationsProfileDTO>
+    public class OperationsProfileDAO : BaseDao<OperationsProfileDTO, Operationsprofile, OperationsProfileMapper, syrotec_xxx_context>, IDao<OperationsProfileDTO>
     {
         private static readonly OperationsProfileDAO _instance = new OperationsProfileDAO();
         public static OperationsProfileDAO GetInstance()

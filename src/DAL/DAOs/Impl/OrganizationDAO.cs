@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos;
@@ -10,10 +10,10 @@ using System.Linq;
 namespace quaridex.DAL.daos.impl
 {
     /// <summary>
-    /// This class reads and writes amadeus_xxx_context organizations and sets no version on save.
+    /// This class reads and writes syrotec_xxx_context organizations and sets no version on save.
     /// OrganizationsDAO serves the master-model organizations.
     /// </summary>
-    public class OrganizationDAO : BaseDao<OrganizationDTO, Organization, OrganizationMapper, amadeus_xxx_context>, IDao<OrganizationDTO>
+    public class OrganizationDAO : BaseDao<OrganizationDTO, Organization, OrganizationMapper, syrotec_xxx_context>, IDao<OrganizationDTO>
     {
         private static readonly OrganizationDAO _instance = new OrganizationDAO();
         public static OrganizationDAO GetInstance()

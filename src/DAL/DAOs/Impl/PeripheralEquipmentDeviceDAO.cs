@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos;
@@ -13,7 +13,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Used through GetInstance; one shared instance serves all callers working with devices.
     /// </summary>
-    public class PeripheralEquipmentDeviceDAO : BaseDao<PeripheralEquipmentDeviceDTO, Peripheralequipmentdevice, PeripheralEquipmentDeviceMapper, amadeus_xxx_context>, IDao<PeripheralEquipmentDeviceDTO>
+    public class PeripheralEquipmentDeviceDAO : BaseDao<PeripheralEquipmentDeviceDTO, Peripheralequipmentdevice, PeripheralEquipmentDeviceMapper, syrotec_xxx_context>, IDao<PeripheralEquipmentDeviceDTO>
     {
         private static readonly PeripheralEquipmentDeviceDAO _instance = new PeripheralEquipmentDeviceDAO();
         public static PeripheralEquipmentDeviceDAO GetInstance()

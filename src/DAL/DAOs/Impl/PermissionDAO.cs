@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos;
@@ -13,7 +13,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// One shared instance, reached through GetInstance, serves every permission caller.
     /// </summary>
-    public class PermissionDAO : BaseDao<PermissionDTO, Permission, PermissionMapper, amadeus_xxx_context>, IDao<PermissionDTO>
+    public class PermissionDAO : BaseDao<PermissionDTO, Permission, PermissionMapper, syrotec_xxx_context>, IDao<PermissionDTO>
     {
         private static readonly PermissionDAO _instance = new PermissionDAO();
         public static PermissionDAO GetInstance()

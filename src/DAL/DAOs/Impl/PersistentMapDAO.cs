@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos;
@@ -13,7 +13,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Shared single instance for stored maps; it is reached only through GetInstance.
     /// </summary>
-    public class PersistentMapDAO : BaseDao<PersistentMapDTO, Persistentmap, PersistentMapMapper, amadeus_xxx_context>, IDao<PersistentMapDTO>
+    public class PersistentMapDAO : BaseDao<PersistentMapDTO, Persistentmap, PersistentMapMapper, syrotec_xxx_context>, IDao<PersistentMapDTO>
     {
         private static readonly PersistentMapDAO _instance = new PersistentMapDAO();
         public static PersistentMapDAO GetInstance()

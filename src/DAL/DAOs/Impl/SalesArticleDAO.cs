@@ -1,6 +1,6 @@
 using quaridex.DAL.daos;
 using quaridex.DAL.dtos.impl;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -9,7 +9,7 @@ using System.Linq.Expressions;
 
 namespace quaridex.DAL.daos.impl
 {
-    public class SalesArticleDAO : BaseDao<SalesArticleDTO, Salesarticle, SalesArticleMapper, amadeus_xxx_context>, IDao<SalesArticleDTO>
+    public class SalesArticleDAO : BaseDao<SalesArticleDTO, Salesarticle, SalesArticleMapper, syrotec_xxx_context>, IDao<SalesArticleDTO>
     {
         //Singleton
         private static readonly SalesArticleDAO _instance = new SalesArticleDAO();
@@ -138,7 +138,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public List<SalesArticleDTO> ReadAllInMecCodeNumberList(List<int> mecIds, bool isActiveNotLocked, bool isTender, params String[] includes)
         {
-            using amadeus_xxx_context ctx = GetContext();
+            using syrotec_xxx_context ctx = GetContext();
 
             IQueryable<Salesarticle> query = ctx.Salesarticles.AsQueryable();
 
@@ -168,7 +168,7 @@ namespace quaridex.DAL.daos.impl
 
         public List<SalesArticleDTO> ReadAllByMecCodeName(string name, bool fullName, bool isActiveNotLocked, bool isTender, params String[] includes)
         {
-            using amadeus_xxx_context ctx = GetContext();
+            using syrotec_xxx_context ctx = GetContext();
 
             IQueryable<Salesarticle> query = ctx.Salesarticles.AsQueryable();
             
@@ -193,7 +193,7 @@ namespace quaridex.DAL.daos.impl
 
         public List<SalesArticleDTO> ReadAllByMecCodeFromUntil(int from, int until, bool isActiveNotLocked, bool isTender, params String[] includes)
         {
-            using amadeus_xxx_context ctx = GetContext();
+            using syrotec_xxx_context ctx = GetContext();
 
             IQueryable<Salesarticle> query = ctx.Salesarticles.AsQueryable();
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -12,7 +12,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for sort orders; every save bumps Version before handing the record to the base
     /// class.
     /// </summary>
-    public class SortOrderDAO : BaseDao<SortOrderDTO, Sortorder, SortOrderMapper, amadeus_xxx_context>, IDao<SortOrderDTO>
+    public class SortOrderDAO : BaseDao<SortOrderDTO, Sortorder, SortOrderMapper, syrotec_xxx_context>, IDao<SortOrderDTO>
     {
         /// <summary>
         /// Single shared instance created when the class is first used; callers go through

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -11,7 +11,7 @@ namespace quaridex.DAL.daos.impl
     /// Data access for sort order sequences; unlike most siblings, saves here leave Version
     /// untouched.
     /// </summary>
-    public class SortOrderSequenceDAO : BaseDao<SortOrderSequenceDTO, Sortordersequence, SortOrderSequenceMapper, amadeus_xxx_context>, IDao<SortOrderSequenceDTO>
+    public class SortOrderSequenceDAO : BaseDao<SortOrderSequenceDTO, Sortordersequence, SortOrderSequenceMapper, syrotec_xxx_context>, IDao<SortOrderSequenceDTO>
     {
         /// <summary>
         /// One shared instance, handed out by GetInstance.

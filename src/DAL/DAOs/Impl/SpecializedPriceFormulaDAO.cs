@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -11,7 +11,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for special price formulas; saves bump Version first.
     /// </summary>
-    public class SpecializedPriceFormulaDAO : BaseDao<SpecializedPriceFormulaDTO, Specializedpriceformula, SpecializedPriceFormulaMapper, amadeus_xxx_context>, IDao<SpecializedPriceFormulaDTO>
+    public class SpecializedPriceFormulaDAO : BaseDao<SpecializedPriceFormulaDTO, Specializedpriceformula, SpecializedPriceFormulaMapper, syrotec_xxx_context>, IDao<SpecializedPriceFormulaDTO>
     {
         private static readonly SpecializedPriceFormulaDAO _instance = new SpecializedPriceFormulaDAO();
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -10,7 +10,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for split journals; saves keep Version as supplied.
     /// </summary>
-    public class SplitJournalDAO : BaseDao<SplitJournalDTO, Splitjournal, SplitJournalMapper, amadeus_xxx_context>, IDao<SplitJournalDTO>
+    public class SplitJournalDAO : BaseDao<SplitJournalDTO, Splitjournal, SplitJournalMapper, syrotec_xxx_context>, IDao<SplitJournalDTO>
     {
         private static readonly SplitJournalDAO _instance = new SplitJournalDAO();
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -11,7 +11,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for stock articles; saves bump Version.
     /// </summary>
-    public class StockArticleDAO : BaseDao<StockArticleDTO, Stockarticle, StockArticleMapper, amadeus_xxx_context>, IDao<StockArticleDTO>
+    public class StockArticleDAO : BaseDao<StockArticleDTO, Stockarticle, StockArticleMapper, syrotec_xxx_context>, IDao<StockArticleDTO>
     {
         private static readonly StockArticleDAO _instance = new StockArticleDAO();
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -11,7 +11,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for stock article details; saves bump Version.
     /// </summary>
-    public class StockArticleDetailDAO : BaseDao<StockArticleDetailDTO, Stockarticledetail, StockArticleDetailMapper, amadeus_xxx_context>, IDao<StockArticleDetailDTO>
+    public class StockArticleDetailDAO : BaseDao<StockArticleDetailDTO, Stockarticledetail, StockArticleDetailMapper, syrotec_xxx_context>, IDao<StockArticleDetailDTO>
     {
         private static readonly StockArticleDetailDAO _instance = new StockArticleDetailDAO();
 

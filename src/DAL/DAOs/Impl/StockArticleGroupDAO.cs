@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -11,7 +11,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for stock article groups; saves bump Version.
     /// </summary>
-    public class StockArticleGroupDAO : BaseDao<StockArticleGroupDTO, Stockarticlegroup, StockArticleGroupMapper, amadeus_xxx_context>, IDao<StockArticleGroupDTO>
+    public class StockArticleGroupDAO : BaseDao<StockArticleGroupDTO, Stockarticlegroup, StockArticleGroupMapper, syrotec_xxx_context>, IDao<StockArticleGroupDTO>
     {
         private static readonly StockArticleGroupDAO _instance = new StockArticleGroupDAO();
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.daos.impl
@@ -11,7 +11,7 @@ namespace quaridex.DAL.daos.impl
     /// <summary>
     /// Data access for stock article recipe items; saves bump Version.
     /// </summary>
-    public class StockArticleRecipeItemDAO : BaseDao<StockArticleRecipeItemDTO, Stockarticlerecipeitem, StockArticleRecipeItemMapper, amadeus_xxx_context>, IDao<StockArticleRecipeItemDTO>
+    public class StockArticleRecipeItemDAO : BaseDao<StockArticleRecipeItemDTO, Stockarticlerecipeitem, StockArticleRecipeItemMapper, syrotec_xxx_context>, IDao<StockArticleRecipeItemDTO>
     {
         private static readonly StockArticleRecipeItemDAO _instance = new StockArticleRecipeItemDAO();
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.AmadeusDatastoreModels.Models;
+using quaridex.SyrotecDatastoreModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Transactions;
-using quaridex.AmadeusDatastoreModels;
+using quaridex.SyrotecDatastoreModels;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -11,8 +11,8 @@ namespace quaridex.DAL.dtos.impl {
     /// Converts between the database entity and the DTO in both directions, including nested
     /// related records chosen by include paths.
     /// </summary>
-    public class CourseDefinitionEntryMapper : IMap<CourseDefinitionEntryDTO, AmadeusModels.Models.Coursedefinitionentry> {
-        public AmadeusModels.Models.Coursedefinitionentry MapToEntity(CourseDefinitionEntryDTO dto) {
+    public class CourseDefinitionEntryMapper : IMap<CourseDefinitionEntryDTO, SyrotecModels.Models.Coursedefinitionentry> {
+        public SyrotecModels.Models.Coursedefinitionentry MapToEntity(CourseDefinitionEntryDTO dto) {
             return StatMapToEntity(dto);
         }
 
@@ -20,9 +20,9 @@ namespace quaridex.DAL.dtos.impl {
         /// Projection built once per mapper as an expression tree, so a LINQ provider can translate
         /// it into a column list. It copies scalar columns only and no related records.
         /// </summary>
-        private Expression<Func<AmadeusModels.Models.Coursedefinitionentry, CourseDefinitionEntryDTO>> expression;
+        private Expression<Func<SyrotecModels.Models.Coursedefinitionentry, CourseDefinitionEntryDTO>> expression;
 
-        public Expression<Func<AmadeusModels.Models.Coursedefinitionentry, CourseDefinitionEntryDTO>> SelectorDTO => expression;
+        public Expression<Func<SyrotecModels.Models.Coursedefinitionentry, CourseDefinitionEntryDTO>> SelectorDTO => expression;
 
         /// <summary>
         /// Every getter and setter is looked up by name and exact parameter type. Renaming a
@@ -31,102 +31,102 @@ namespace quaridex.DAL.dtos.impl {
         /// match the DTO property type.
         /// </summary>
         public CourseDefinitionEntryMapper() {
-            ParameterExpression e = Expression.Parameter(typeof(AmadeusModels.Models.Coursedefinitionentry), "e");
+            ParameterExpression e = Expression.Parameter(typeof(SyrotecModels.Models.Coursedefinitionentry), "e");
             // The parameterless DTO constructor runs inside the projection, so its defaults apply
             // first. They are then overwritten by every bound column, including null column
             // values.
-            expression = Expression.Lambda<Func<AmadeusModels.Models.Coursedefinitionentry, CourseDefinitionEntryDTO>>(
+            expression = Expression.Lambda<Func<SyrotecModels.Models.Coursedefinitionentry, CourseDefinitionEntryDTO>>(
                     Expression.MemberInit(
                             Expression.New(typeof(CourseDefinitionEntryDTO)),
 
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_Id", new[] { typeof(int) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_Id", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_Id", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_OrganizationId", new[] { typeof(int) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_OrganizationId", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_OrganizationId", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_DefinitionId", new[] { typeof(int) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_DefinitionId", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_DefinitionId", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_OptionNumber", new[] { typeof(int?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_OptionNumber", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_OptionNumber", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_ArticleoptionId", new[] { typeof(int?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_ArticleoptionId", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_ArticleoptionId", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_DefaultCount", new[] { typeof(int?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_DefaultCount", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_DefaultCount", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_IsFix", new[] { typeof(string) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_IsFix", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_IsFix", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_Addonprice", new[] { typeof(long?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_Addonprice", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_Addonprice", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_Vatcalcprice", new[] { typeof(long?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_Vatcalcprice", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_Vatcalcprice", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_MeccodeoptionId", new[] { typeof(int?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_MeccodeoptionId", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_MeccodeoptionId", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_MeccodegroupoptionId", new[] { typeof(int?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_MeccodegroupoptionId", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_MeccodegroupoptionId", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_Type", new[] { typeof(string) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_Type", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_Type", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_Acquire", new[] { typeof(string) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_Acquire", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_Acquire", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_IsActive", new[] { typeof(string) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_IsActive", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_IsActive", new Type[] { })
                                                     )
                                             ),
                             Expression.Bind(typeof(CourseDefinitionEntryDTO).GetMethod("set_SortNumber", new[] { typeof(int?) }), 
                                             Expression.Property(
                                                     e,
-                                                    typeof(AmadeusModels.Models.Coursedefinitionentry).GetMethod("get_SortNumber", new Type[] { })
+                                                    typeof(SyrotecModels.Models.Coursedefinitionentry).GetMethod("get_SortNumber", new Type[] { })
                                                     )
                                             )
                     ),
@@ -138,8 +138,8 @@ namespace quaridex.DAL.dtos.impl {
         /// Copies scalar fields only. Related DTOs are not carried back, so the entity's navigation
         /// properties stay unset.
         /// </summary>
-        public static AmadeusModels.Models.Coursedefinitionentry StatMapToEntity(CourseDefinitionEntryDTO dto) {
-            return new global::quaridex.AmadeusModels.Models.Coursedefinitionentry() {
+        public static SyrotecModels.Models.Coursedefinitionentry StatMapToEntity(CourseDefinitionEntryDTO dto) {
+            return new global::quaridex.SyrotecModels.Models.Coursedefinitionentry() {
                 Id = dto.Id,
                 OrganizationId = dto.OrganizationId,
                 DefinitionId = dto.DefinitionId,
@@ -158,7 +158,7 @@ namespace quaridex.DAL.dtos.impl {
             };
         }
 
-        public CourseDefinitionEntryDTO MapToDTO(AmadeusModels.Models.Coursedefinitionentry entity, List<string> includes) {
+        public CourseDefinitionEntryDTO MapToDTO(SyrotecModels.Models.Coursedefinitionentry entity, List<string> includes) {
             return StatMapToDTO(entity, includes);
         }
 
@@ -168,7 +168,7 @@ namespace quaridex.DAL.dtos.impl {
         /// actually holds it. A flagged but null relation leaves the getter returning null instead
         /// of throwing.
         /// </summary>
-        public static CourseDefinitionEntryDTO StatMapToDTO(AmadeusModels.Models.Coursedefinitionentry entity, List<string> includes) {
+        public static CourseDefinitionEntryDTO StatMapToDTO(SyrotecModels.Models.Coursedefinitionentry entity, List<string> includes) {
             CourseDefinitionEntryDTO rtr = new CourseDefinitionEntryDTO(includes) {
                 Id = entity.Id,
                 OrganizationId = entity.OrganizationId,

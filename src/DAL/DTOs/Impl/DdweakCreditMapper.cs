@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -9,7 +9,7 @@ namespace quaridex.DAL.dtos.impl
 	/// Maps staff credit records between the stored entity and the transfer object. Linked records
 	/// are copied only when named in the includes list.
 	/// </summary>
-	public class DdweakCreditMapper : IMap<DdweakCreditDTO, AmadeusModels.Models.Ddweakcredit>
+	public class DdweakCreditMapper : IMap<DdweakCreditDTO, SyrotecModels.Models.Ddweakcredit>
     	{
         	/// <summary>
         	/// Built once in the constructor and handed out unchanged by SelectorDTO.
@@ -179,7 +179,7 @@ namespace quaridex.DAL.dtos.impl
             		ParameterExpression paramExpression = Expression.Parameter(typeof(Ddweakcredit), "e");
             		// Uses the parameterless DTO constructor, so projected DTOs carry no include
             		// flags.
-            		this.expression = Expression.Lambda<Func<AmadeusModels.Models.Ddweakcredit, DdweakCreditDTO>>(Expression.MemberInit(
+            		this.expression = Expression.Lambda<Func<SyrotecModels.Models.Ddweakcredit, DdweakCreditDTO>>(Expression.MemberInit(
                 		Expression.New(typeof(DdweakCreditDTO)),
                 		Expression.Bind(typeof(DdweakCreditDTO).GetMethod("set_Id"), Expression.Property(paramExpression, typeof(Ddweakcredit).GetMethod("get_Id"))),
                 		Expression.Bind(typeof(DdweakCreditDTO).GetMethod("set_Version"), Expression.Property(paramExpression, typeof(Ddweakcredit).GetMethod("get_Version"))),

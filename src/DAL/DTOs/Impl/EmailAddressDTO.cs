@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using MySql.Data.MySqlClient;
 
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 
 using quaridex.DAL;
 

@@ -7,21 +7,21 @@ namespace quaridex.DAL.dtos.impl
     /// Maps finance categories between the entity and the DTO in both directions; related data is
     /// only copied when the caller names it in the includes list.
     /// </summary>
-    public class FinanceCategoryMapper : IMap<FinanceCategoryDTO, AmadeusModels.Models.Financecategory>
+    public class FinanceCategoryMapper : IMap<FinanceCategoryDTO, SyrotecModels.Models.Financecategory>
     {
         /// <summary>
         /// Built once in the constructor and reused; SelectorDTO hands back this same tree on every
         /// call.
         /// </summary>
-        private System.Linq.Expressions.Expression<Func<AmadeusModels.Models.Financecategory, FinanceCategoryDTO>> expression;
+        private System.Linq.Expressions.Expression<Func<SyrotecModels.Models.Financecategory, FinanceCategoryDTO>> expression;
 
         /// <summary>
         /// Copies scalar columns only; Organization and Financetypes are never set on the entity,
         /// so relations must be attached separately.
         /// </summary>
-        public static AmadeusModels.Models.Financecategory StatMapToEntity(FinanceCategoryDTO dto)
+        public static SyrotecModels.Models.Financecategory StatMapToEntity(FinanceCategoryDTO dto)
         {
-            return new AmadeusModels.Models.Financecategory
+            return new SyrotecModels.Models.Financecategory
             {
                 Id = dto.Id,
                 Version = dto.Version,
@@ -36,7 +36,7 @@ namespace quaridex.DAL.dtos.impl
             };
 
         }
-        public AmadeusModels.Models.Financecategory MapToEntity(FinanceCategoryDTO dto)
+        public SyrotecModels.Models.Financecategory MapToEntity(FinanceCategoryDTO dto)
         {
             return StatMapToEntity(dto);
         }
@@ -45,7 +45,7 @@ namespace quaridex.DAL.dtos.impl
         /// A projection tree that can be passed to a query Select; it binds scalar properties only,
         /// so the DTO it builds has every Has flag false and throws if a navigation is read.
         /// </summary>
-        public System.Linq.Expressions.Expression<Func<AmadeusModels.Models.Financecategory, FinanceCategoryDTO>> SelectorDTO
+        public System.Linq.Expressions.Expression<Func<SyrotecModels.Models.Financecategory, FinanceCategoryDTO>> SelectorDTO
         {
             get
             {
@@ -57,7 +57,7 @@ namespace quaridex.DAL.dtos.impl
         /// Builds the DTO from a loaded entity; the includes list both sets the Has flags and
         /// supplies nested paths for child mappers, and a null list throws in the DTO constructor.
         /// </summary>
-        public static FinanceCategoryDTO StatMapToDTO(AmadeusModels.Models.Financecategory entity, List<string> includes)
+        public static FinanceCategoryDTO StatMapToDTO(SyrotecModels.Models.Financecategory entity, List<string> includes)
         {
             FinanceCategoryDTO dto = new FinanceCategoryDTO(includes);
             dto.Id = entity.Id;
@@ -114,7 +114,7 @@ namespace quaridex.DAL.dtos.impl
             }
             return dto;
         }
-        public FinanceCategoryDTO MapToDTO(AmadeusModels.Models.Financecategory entity, List<string> includes)
+        public FinanceCategoryDTO MapToDTO(SyrotecModels.Models.Financecategory entity, List<string> includes)
         {
             return StatMapToDTO(entity, includes);
         }
@@ -125,41 +125,41 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public FinanceCategoryMapper()
         {
-            var e = System.Linq.Expressions.Expression.Parameter(typeof(AmadeusModels.Models.Financecategory), "e");
-            this.expression = System.Linq.Expressions.Expression.Lambda<Func<AmadeusModels.Models.Financecategory, FinanceCategoryDTO>>(
+            var e = System.Linq.Expressions.Expression.Parameter(typeof(SyrotecModels.Models.Financecategory), "e");
+            this.expression = System.Linq.Expressions.Expression.Lambda<Func<SyrotecModels.Models.Financecategory, FinanceCategoryDTO>>(
                 System.Linq.Expressions.Expression.MemberInit(
                     System.Linq.Expressions.Expression.New(typeof(FinanceCategoryDTO)),
                     new System.Linq.Expressions.MemberBinding[] {
                                 System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_Id", new Type[] { typeof(int) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_Id", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_Id", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_Version", new Type[] { typeof(int?) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_Version", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_Version", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_OrganizationId", new Type[] { typeof(int) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_OrganizationId", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_OrganizationId", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_IsActive", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_IsActive", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_IsActive", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_Number", new Type[] { typeof(int) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_Number", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_Number", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_Name", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_Name", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_Name", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_Description", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_Description", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_Description", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_Image", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_Image", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_Image", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_Cattype", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_Cattype", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_Cattype", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceCategoryDTO).GetMethod("set_FixedNumber", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financecategory).GetMethod("get_FixedNumber", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financecategory).GetMethod("get_FixedNumber", new Type[] { }))
                                 )
                     }
                 ), e);

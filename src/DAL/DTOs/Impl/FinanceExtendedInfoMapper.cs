@@ -7,17 +7,17 @@ namespace quaridex.DAL.dtos.impl
     /// Maps extended booking records between entity and DTO; relations are copied only when named
     /// in the includes list.
     /// </summary>
-    public class FinanceExtendedInfoMapper : IMap<FinanceExtendedInfoDTO, AmadeusModels.Models.Financeextendedinfo>
+    public class FinanceExtendedInfoMapper : IMap<FinanceExtendedInfoDTO, SyrotecModels.Models.Financeextendedinfo>
     {
-        private System.Linq.Expressions.Expression<Func<AmadeusModels.Models.Financeextendedinfo, FinanceExtendedInfoDTO>> expression;
+        private System.Linq.Expressions.Expression<Func<SyrotecModels.Models.Financeextendedinfo, FinanceExtendedInfoDTO>> expression;
 
         /// <summary>
         /// Scalar columns only; no navigation is set on the entity, so saving relations needs
         /// separate handling.
         /// </summary>
-        public static AmadeusModels.Models.Financeextendedinfo StatMapToEntity(FinanceExtendedInfoDTO dto)
+        public static SyrotecModels.Models.Financeextendedinfo StatMapToEntity(FinanceExtendedInfoDTO dto)
         {
-            return new AmadeusModels.Models.Financeextendedinfo
+            return new SyrotecModels.Models.Financeextendedinfo
             {
                 Id = dto.Id,
                 Version = dto.Version,
@@ -31,7 +31,7 @@ namespace quaridex.DAL.dtos.impl
             };
 
         }
-        public AmadeusModels.Models.Financeextendedinfo MapToEntity(FinanceExtendedInfoDTO dto)
+        public SyrotecModels.Models.Financeextendedinfo MapToEntity(FinanceExtendedInfoDTO dto)
         {
             return StatMapToEntity(dto);
         }
@@ -40,7 +40,7 @@ namespace quaridex.DAL.dtos.impl
         /// Projection for queries; like the category mapper it binds only scalars, so the resulting
         /// DTO throws on any navigation access.
         /// </summary>
-        public System.Linq.Expressions.Expression<Func<AmadeusModels.Models.Financeextendedinfo, FinanceExtendedInfoDTO>> SelectorDTO
+        public System.Linq.Expressions.Expression<Func<SyrotecModels.Models.Financeextendedinfo, FinanceExtendedInfoDTO>> SelectorDTO
         {
             get
             {
@@ -52,7 +52,7 @@ namespace quaridex.DAL.dtos.impl
         /// Relations follow the includes list; each branch passes along only the paths under its
         /// own prefix.
         /// </summary>
-        public static FinanceExtendedInfoDTO StatMapToDTO(AmadeusModels.Models.Financeextendedinfo entity, List<string> includes)
+        public static FinanceExtendedInfoDTO StatMapToDTO(SyrotecModels.Models.Financeextendedinfo entity, List<string> includes)
         {
             FinanceExtendedInfoDTO dto = new FinanceExtendedInfoDTO(includes);
             dto.Id = entity.Id;
@@ -142,7 +142,7 @@ namespace quaridex.DAL.dtos.impl
             }
             return dto;
         }
-        public FinanceExtendedInfoDTO MapToDTO(AmadeusModels.Models.Financeextendedinfo entity, List<string> includes)
+        public FinanceExtendedInfoDTO MapToDTO(SyrotecModels.Models.Financeextendedinfo entity, List<string> includes)
         {
             return StatMapToDTO(entity, includes);
         }
@@ -153,38 +153,38 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public FinanceExtendedInfoMapper()
         {
-            var e = System.Linq.Expressions.Expression.Parameter(typeof(AmadeusModels.Models.Financeextendedinfo), "e");
-            this.expression = System.Linq.Expressions.Expression.Lambda<Func<AmadeusModels.Models.Financeextendedinfo, FinanceExtendedInfoDTO>>(
+            var e = System.Linq.Expressions.Expression.Parameter(typeof(SyrotecModels.Models.Financeextendedinfo), "e");
+            this.expression = System.Linq.Expressions.Expression.Lambda<Func<SyrotecModels.Models.Financeextendedinfo, FinanceExtendedInfoDTO>>(
                 System.Linq.Expressions.Expression.MemberInit(
                     System.Linq.Expressions.Expression.New(typeof(FinanceExtendedInfoDTO)),
                     new System.Linq.Expressions.MemberBinding[] {
                                 System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_Id", new Type[] { typeof(int) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_Id", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_Id", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_Version", new Type[] { typeof(int?) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_Version", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_Version", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_OrganizationId", new Type[] { typeof(int) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_OrganizationId", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_OrganizationId", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_Bookdatetime", new Type[] { typeof(System.DateTime) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_Bookdatetime", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_Bookdatetime", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_AccountId", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_AccountId", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_AccountId", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_BalancePre", new Type[] { typeof(Int64?) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_BalancePre", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_BalancePre", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_BalancePost", new Type[] { typeof(Int64?) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_BalancePost", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_BalancePost", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_FspId", new Type[] { typeof(int) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_FspId", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_FspId", new Type[] { }))
                                 ),System.Linq.Expressions.Expression.Bind(
                                     typeof(FinanceExtendedInfoDTO).GetMethod("set_Text", new Type[] { typeof(string) }),
-                                    System.Linq.Expressions.Expression.Property(e, typeof(AmadeusModels.Models.Financeextendedinfo).GetMethod("get_Text", new Type[] { }))
+                                    System.Linq.Expressions.Expression.Property(e, typeof(SyrotecModels.Models.Financeextendedinfo).GetMethod("get_Text", new Type[] { }))
                                 )
                     }
                 ), e);

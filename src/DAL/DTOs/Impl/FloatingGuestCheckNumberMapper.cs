@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using System;
 using System.Linq.Expressions;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public  static Floatingguestchecknumber StatMapToEntity( FloatingGuestCheckNumberDTO dto )
         {
-return new quaridex.AmadeusModels.Models.Floatingguestchecknumber()
+return new quaridex.SyrotecModels.Models.Floatingguestchecknumber()
 {
 Id = dto.Id ,
 Version = dto.Version ,

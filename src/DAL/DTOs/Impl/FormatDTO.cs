@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using quaridex.AmadeusDatastoreModels.Models;
+using quaridex.SyrotecDatastoreModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {

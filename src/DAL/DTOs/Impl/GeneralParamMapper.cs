@@ -1,4 +1,4 @@
-using quaridex.AmadeusDatastoreModels.Models;
+using quaridex.SyrotecDatastoreModels.Models;
 using System;
 using System.Linq.Expressions;
 using System.Collections.Generic;
@@ -15,7 +15,7 @@ namespace quaridex.DAL.dtos.impl
         private Expression< Func< GeneralParam, GeneralParamDTO >> expression;
         public  static GeneralParam StatMapToEntity( GeneralParamDTO dto )
         {
-return new quaridex.AmadeusDatastoreModels.Models.GeneralParam()
+return new quaridex.SyrotecDatastoreModels.Models.GeneralParam()
 {
 Paramflag = dto.Paramflag ,
 Paramwert = dto.Paramwert 

@@ -8,17 +8,17 @@ namespace quaridex.DAL.dtos.impl
     /// Maps Macro records to MacroDTO and back; only the Organization and Timerules relations are
     /// carried over to the DTO, and only when named in the include list.
     /// </summary>
-    public class MacroMapper : IMap<MacroDTO, AmadeusModels.Models.Macro>
+    public class MacroMapper : IMap<MacroDTO, SyrotecModels.Models.Macro>
     {
-        private Expression<Func<AmadeusModels.Models.Macro, MacroDTO>> expression;
+        private Expression<Func<SyrotecModels.Models.Macro, MacroDTO>> expression;
 
         /// <summary>
         /// Copies the scalar columns only; Organization and Timerules on the DTO are not read, so
         /// related records are never written back through this mapper.
         /// </summary>
-        public static AmadeusModels.Models.Macro StatMapToEntity(MacroDTO dto)
+        public static SyrotecModels.Models.Macro StatMapToEntity(MacroDTO dto)
         {
-            var entity = new AmadeusModels.Models.Macro();
+            var entity = new SyrotecModels.Models.Macro();
             entity.Id = dto.Id;
             entity.Version = dto.Version;
             entity.OrganizationId = dto.OrganizationId;
@@ -31,12 +31,12 @@ namespace quaridex.DAL.dtos.impl
             return entity;
         }
 
-        public AmadeusModels.Models.Macro MapToEntity(MacroDTO dto)
+        public SyrotecModels.Models.Macro MapToEntity(MacroDTO dto)
         {
             return MacroMapper.StatMapToEntity(dto);
         }
 
-        public Expression<Func<AmadeusModels.Models.Macro, MacroDTO>> SelectorDTO
+        public Expression<Func<SyrotecModels.Models.Macro, MacroDTO>> SelectorDTO
         {
             get
             {
@@ -50,27 +50,27 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public MacroMapper()
         {
-            ParameterExpression p = Expression.Parameter(typeof(AmadeusModels.Models.Macro), "e");
+            ParameterExpression p = Expression.Parameter(typeof(SyrotecModels.Models.Macro), "e");
             // Each setter is looked up by name and exact parameter type; renaming a property or
             // changing its type makes GetMethod return null and the constructor fails at run time.
             // Relations are not bound, so a DTO produced by this selector has every Has flag
             // false.
-            expression = Expression.Lambda<Func<AmadeusModels.Models.Macro, MacroDTO>>(Expression.MemberInit(Expression.New(typeof(DAL.dtos.impl.MacroDTO)), Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Id", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_Id"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Version", new Type[] {typeof(Nullable<Int32>)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_Version"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_OrganizationId", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_OrganizationId"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_IsActive", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_IsActive"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Number", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_Number"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Name", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_Name"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Description", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_Description"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Image", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_Image"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Macro1", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusModels.Models.Macro).GetMethod("get_Macro1")))), new ParameterExpression[] {p});
+            expression = Expression.Lambda<Func<SyrotecModels.Models.Macro, MacroDTO>>(Expression.MemberInit(Expression.New(typeof(DAL.dtos.impl.MacroDTO)), Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Id", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_Id"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Version", new Type[] {typeof(Nullable<Int32>)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_Version"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_OrganizationId", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_OrganizationId"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_IsActive", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_IsActive"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Number", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_Number"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Name", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_Name"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Description", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_Description"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Image", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_Image"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MacroDTO).GetMethod("set_Macro1", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecModels.Models.Macro).GetMethod("get_Macro1")))), new ParameterExpression[] {p});
         }
 
         /// <summary>
         /// The include list decides which relations are copied; the same list is passed to the DTO
         /// constructor, which sets the Has flags from exact top-level names such as "Organization".
         /// </summary>
-        public static MacroDTO StatMapToDTO(AmadeusModels.Models.Macro entity, List<string> includes)
+        public static MacroDTO StatMapToDTO(SyrotecModels.Models.Macro entity, List<string> includes)
         {
             var dto = new MacroDTO(includes);
             dto.Id = entity.Id;
@@ -126,7 +126,7 @@ namespace quaridex.DAL.dtos.impl
             return dto;
         }
 
-        public MacroDTO MapToDTO(AmadeusModels.Models.Macro entity, List<string> includes)
+        public MacroDTO MapToDTO(SyrotecModels.Models.Macro entity, List<string> includes)
         {
             return MacroMapper.StatMapToDTO(entity, includes);
         }

@@ -8,9 +8,9 @@ namespace quaridex.DAL.dtos.impl
     /// Maps master data parameter records to MasterDataParameterDTO and back; Organization is the
     /// only relation carried over.
     /// </summary>
-    public class MasterDataParameterMapper : IMap<MasterDataParameterDTO, AmadeusMasterModels.Models.Masterdataparameter>
+    public class MasterDataParameterMapper : IMap<MasterDataParameterDTO, SyrotecMasterModels.Models.Masterdataparameter>
     {
-        private Expression<Func<AmadeusMasterModels.Models.Masterdataparameter, MasterDataParameterDTO>> expression;
+        private Expression<Func<SyrotecMasterModels.Models.Masterdataparameter, MasterDataParameterDTO>> expression;
 
         
 
@@ -18,9 +18,9 @@ namespace quaridex.DAL.dtos.impl
         /// Copies scalar columns only; the Organization relation on the DTO is ignored when
         /// building the entity.
         /// </summary>
-        public static AmadeusMasterModels.Models.Masterdataparameter StatMapToEntity(MasterDataParameterDTO dto)
+        public static SyrotecMasterModels.Models.Masterdataparameter StatMapToEntity(MasterDataParameterDTO dto)
         {
-            var entity = new AmadeusMasterModels.Models.Masterdataparameter();
+            var entity = new SyrotecMasterModels.Models.Masterdataparameter();
             entity.Id = dto.Id;
             entity.Version = dto.Version;
             entity.OrganizationId = dto.OrganizationId;
@@ -33,12 +33,12 @@ namespace quaridex.DAL.dtos.impl
             return entity;
         }
 
-        public AmadeusMasterModels.Models.Masterdataparameter MapToEntity(MasterDataParameterDTO dto)
+        public SyrotecMasterModels.Models.Masterdataparameter MapToEntity(MasterDataParameterDTO dto)
         {
             return MasterDataParameterMapper.StatMapToEntity(dto);
         }
 
-        public Expression<Func<AmadeusMasterModels.Models.Masterdataparameter, MasterDataParameterDTO>> SelectorDTO
+        public Expression<Func<SyrotecMasterModels.Models.Masterdataparameter, MasterDataParameterDTO>> SelectorDTO
         {
             get
             {
@@ -54,16 +54,16 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public MasterDataParameterMapper()
         {
-            ParameterExpression p = Expression.Parameter(typeof(AmadeusMasterModels.Models.Masterdataparameter), "e");
-            expression = Expression.Lambda<Func<AmadeusMasterModels.Models.Masterdataparameter, MasterDataParameterDTO>>(Expression.MemberInit(Expression.New(typeof(DAL.dtos.impl.MasterDataParameterDTO)), Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Id", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_Id"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Version", new Type[] {typeof(Nullable<Int32>)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_Version"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_OrganizationId", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_OrganizationId"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_IsActive", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_IsActive"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Number", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_Number"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Name", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_Name"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Description", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_Description"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Image", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_Image"))),
-            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Value", new Type[] {typeof(String)}), Expression.Property(p, typeof(AmadeusMasterModels.Models.Masterdataparameter).GetMethod("get_Value")))), new ParameterExpression[] {p});
+            ParameterExpression p = Expression.Parameter(typeof(SyrotecMasterModels.Models.Masterdataparameter), "e");
+            expression = Expression.Lambda<Func<SyrotecMasterModels.Models.Masterdataparameter, MasterDataParameterDTO>>(Expression.MemberInit(Expression.New(typeof(DAL.dtos.impl.MasterDataParameterDTO)), Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Id", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_Id"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Version", new Type[] {typeof(Nullable<Int32>)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_Version"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_OrganizationId", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_OrganizationId"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_IsActive", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_IsActive"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Number", new Type[] {typeof(Int32)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_Number"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Name", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_Name"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Description", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_Description"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Image", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_Image"))),
+            Expression.Bind(typeof(DAL.dtos.impl.MasterDataParameterDTO).GetMethod("set_Value", new Type[] {typeof(String)}), Expression.Property(p, typeof(SyrotecMasterModels.Models.Masterdataparameter).GetMethod("get_Value")))), new ParameterExpression[] {p});
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace quaridex.DAL.dtos.impl
         /// "Organization." paths are passed on to the organization mapper with that prefix
         /// stripped.
         /// </summary>
-        public static MasterDataParameterDTO StatMapToDTO(AmadeusMasterModels.Models.Masterdataparameter entity, List<string> includes)
+        public static MasterDataParameterDTO StatMapToDTO(SyrotecMasterModels.Models.Masterdataparameter entity, List<string> includes)
         {
             var dto = new MasterDataParameterDTO(includes);
             dto.Id = entity.Id;
@@ -105,7 +105,7 @@ namespace quaridex.DAL.dtos.impl
             return dto;
         }
 
-        public MasterDataParameterDTO MapToDTO(AmadeusMasterModels.Models.Masterdataparameter entity, List<string> includes)
+        public MasterDataParameterDTO MapToDTO(SyrotecMasterModels.Models.Masterdataparameter entity, List<string> includes)
         {
             return MasterDataParameterMapper.StatMapToDTO(entity, includes);
         }

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
 
 namespace quaridex.DAL.dtos.impl

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.AmadeusDatastoreModels.Models;
+using quaridex.SyrotecDatastoreModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {
     /// <summary>
-    /// Maps from AmadeusDatastoreModels, not from AmadeusModels like the monitoring-state mappers.
+    /// Maps from SyrotecDatastoreModels, not from AmadeusModels like the monitoring-state mappers.
     /// </summary>
     public class MonitorMonitorMapper : IMap<MonitorMonitorDTO, MonitorMonitor>
     {
@@ -14,7 +14,7 @@ namespace quaridex.DAL.dtos.impl
         /// EF Core translates this into the SELECT. Every one of the fourteen columns must be
         /// listed here, or it comes back as its default.
         /// </summary>
-        private Expression<Func<global::quaridex.AmadeusDatastoreModels.Models.MonitorMonitor, MonitorMonitorDTO>> expression =
+        private Expression<Func<global::quaridex.SyrotecDatastoreModels.Models.MonitorMonitor, MonitorMonitorDTO>> expression =
 e => new MonitorMonitorDTO()
 {
         Monitorid = e.Monitorid,

@@ -1,4 +1,4 @@
-using quaridex.AmadeusDatastoreModels.Models;
+using quaridex.SyrotecDatastoreModels.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

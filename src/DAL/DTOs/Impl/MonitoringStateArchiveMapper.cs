@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -12,7 +12,7 @@ namespace quaridex.DAL.dtos.impl
         /// Organization and Tabledata. Version is overwritten from the entity despite the
         /// constructor's 0.
         /// </summary>
-        private Expression<Func<global::quaridex.AmadeusModels.Models.Monitoringstatearchive, MonitoringStateArchiveDTO>> expression =
+        private Expression<Func<global::quaridex.SyrotecModels.Models.Monitoringstatearchive, MonitoringStateArchiveDTO>> expression =
 e => new MonitoringStateArchiveDTO()
 {
         Id = e.Id,

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -11,7 +11,7 @@ namespace quaridex.DAL.dtos.impl
         /// This is used as a query projection, so relations are never populated and the resulting
         /// DTOs throw on relation access.
         /// </summary>
-        private Expression<Func<global::quaridex.AmadeusModels.Models.Monitoringstate, MonitoringStateDTO>> expression =
+        private Expression<Func<global::quaridex.SyrotecModels.Models.Monitoringstate, MonitoringStateDTO>> expression =
 e => new MonitoringStateDTO()
 {
         Id = e.Id,

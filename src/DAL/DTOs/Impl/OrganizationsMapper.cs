@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.AmadeusMasterModels.Models;
+using quaridex.SyrotecMasterModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {

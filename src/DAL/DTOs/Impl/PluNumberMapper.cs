@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 namespace quaridex.DAL.dtos.impl
 {
 	public class PluNumberMapper : IMap<PluNumberDTO, Plunumber>

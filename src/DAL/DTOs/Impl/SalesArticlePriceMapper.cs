@@ -1,5 +1,5 @@
 using System;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using Greensoft.Tools;
 
 namespace quaridex.DAL.dtos.impl

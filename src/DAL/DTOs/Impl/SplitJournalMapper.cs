@@ -1,4 +1,4 @@
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

@@ -1,6 +1,6 @@
 using quaridex.Util;
 using System;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.services;
 using System.Linq.Expressions;
 using System.Collections.Generic;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using quaridex.DAL.dtos;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -3,7 +3,7 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using quaridex.AmadeusModels;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos;
 
 namespace quaridex.DAL.dtos.impl

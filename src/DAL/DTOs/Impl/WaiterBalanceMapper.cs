@@ -5,7 +5,7 @@ using System.Linq.Expressions;
 
 using System;
 using System.Collections.Generic;
-using quaridex.AmadeusModels.Models;
+using quaridex.SyrotecModels.Models;
 
 
 namespace quaridex.DAL.dtos.impl
