@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 using obvidor.jsonmodels;
 
-using quaridex.rest;
+using MineNex.Rest;
 
 namespace quaridex.HelperClasses
 {

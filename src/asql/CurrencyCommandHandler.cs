@@ -1,4 +1,4 @@
-using quaridex.SyrotecCode;
+using quaridex.AmadeusCode;
 using quaridex.SyrotecModels.enums;
 using quaridex.quaridex;
 using quaridex.asql.MessageHandling;

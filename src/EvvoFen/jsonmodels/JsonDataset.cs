@@ -1,6 +1,6 @@
 using System;
 
-namespace EvvoFen.jsonmodels
+namespace obvidor.jsonmodels
 {
     /// <summary>
     /// Das Basis-JSON-Objekt
@@ -352,9 +352,9 @@ namespace EvvoFen.jsonmodels
         /// </summary>
         [JsonLongName] 
         [Newtonsoft.Json.JsonProperty(PropertyName = "action", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public JsonStandardAction standardaction { get; set; }
+        public JsonStandardAaction standardaction { get; set; }
         [Newtonsoft.Json.JsonProperty(PropertyName = "act", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public JsonStandardAction act { get { return standardaction; } set { standardaction = value; } }
+        public JsonStandardAaction act { get { return standardaction; } set { standardaction = value; } }
         /// <summary>
         /// Tischnummer
         /// </summary>

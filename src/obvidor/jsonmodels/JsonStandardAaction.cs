@@ -7,6 +7,8 @@ namespace obvidor.jsonmodels
         /// <summary>
         /// Standardaktion
         /// </summary>
+        [JsonLongName]
+        [JsonProperty(PropertyName = "standard", NullValueHandling = NullValueHandling.Ignore)]
         public string standard { get; set; }
 
         public string std { get { return standard; } set { standard = value; } }

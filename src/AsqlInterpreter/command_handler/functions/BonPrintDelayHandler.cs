@@ -1,4 +1,4 @@
-using quaridex.SyrotecCode;
+using quaridex.AmadeusCode;
 using quaridex.asql;
 using quaridex.DAL.dtos.impl;
 using quaridex.HelperClasses;

@@ -1,4 +1,4 @@
-using quaridex.SyrotecCode;
+using quaridex.AmadeusCode;
 using quaridex.asql;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
