@@ -792,18 +792,18 @@ namespace quaridex.AmadeusCode
             return text;
         }
         /// <summary>
-        /// The short text lives under the key "d_" + 8-digit code + "_short", for example "d_83202001_short".
+        /// The short text lives under the key code + "_short", for example "83202001_short".
         /// </summary>
         public string GetShortText(System.Globalization.CultureInfo locale, params object[] params1)
         {
-            return GetText(locale, "d_" + code.PadLeft(8, '0') + "_short", params1);
+            return GetText(locale, code + "_short", params1);
         }
         /// <summary>
-        /// The long text lives under the key "d_" + 8-digit code, for example "d_83202001" (as in Properties/CodeDefinition.Designer.cs).
+        /// The long text uses the bare code as its resource key, for example "83202001".
         /// </summary>
         public string GetLongText(System.Globalization.CultureInfo locale, params object[] params1)
         {
-            return GetText(locale, "d_" + code.PadLeft(8, '0'), params1);
+            return GetText(locale, code, params1);
         }
 
         /// <summary>
