@@ -335,9 +335,9 @@ namespace quaridex.DAL.daos
             if (type == typeof(syrotec_xxx_context))
             {
                 context = (TDb)(object)new syrotec_xxx_context(orga.organization_number);
-            } else if (type == typeof(syrotecContext))
+            } else if (type == typeof(amadeusContext))
             {
-                context = (TDb)(object)new syrotecContext();
+                context = (TDb)(object)new amadeusContext();
             } else
             {
                 context = (TDb)(object)new datastoreContext();

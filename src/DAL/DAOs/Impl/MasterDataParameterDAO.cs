@@ -10,7 +10,7 @@ namespace quaridex.DAL.daos.impl
     /// DAO for master data parameters, using the master context. Every call runs with any
     /// surrounding transaction suppressed, so its work is not part of the caller's transaction.
     /// </summary>
-    public class MasterDataParameterDAO : BaseDao<MasterDataParameterDTO, Masterdataparameter, dtos.impl.MasterDataParameterMapper, syrotecContext>, IDao<MasterDataParameterDTO>
+    public class MasterDataParameterDAO : BaseDao<MasterDataParameterDTO, Masterdataparameter, dtos.impl.MasterDataParameterMapper, amadeusContext>, IDao<MasterDataParameterDTO>
     {
         private static readonly MasterDataParameterDAO _instance = new MasterDataParameterDAO();
         public List<dtos.impl.MasterDataParameterDTO> ReadAll(params string[] includes)
