@@ -3,6 +3,7 @@ using quaridex.HelperClasses;
 using Microsoft.EntityFrameworkCore;
 using NLog;
 using System.Configuration;
+using System.Linq;
 
 namespace quaridex.SyrotecDatastoreModels
 {
@@ -824,6 +825,10 @@ namespace quaridex.SyrotecDatastoreModels
                     .HasColumnName("zusatz")
                     .HasColumnType("tinyint(1)");
             });
+
+            // The provider reads tinyint(1) as bool only; the sbyte flags keep the plain tinyint.
+            foreach (var p in modelBuilder.Model.GetEntityTypes().SelectMany(e => e.GetProperties()).Where(p => p.ClrType == typeof(sbyte)))
+                p.SetColumnType("tinyint");
         }
     }
 }

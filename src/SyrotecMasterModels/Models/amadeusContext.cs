@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Configuration;
 using quaridex.HelperClasses;
 using Microsoft.EntityFrameworkCore;
@@ -42,6 +43,16 @@ namespace quaridex.SyrotecMasterModels.Models
             {
                 optionsBuilder.UseMySQL(AmaCrypt.Decrypt(ConfigurationManager.ConnectionStrings["amadeus"].ConnectionString));
             }
+        }
+
+        /// <summary>
+        /// Tables as the DbSets, columns in snake_case, single Id keys.
+        /// </summary>
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            global::quaridex.SyrotecModels.Models.ModelConfiguration.Apply(modelBuilder, GetType(), set => set, false,
+                new Dictionary<string, string> { ["Language"] = "Language1", ["Organizationassociation"] = "SourceId,SourceOrganizationId,TargetId,TargetOrganizationId" },
+                new Dictionary<string, string> { ["Organizationassociation"] = "Source=SourceId SourceOrganization=SourceOrganizationId Target=TargetId TargetOrganization=TargetOrganizationId" });
         }
     }
 }
