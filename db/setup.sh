@@ -1,6 +1,46 @@
 #!/usr/bin/env bash
-# Creates the databases on the local MariaDB (root over the socket). The schema follows with the data issue.
+# Creates the three databases, the user the shipped connection strings (src/App.config) name, the
+# tables and the smallest seed on the local MariaDB, as root over the socket. Runs again without harm.
+#   master:        amadeus       (db/master.sql; one business organisation and the database version)
+#   organisation:  amadeus_<n>   (db/organisation.sql; n = organisation number = -(organisation Id))
+#   datastore:     datastore     (db/datastore.sql)
 set -euo pipefail
-mysql -uroot <<'SQL'
-CREATE DATABASE IF NOT EXISTS quaridex_master;
+cd "$(dirname "$0")"
+ORG_ID=-7
+ORG_DB="amadeus_$((-ORG_ID))"
+DB_USER=quaridex
+DB_PASS='Qx7-db-pass'
+
+# The code spells table names in several cases (TableData, Tabledata): names must compare case-insensitively.
+if [ "$(mysql -uroot -N -e 'SELECT @@lower_case_table_names')" != 1 ]; then
+    printf '[mysqld]\nlower_case_table_names=1\n' > /etc/mysql/mariadb.conf.d/99-quaridex.cnf
+    echo "db/setup.sh: MariaDB runs with case-sensitive table names; wrote lower_case_table_names=1 to" \
+         "/etc/mysql/mariadb.conf.d/99-quaridex.cnf - restart MariaDB, then run db/setup.sh again." >&2
+    exit 1
+fi
+
+mysql -uroot <<SQL
+CREATE DATABASE IF NOT EXISTS amadeus;
+CREATE DATABASE IF NOT EXISTS $ORG_DB;
+CREATE DATABASE IF NOT EXISTS datastore;
+CREATE USER IF NOT EXISTS '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASS';
+CREATE USER IF NOT EXISTS '$DB_USER'@'127.0.0.1' IDENTIFIED BY '$DB_PASS';
+ALTER USER '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASS';
+ALTER USER '$DB_USER'@'127.0.0.1' IDENTIFIED BY '$DB_PASS';
+GRANT ALL PRIVILEGES ON amadeus.* TO '$DB_USER'@'localhost', '$DB_USER'@'127.0.0.1';
+GRANT ALL PRIVILEGES ON \`amadeus\\_%\`.* TO '$DB_USER'@'localhost', '$DB_USER'@'127.0.0.1';
+GRANT ALL PRIVILEGES ON datastore.* TO '$DB_USER'@'localhost', '$DB_USER'@'127.0.0.1';
 SQL
+
+mysql -uroot amadeus < master.sql
+mysql -uroot "$ORG_DB" < organisation.sql
+mysql -uroot datastore < datastore.sql
+
+# The start reads the first business organisation (Id below 200, not -3008) and the database version.
+mysql -uroot amadeus <<SQL
+INSERT IGNORE INTO Organizations (id, organization_id, is_active, number, name, type, business_date, zcount, expire_date)
+    VALUES ($ORG_ID, $ORG_ID, 'Y', $((-ORG_ID)), 'Quaridex', 'BUSINESS', CURDATE(), 1, '2099-12-31');
+INSERT IGNORE INTO Serversettings (id, value) VALUES ('DATABASE_VERSION', '01.04.08');
+SQL
+mysql -uroot "$ORG_DB" -e "INSERT IGNORE INTO Organizations (id) VALUES ($ORG_ID);"
+echo "db/setup.sh: databases amadeus, $ORG_DB, datastore ready (user $DB_USER)"

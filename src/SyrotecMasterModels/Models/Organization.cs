@@ -54,7 +54,7 @@ namespace quaridex.SyrotecMasterModels.Models
         /// value.
         /// </summary>
         public DateTime? ExpireDate { get; set; }
-        public string SyrotecVersion { get; set; }
+        public string AmadeusVersion { get; set; }
         public DateTime? BusinessDate { get; set; }
         /// <summary>
         /// Zcount is nullable, so a null here is not the same as a count of zero.

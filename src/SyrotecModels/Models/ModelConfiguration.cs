@@ -17,11 +17,12 @@ namespace quaridex.SyrotecModels.Models
         internal static string Snake(string name) => Regex.Replace(name, "(?<=[a-z0-9])([A-Z])", "_$1").ToLowerInvariant();
 
         /// <param name="table">table name from the DbSet name</param>
+        /// <param name="columns">"Entity.Property" to a column name that is not the property in snake_case</param>
         /// <param name="keys">entity name to key properties ("A,B"); default Id (with OrganizationId when organizationKeys)</param>
         /// <param name="fks">entity name to "Navigation=Column[,OrganizationColumn] ..." ("-" leaves the navigation unmapped);
         /// a navigation not listed takes &lt;Navigation&gt;Id or &lt;Type&gt;Id, plus OrganizationId when the principal key has two parts</param>
         internal static void Apply(ModelBuilder mb, Type context, Func<string, string> table, bool organizationKeys,
-            IDictionary<string, string> keys, IDictionary<string, string> fks)
+            IDictionary<string, string> keys, IDictionary<string, string> fks, IDictionary<string, string> columns = null)
         {
             var sets = context.GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>));
             var types = sets.ToDictionary(s => s.PropertyType.GetGenericArguments()[0], s => s.Name);
@@ -30,12 +31,13 @@ namespace quaridex.SyrotecModels.Models
             {
                 var e = mb.Entity(t);
                 e.ToTable(table(types[t]));
-                // A column named like its table's entity was scaffolded with the suffix 1 (Macro.Macro1 is "macro").
-                foreach (var p in Scalars(t)) e.Property(p.Name).HasColumnName(Snake(p.Name == t.Name + "1" ? t.Name : p.Name));
+                foreach (var p in Scalars(t))
+                    e.Property(p.Name).HasColumnName(columns != null && columns.TryGetValue(t.Name + "." + p.Name, out var c) ? c : Snake(p.Name));
                 key[t] = keys.TryGetValue(t.Name, out var k) ? k.Split(',')
                     : t.GetProperty("Id") == null ? Scalars(t).Where(p => p.Name.EndsWith("Id")).Select(p => p.Name).ToArray()
                     : organizationKeys && t.GetProperty("OrganizationId") != null ? new[] { "Id", "OrganizationId" } : new[] { "Id" };
                 e.HasKey(key[t]);
+                foreach (var kp in key[t].Where(n => t.GetProperty(n).PropertyType == typeof(string))) e.Property(kp).HasMaxLength(255);
                 // The row's own number in a two-part key is AUTO_INCREMENT (the DAOs insert through Update).
                 if (key[t].Length > 1 && (key[t][0] == "Id" || key[t][0].EndsWith("rchiveId"))) e.Property(key[t][0]).ValueGeneratedOnAdd();
             }

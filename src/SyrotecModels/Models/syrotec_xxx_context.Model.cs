@@ -82,10 +82,16 @@ namespace quaridex.SyrotecModels.Models
             ["Waiterteammembership"] = "Naturalperson=PersonId Waiterteaminstance=InstanceId Waiterteamrole=TeamroleId",
         };
 
+        // Columns added after the scaffolding, named without underscores.
+        private static readonly Dictionary<string, string> Columns = new Dictionary<string, string>
+        {
+            ["Document.CumTenderInBill"] = "cumtenderinbill", ["Document.Is0Price"] = "is0price", ["Salesarticle.ForReport"] = "forreport",
+        };
+
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
             ModelConfiguration.Apply(modelBuilder, GetType(),
-                set => Tables.TryGetValue(set, out var t) ? t : Regex.Replace(set, "(?<=[a-z])([A-Z])", "_$1"), true, Keys, ForeignKeys);
+                set => Tables.TryGetValue(set, out var t) ? t : Regex.Replace(set, "(?<=[a-z])([A-Z])", "_$1"), true, Keys, ForeignKeys, Columns);
         }
     }
 }
