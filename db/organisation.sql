@@ -618,7 +618,7 @@ CREATE TABLE IF NOT EXISTS `Printerdevices` (
     PRIMARY KEY (`id`, `organization_id`)
 );
 
-CREATE TABLE IF NOT EXISTS `Financeextendedinfos` (
+CREATE TABLE IF NOT EXISTS `FinanceExtendedInfo` (
     `id` int NOT NULL AUTO_INCREMENT,
     `organization_id` int NOT NULL,
     `version` int NULL,
@@ -1110,7 +1110,7 @@ CREATE TABLE IF NOT EXISTS `Splitjournals` (
     PRIMARY KEY (`id`, `organization_id`)
 );
 
-CREATE TABLE IF NOT EXISTS `Tableheaderarchives` (
+CREATE TABLE IF NOT EXISTS `TableHeaderArchive` (
     `tableheaderarchive_id` bigint NOT NULL AUTO_INCREMENT,
     `organization_id` int NOT NULL,
     `id` bigint NOT NULL,
@@ -2366,9 +2366,9 @@ CREATE INDEX IF NOT EXISTS `IX_Emailaddresses_organization_id` ON `Emailaddresse
 
 CREATE INDEX IF NOT EXISTS `IX_Financecategories_organization_id` ON `Financecategories` (`organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Financeextendedinfos_fsp_id_organization_id` ON `Financeextendedinfos` (`fsp_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_FinanceExtendedInfo_fsp_id_organization_id` ON `FinanceExtendedInfo` (`fsp_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Financeextendedinfos_organization_id` ON `Financeextendedinfos` (`organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_FinanceExtendedInfo_organization_id` ON `FinanceExtendedInfo` (`organization_id`);
 
 CREATE INDEX IF NOT EXISTS `IX_Financetypes_category_id_organization_id` ON `Financetypes` (`category_id`, `organization_id`);
 
@@ -2814,21 +2814,21 @@ CREATE INDEX IF NOT EXISTS `IX_Tabledataarchives_waiterperson_id_organization_id
 
 CREATE INDEX IF NOT EXISTS `IX_Tabledataarchives_waiterteam_id_organization_id` ON `Tabledataarchives` (`waiterteam_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_archiveparent_id_organization_id` ON `Tableheaderarchives` (`archiveparent_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_archiveparent_id_organization_id` ON `TableHeaderArchive` (`archiveparent_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_collective_invoice_debitor_id_organizati~` ON `Tableheaderarchives` (`collective_invoice_debitor_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_collective_invoice_debitor_id_organizatio~` ON `TableHeaderArchive` (`collective_invoice_debitor_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_debitor_id_organization_id` ON `Tableheaderarchives` (`debitor_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_debitor_id_organization_id` ON `TableHeaderArchive` (`debitor_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_floatingguestchecknumber_id_organization~` ON `Tableheaderarchives` (`floatingguestchecknumber_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_floatingguestchecknumber_id_organization_~` ON `TableHeaderArchive` (`floatingguestchecknumber_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_organization_id` ON `Tableheaderarchives` (`organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_organization_id` ON `TableHeaderArchive` (`organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_reservation_id_organization_id` ON `Tableheaderarchives` (`reservation_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_reservation_id_organization_id` ON `TableHeaderArchive` (`reservation_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_waiter_id_organization_id` ON `Tableheaderarchives` (`waiter_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_waiter_id_organization_id` ON `TableHeaderArchive` (`waiter_id`, `organization_id`);
 
-CREATE INDEX IF NOT EXISTS `IX_Tableheaderarchives_waiterteam_id_organization_id` ON `Tableheaderarchives` (`waiterteam_id`, `organization_id`);
+CREATE INDEX IF NOT EXISTS `IX_TableHeaderArchive_waiterteam_id_organization_id` ON `TableHeaderArchive` (`waiterteam_id`, `organization_id`);
 
 CREATE INDEX IF NOT EXISTS `IX_Tableheaders_archiveparent_id_organization_id` ON `Tableheaders` (`archiveparent_id`, `organization_id`);
 
@@ -3003,4 +3003,9 @@ CREATE INDEX IF NOT EXISTS `IX_Waiterteams_organization_id` ON `Waiterteams` (`o
 -- Columns the DTOs' SQL writes that the entities leave unmapped (types as DatabaseUpdateRoutine010407 adds them).
 ALTER TABLE Documents ADD COLUMN IF NOT EXISTS sort1 VARCHAR(64) DEFAULT 'NONE', ADD COLUMN IF NOT EXISTS sort1alpha CHAR(1) DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS sort2 VARCHAR(64) DEFAULT 'NONE', ADD COLUMN IF NOT EXISTS sort2alpha CHAR(1) DEFAULT 'N';
-ALTER TABLE Tableheaderarchives ADD COLUMN IF NOT EXISTS params TEXT DEFAULT NULL;
+ALTER TABLE TableHeaderArchive ADD COLUMN IF NOT EXISTS params TEXT DEFAULT NULL;
+ALTER TABLE FinanceExtendedInfo ADD COLUMN IF NOT EXISTS params TEXT DEFAULT NULL;
+
+-- The DTOs' SQL names these two tables in the plural.
+CREATE OR REPLACE VIEW Financeextendedinfos AS SELECT * FROM FinanceExtendedInfo;
+CREATE OR REPLACE VIEW Tableheaderarchives AS SELECT * FROM TableHeaderArchive;

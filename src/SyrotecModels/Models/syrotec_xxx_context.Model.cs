@@ -14,7 +14,7 @@ namespace quaridex.SyrotecModels.Models
     /// </summary>
     public partial class syrotec_xxx_context
     {
-        // Table names the DTOs' SQL spells other than the DbSet.
+        // Table names the code's SQL spells other than the DbSet.
         private static readonly Dictionary<string, string> Tables = new Dictionary<string, string>
         {
             ["Syrotecgroups"] = "Amadeusgroups", ["Syrotecsessions"] = "Amadeussessions", ["Tabledatas"] = "Tabledata",
@@ -22,8 +22,9 @@ namespace quaridex.SyrotecModels.Models
             ["Financialserviceproviderassociations"] = "Financialserviceproviderassociation",
             ["Tableprofileassociations"] = "Tableprofileassociation", ["Tenderassociations"] = "Tenderassociation",
             ["Tenderexclusiveassociations"] = "Tenderexclusiveassociation", ["Tendermecassociations"] = "Tendermecassociation",
-            ["Financeextendedinfoes"] = "Financeextendedinfos", ["Printerruntimeinfoes"] = "Printerruntimeinfos",
-            ["Postaladdresses"] = "Postaladdress",
+            ["Printerruntimeinfoes"] = "Printerruntimeinfos", ["Postaladdresses"] = "Postaladdress",
+            // As DatabaseUpdateRoutine010407 alters them; db/organisation.sql gives the DTOs' plural names as views.
+            ["Financeextendedinfoes"] = "FinanceExtendedInfo", ["Tableheaderarchives"] = "TableHeaderArchive",
         };
 
         private static readonly Dictionary<string, string> Keys = new Dictionary<string, string>
