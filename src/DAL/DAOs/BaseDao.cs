@@ -1,6 +1,4 @@
 using quaridex.DAL.dtos;
-using quaridex.Logic.util.crud;
-using quaridex.utils;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
-using quaridex.models;
 
 namespace quaridex.DAL.daos.impl
 {

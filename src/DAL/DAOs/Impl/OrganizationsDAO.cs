@@ -1,5 +1,4 @@
 using quaridex.SyrotecMasterModels.Models;
-using quaridex.BOL.helpers;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos;

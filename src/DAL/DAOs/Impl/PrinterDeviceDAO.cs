@@ -3,8 +3,6 @@ using System.Linq;
 using System.Transactions;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.util;
-using quaridex.util;
 using Microsoft.EntityFrameworkCore;
 using NLog;
 

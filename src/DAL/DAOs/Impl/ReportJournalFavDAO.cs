@@ -4,8 +4,6 @@ using System.Transactions;
 using quaridex.SyrotecDatastoreModels;
 using quaridex.SyrotecDatastoreModels.Models;
 using quaridex.DAL.dtos.impl;
-using quaridex.misc.interfaces;
-using quaridex.Utils;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace quaridex.DAL.daos.impl

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
-using quaridex.misc;
-using quaridex.Utils;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace quaridex.DAL.daos.impl

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
-using DataLayer.DataAccess;
-using quaridex.DAL.work.factories;
 using Microsoft.EntityFrameworkCore;
 
 namespace quaridex.DAL.daos.impl

@@ -3,7 +3,6 @@ using quaridex.DAL.dtos.impl;
 using System.Collections.Generic;
 using System.Linq;
 using System.Transactions;
-using quaridex.utils;
 
 namespace quaridex.DAL.daos.impl
 {

@@ -1,6 +1,5 @@
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
-using quaridex.Tools;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -3,32 +3,12 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
 using quaridex.SyrotecModels.Models;
-using quaridex.DAL.constants;
 using quaridex.DAL.daos;
-using quaridex.DAL.daos.expressions;
-using quaridex.DAL.daos.middlewares;
-using quaridex.DAL.daos.mybatis;
 using quaridex.DAL.dtos;
 using quaridex.DAL.dtos.impl;
-using quaridex.MODEL.enums;
 using Microsoft.EntityFrameworkCore;
-using quaridex.DAL.dtos.expressions;
 using Newtonsoft.Json;
-using quaridex.UTIL.http;
 using NLog;
-using quaridex.SyrotecModels.Works;
-using quaridex.DAL.daos.mappers;
-using quaridex.DAL.dtos.expressions.sorts;
-using quaridex.DAL.views;
-using quaridex.MODEL.middlewares;
-using quaridex.MODEL.model;
-using quaridex.MODEL.utils;
-using quaridex.UTIL.common;
-using quaridex.UTIL.mybatis.result;
-using quaridex.UTIL.mybatis.runner;
-using quaridex.UTIL.mybatis.setup;
-using quaridex.UTIL.xml;
-using MySql.Data.EntityFrameworkCore.Extensions;
 
 namespace quaridex.DAL.daos.impl
 {

@@ -7,23 +7,23 @@ namespace quaridex.DAL.dtos.impl
 {
     
     /// <summary>
-    /// Maps between AmadeusGroupDTO and the Amadeusgroup entity in both directions and exposes a
+    /// Maps between AmadeusGroupDTO and the Syrotecgroup entity in both directions and exposes a
     /// query projection.
     /// </summary>
-    public class AmadeusGroupMapper :  IMap<AmadeusGroupDTO, Amadeusgroup>
+    public class AmadeusGroupMapper :  IMap<AmadeusGroupDTO, Syrotecgroup>
     {
 
         
         /// <summary>
         /// Assigned only in the constructor; all callers of SelectorDTO receive this same tree.
         /// </summary>
-        private Expression<Func<Amadeusgroup, AmadeusGroupDTO>> expression; 
-        public static Amadeusgroup StatMapToEntity(AmadeusGroupDTO dto)
+        private Expression<Func<Syrotecgroup, AmadeusGroupDTO>> expression; 
+        public static Syrotecgroup StatMapToEntity(AmadeusGroupDTO dto)
         {
 
 	        // All eight scalar fields are copied one to one, including Id and Version, so the
 	        // entity keeps the key and version that the DTO holds.
-	        Amadeusgroup dao = new Amadeusgroup
+	        Syrotecgroup dao = new Syrotecgroup
             {
 
 	               Id = dto.Id
@@ -39,7 +39,7 @@ namespace quaridex.DAL.dtos.impl
 
 	    	return dao;
         }
-        public Amadeusgroup MapToEntity(AmadeusGroupDTO dto)
+        public Syrotecgroup MapToEntity(AmadeusGroupDTO dto)
         {
             return StatMapToEntity(dto);
         }
@@ -48,7 +48,7 @@ namespace quaridex.DAL.dtos.impl
         /// Kept as an expression so a query provider can translate it into a column selection
         /// instead of materialising full entities.
         /// </summary>
-        public Expression<Func<Amadeusgroup, AmadeusGroupDTO>> SelectorDTO
+        public Expression<Func<Syrotecgroup, AmadeusGroupDTO>> SelectorDTO
         {
             get
             {
@@ -57,7 +57,7 @@ namespace quaridex.DAL.dtos.impl
         }
 
         
-        public static AmadeusGroupDTO StatMapToDTO(Amadeusgroup entity, List<string> includes)
+        public static AmadeusGroupDTO StatMapToDTO(Syrotecgroup entity, List<string> includes)
         {
 
 	        // The includes-list constructor skips the default values, but every field is
@@ -78,27 +78,27 @@ namespace quaridex.DAL.dtos.impl
 
             return dto;
         }
-        public AmadeusGroupDTO MapToDTO(Amadeusgroup entity, List<string> includes)
+        public AmadeusGroupDTO MapToDTO(Syrotecgroup entity, List<string> includes)
         {
             return StatMapToDTO(entity, includes);
         }
         public AmadeusGroupMapper()
         {
-            var parameterExpression = Expression.Parameter(typeof(Amadeusgroup), "e");
+            var parameterExpression = Expression.Parameter(typeof(Syrotecgroup), "e");
             // Uses the parameterless DTO constructor, so objects from this projection get no
             // include flags, unlike those built by StatMapToDTO. Each property is looked up by
             // accessor name, and a rename on either side makes the lookup fail when the mapper is
             // constructed.
-            expression = Expression.Lambda<Func<Amadeusgroup, AmadeusGroupDTO>>(
+            expression = Expression.Lambda<Func<Syrotecgroup, AmadeusGroupDTO>>(
                 Expression.MemberInit(Expression.New(typeof(AmadeusGroupDTO)),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Id"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_Id"))),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Version"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_Version"))),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_OrganizationId"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_OrganizationId"))),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_IsActive"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_IsActive"))),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Number"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_Number"))),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Name"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_Name"))),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Description"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_Description"))),
-                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Image"), Expression.Property(parameterExpression, typeof(Amadeusgroup).GetMethod("get_Image")))
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Id"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_Id"))),
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Version"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_Version"))),
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_OrganizationId"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_OrganizationId"))),
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_IsActive"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_IsActive"))),
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Number"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_Number"))),
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Name"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_Name"))),
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Description"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_Description"))),
+                    Expression.Bind(typeof(AmadeusGroupDTO).GetMethod("set_Image"), Expression.Property(parameterExpression, typeof(Syrotecgroup).GetMethod("get_Image")))
                 ), 
                 parameterExpression);
 

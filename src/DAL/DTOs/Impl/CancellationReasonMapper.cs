@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using quaridex.SyrotecModels.Models;
 using System.Linq.Expressions;
-using quaridex.BL.Query;
 
 namespace quaridex.DAL.dtos.impl
 {

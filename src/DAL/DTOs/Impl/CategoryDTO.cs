@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.BL.Query;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -3,10 +3,7 @@ using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
 
-using quaridex.SyrotecModels;
 using quaridex.SyrotecModels.Models;
-using quaridex.DAL.repositories;
-using quaridex.DAL.dtos.exceptions;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -3,9 +3,6 @@ using System.Linq.Expressions;
 using System.Collections.Generic;
 
 using quaridex.SyrotecModels.Models;
-using quaridex.DAL.repositories;
-using quaridex.SyrotecModels;
-using quaridex.DAL.dtos.exceptions;
 
 namespace quaridex.DAL.dtos.impl
 {

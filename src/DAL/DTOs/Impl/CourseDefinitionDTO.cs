@@ -1,4 +1,3 @@
-using quaridex.DAL.exceptions;
 using System;
 using System.Collections.Generic;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
-using quaridex.AmadeusModels.Context;
-using quaridex.Classes.notifications.impl;
 
 namespace quaridex.DAL.dtos.impl {
     /// <summary>

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using quaridex.AmadeusModels.Context;
 using System.Linq.Expressions;
 using System;
 using System.Net.Http;
-using quaridex.Classes.notifications.impl;
-using quaridex.Classes.Helpers.notifications;
 
 namespace quaridex.DAL.dtos.impl {
     /// <summary>

@@ -1,5 +1,4 @@
 using quaridex.SyrotecModels.Models;
-using quaridex.Enums;
 using System;
 using System.Collections.Generic;
 

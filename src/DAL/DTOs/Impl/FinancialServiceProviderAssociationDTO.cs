@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BLL.dtos.collections;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -2,7 +2,6 @@ namespace quaridex.DAL.dtos.impl
 {
     using System;
     using System.Collections.Generic;
-    using quaridex.Utils;
     
     /// <summary>
     /// Flat copy of one Menucards row. Each navigation property is guarded by a Has flag. Reading

@@ -1,7 +1,6 @@
 namespace quaridex.DAL.dtos.impl
 {
     using System.Collections.Generic;
-    using quaridex.Utils;
     
     /// <summary>
     /// Link row between a menu card and a site. HasOr guards Organization1 and HasOrg guards

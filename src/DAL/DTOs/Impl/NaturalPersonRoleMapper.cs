@@ -1,4 +1,3 @@
-using quaridex.SyrotecModels;
 using quaridex.SyrotecModels.Models;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using quaridex.SyrotecModels;
 using System;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using quaridex.DAL.dtos.impl;
 using quaridex.SyrotecMasterModels.Models;
-using quaridex.Util;
 
 namespace quaridex.DAL.dtos.impl
 {

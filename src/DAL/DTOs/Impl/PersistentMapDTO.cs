@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using quaridex.DAL.dtos;
-using quaridex.Util;
 
 namespace quaridex.DAL.dtos.impl
 {

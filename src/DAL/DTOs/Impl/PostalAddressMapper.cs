@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.DAL.mappers;
 using quaridex.SyrotecModels.Models;
 
 namespace quaridex.DAL.dtos.impl

@@ -1,5 +1,4 @@
 using quaridex.SyrotecModels.Models;
-using quaridex.DAL.maps;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using quaridex.DAL.repository;
 using quaridex.DAL.dtos;
 using quaridex.DAL.dtos.impl;
 using quaridex.DAL;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using quaridex.DAL.repository;
 using quaridex.DAL.dtos;
 using quaridex.DAL.dtos.impl;
 using quaridex.DAL;

@@ -6,7 +6,6 @@ using quaridex.DAL.dtos;
 using quaridex.DAL.dtos.impl;
 using quaridex.DAL;
 using quaridex.SyrotecModels.Models;
-using quaridex.DAL.repository;
 namespace quaridex.DAL.dtos.impl
 {
 /// <summary>

@@ -3,7 +3,6 @@ namespace quaridex.DAL.dtos.impl {
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
 
-	using quaridex.SyrotecModels;
 	using Models = quaridex.SyrotecModels.Models;
 
 	public partial class PushMessageDTO : IDTO {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using quaridex.SyrotecModels.Models;
-using quaridex.BalCore;
 
 namespace quaridex.DAL.dtos.impl
 {

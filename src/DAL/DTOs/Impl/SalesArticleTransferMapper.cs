@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using quaridex.SyrotecModels.Models;
-using quaridex.BalCore;
 
 namespace quaridex.DAL.dtos.impl
 {

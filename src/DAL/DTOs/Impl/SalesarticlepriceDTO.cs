@@ -4,12 +4,7 @@ using System.Collections.Generic;
 
 using Newtonsoft.Json;
 
-using quaridex.DAL.entities;
-using quaridex.DAL.factories;
-using quaridex.Services;
-using quaridex.DAL.repositories.impl;
 using System.Linq.Expressions;
-using quaridex.DAL.dtos.lazyloaders;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using quaridex.SyrotecModels.Models;
-using quaridex.BalCore;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -1,7 +1,6 @@
 using quaridex.SyrotecModels.Models;
 using System;
 using System.Linq.Expressions;
-using quaridex.AmadeusContext;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -1,5 +1,4 @@
 using quaridex.SyrotecModels.Models;
-using Greensoft.Tools;
 
 namespace quaridex.DAL.dtos.impl
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Numerics;
-using quaridex.AmadeusContext;
 using Newtonsoft.Json;
 
 namespace quaridex.DAL.dtos.impl

@@ -1,7 +1,5 @@
-using quaridex.Util;
 using System;
 using quaridex.SyrotecModels.Models;
-using quaridex.DAL.services;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 

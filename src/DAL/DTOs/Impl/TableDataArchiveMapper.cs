@@ -2,7 +2,6 @@ using quaridex.SyrotecModels.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using quaridex.DAL.mappers;
 
 namespace quaridex.DAL.dtos.impl
 {

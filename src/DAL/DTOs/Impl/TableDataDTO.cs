@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EntityFrameworkAutomaticEagerLoader;
-using AmadeusLibrary.Logging;
 
 namespace quaridex.DAL.dtos.impl
 {

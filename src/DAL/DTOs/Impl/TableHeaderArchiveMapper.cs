@@ -1,6 +1,5 @@
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.dtos.interfaces;
 using System.Linq.Expressions;
 using System;
 using System.Collections.Generic;

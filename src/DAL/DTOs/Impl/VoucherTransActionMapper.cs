@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using quaridex.AmadeusModels;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos;
 

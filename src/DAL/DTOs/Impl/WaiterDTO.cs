@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using quaridex.SyrotecModels.Models;
-using quaridex.AmadeusModels;
-using quaridex.Core.impl;
 
 namespace quaridex.DAL.dtos.impl
 {

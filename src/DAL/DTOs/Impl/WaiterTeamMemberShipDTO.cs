@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using quaridex.AmadeusModels;
 
 namespace quaridex.DAL.dtos.impl {
     /// <summary>
