@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos;
 using Newtonsoft.Json;
-using static quaridex.DAL.dtos.DTO.WhiteList;
 
 namespace quaridex.DAL.dtos.impl
 {
