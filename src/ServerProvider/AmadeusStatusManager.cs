@@ -2,7 +2,7 @@ using quaridex.DAL.daos.impl;
 
 namespace quaridex.ServerProvider
 {
-    public static class AmadeusStatusManager
+    public static class SyrotecStatusManager
     {
         public static void Startup()
         {

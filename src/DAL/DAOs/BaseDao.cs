@@ -61,7 +61,7 @@ namespace quaridex.DAL.daos
             }
         }
 
-        protected List<TDTO> Read(Expression<Func<TEntity, bool>> expression, List<string> includes, Func<TEntity, object> orderBy, int? limit = null)
+        protected List<TDTO> Read(Expression<Func<TEntity, bool>> expression, List<string> includes, Func<TEntity, object> orderBy = null, int? limit = null)
         {
             var entitys = new List<TEntity>();
 
@@ -135,7 +135,7 @@ namespace quaridex.DAL.daos
             return default;
         }
 
-        protected List<TDTO> ReadAll(List<string> includes, Func<TDTO, object> orderBy)
+        protected List<TDTO> ReadAll(List<string> includes, Func<TDTO, object> orderBy = null)
         {
             using (var context = GetContext())
             {
@@ -310,7 +310,7 @@ namespace quaridex.DAL.daos
         {
             using (var context = GetContext())
             {
-                context.Database.ExecuteSqlCommand(sql);
+                context.Database.ExecuteSqlRaw(sql);
                 context.SaveChanges();
             }
         }
@@ -319,7 +319,7 @@ namespace quaridex.DAL.daos
         {
             using (var context = GetContext())
             {
-                context.Database.ExecuteSqlCommand(sql);
+                context.Database.ExecuteSqlRaw(sql);
                 context.SaveChanges();
             }
         }

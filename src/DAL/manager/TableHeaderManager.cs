@@ -84,7 +84,7 @@ namespace quaridex.DAL.manager
             long ret = 0;
             if (table != null)
             {
-                List<TableDataDTO> tabledatas = table.Tabledatas;
+                List<TableDataDTO> tabledatas = table.Tabledatas.ToList();
                 foreach (TableDataDTO dto in tabledatas)
                 {
                     // Null balances count as 0.

@@ -22,7 +22,7 @@ namespace quaridex.DAL.manager
         /// </summary>
         public List<string> GetActiveInstances(int teamId)
         {
-            ICollection<WaiterTeamInstanceDTO> all = WaiterTeamInstanceDAO.GetInstance().ReadByTeamId(teamId);
+            WaiterTeamInstanceDTO all = WaiterTeamInstanceDAO.GetInstance().ReadByTeamId(teamId);
             return new List<string>();
         }
     }

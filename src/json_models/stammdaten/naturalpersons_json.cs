@@ -1,6 +1,5 @@
 using Grapevine;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.repos;
 using NLog;
 
 namespace quaridex.json_models.stammdaten

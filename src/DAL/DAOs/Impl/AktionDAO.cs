@@ -1,4 +1,5 @@
 using quaridex.SyrotecDatastoreModels.Models;
+using quaridex.SyrotecDatastoreModels;
 using quaridex.DAL.dtos.impl;
 using System.Collections.Generic;
 using System.Linq;

@@ -242,7 +242,7 @@ namespace quaridex.DAL.daos.impl
                     .Select(
                         g => new TableHeaderDocumentStuffHelper
                         {
-                            Balance = g.Sum(t => t.ArticleId != 0 ? t.Balance : 0), 
+                            Balance = g.Sum(t => t.ArticleId != 0 ? t.Balance : 0) ?? 0, 
                             Document = g.Key.Document,
                             AccountingType = g.Key.AccountingType,
                             TableNumber = g.Key.TableNumber,

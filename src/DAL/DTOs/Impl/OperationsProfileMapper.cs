@@ -192,7 +192,7 @@ namespace quaridex.DAL.dtos.impl
                 // Sessions from the AmadeussessionOperationsprofiles navigation land in this
                 // property. The include prefix above must match the navigation name, not the
                 // property name.
-                operationsProfileDTO.AmadeussessionsTableProfileFK = amadeusSessionDtos;
+                operationsProfileDTO.SyrotecsessionsTableProfileFK = amadeusSessionDtos;
             }
             if (operationsProfileDTO.HasTe)
             {

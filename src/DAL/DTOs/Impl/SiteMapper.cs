@@ -196,7 +196,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 dto.AmadeussessionsSite = new System.Collections.Generic.List<AmadeusSessionDTO>();
-                foreach (var e in entity.AmadeussessionSites)
+                foreach (var e in entity.SyrotecsessionSites)
                 {
                     dto.AmadeussessionsSite.Add(AmadeusSessionMapper.StatMapToDTO(e, newChildIncludeList310));
                 }
@@ -300,7 +300,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 dto.AmadeussessionsSiteOverride = new System.Collections.Generic.List<AmadeusSessionDTO>();
-                foreach (var e in entity.AmadeussessionSiteNavigations)
+                foreach (var e in entity.SyrotecsessionSiteNavigations)
                 {
                     dto.AmadeussessionsSiteOverride.Add(AmadeusSessionMapper.StatMapToDTO(e, newChildIncludeList168));
                 }

@@ -419,7 +419,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 dto.AmadeussessionsWaiter = new List<AmadeusSessionDTO>(); 
-                foreach (var element in entity.AmadeussessionWaiterNavigations)
+                foreach (var element in entity.SyrotecsessionWaiterNavigations)
                 {
                     dto.AmadeussessionsWaiter.Add(AmadeusSessionMapper.StatMapToDTO(element,localIncludes));
                 }
@@ -657,7 +657,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 dto.AmadeussessionsMasterwaiter = new List<AmadeusSessionDTO>(); 
-                foreach (var element in entity.AmadeussessionWaiters)
+                foreach (var element in entity.SyrotecsessionWaiters)
                 {
                     dto.AmadeussessionsMasterwaiter.Add(AmadeusSessionMapper.StatMapToDTO(element,localIncludes));
                 }
