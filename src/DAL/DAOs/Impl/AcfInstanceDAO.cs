@@ -61,14 +61,14 @@ namespace quaridex.DAL.DAOs.Impl
         public new long? CreateUpdate(AcfInstanceDTO dto)
         {
             // A DTO with no Version gets 1 before being saved.
-            dto.Version = dto.Version.HasValue ? dto.Version++ : 1;
+            dto.Version = dto.Version.HasValue ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
         public new void CreateUpdateAll(List<AcfInstanceDTO> dtos)
         {
             // Applies the same Version rule to every DTO before the batch save.
-            dtos.ForEach(d => { d.Version = d.Version.HasValue ? d.Version++ : 1; });
+            dtos.ForEach(d => { d.Version = d.Version.HasValue ? d.Version + 1 : 1; });
             base.CreateUpdateAll(dtos);
         }
     }

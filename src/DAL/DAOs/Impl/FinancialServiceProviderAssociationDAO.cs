@@ -36,13 +36,13 @@ namespace quaridex.DAL.daos.impl
 
         public long? CreateUpdate(FinancialServiceProviderAssociationDTO dto)
         {
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
         public void CreateUpdateAll(List<FinancialServiceProviderAssociationDTO> dtos)
         {
-            dtos.ForEach(d => { d.Version = d.Version != null ? d.Version++ : 1; });
+            dtos.ForEach(d => { d.Version = d.Version != null ? d.Version + 1 : 1; });
             base.CreateUpdateAll(dtos);
         }
 

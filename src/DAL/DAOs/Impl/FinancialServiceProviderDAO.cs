@@ -57,14 +57,14 @@ namespace quaridex.DAL.daos.impl
         public long? CreateUpdate(FinancialServiceProviderDTO dto)
         {
             // A DTO with no Version starts at 1 before it is saved.
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
         public void CreateUpdateAll(List<FinancialServiceProviderDTO> dtos)
         {
             // Every DTO in the list with no Version gets 1 before the batch save.
-            dtos.ForEach(d => { d.Version = d.Version != null ? d.Version++ : 1; });
+            dtos.ForEach(d => { d.Version = d.Version != null ? d.Version + 1 : 1; });
             base.CreateUpdateAll(dtos);
         }
     }

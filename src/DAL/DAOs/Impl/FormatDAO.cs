@@ -70,7 +70,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public new long? CreateUpdate(FormatDTO dto)
         {
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
@@ -79,7 +79,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public new void CreateUpdateAll(List<FormatDTO> dtos)
         {
-            dtos.ForEach(d => d.Version = d.Version != null ? d.Version++ : 1);
+            dtos.ForEach(d => d.Version = d.Version != null ? d.Version + 1 : 1);
             base.CreateUpdateAll(dtos);
         }
     }

@@ -65,7 +65,7 @@ namespace quaridex.DAL.DAOs.Impl
         {
             using var trans = new TransactionScope(TransactionScopeOption.Suppress);
             // A DTO with no Version gets 1 before being saved.
-            dto.Version = dto.Version.HasValue ? dto.Version++ : 1;
+            dto.Version = dto.Version.HasValue ? dto.Version + 1 : 1;
             // The id is kept in a local so Complete runs before it is returned.
             var id = base.CreateUpdate(dto);
             trans.Complete();
@@ -76,7 +76,7 @@ namespace quaridex.DAL.DAOs.Impl
         {
             using var trans = new TransactionScope(TransactionScopeOption.Suppress);
             // Every DTO's Version is set before the batch save, inside the same suppressed scope.
-            dtos.ForEach(d => { d.Version = d.Version.HasValue ? d.Version++ : 1; });
+            dtos.ForEach(d => { d.Version = d.Version.HasValue ? d.Version + 1 : 1; });
             base.CreateUpdateAll(dtos);
             trans.Complete();
         }

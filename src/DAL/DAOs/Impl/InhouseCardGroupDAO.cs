@@ -63,7 +63,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public new long? CreateUpdate(InhouseCardGroupDTO dto)
         {
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
@@ -72,7 +72,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public new void CreateUpdateAll(List<InhouseCardGroupDTO> dtos)
         {
-            dtos.ForEach(d => d.Version = d.Version != null ? d.Version++ : 1);
+            dtos.ForEach(d => d.Version = d.Version != null ? d.Version + 1 : 1);
             base.CreateUpdateAll(dtos);
         }
     }

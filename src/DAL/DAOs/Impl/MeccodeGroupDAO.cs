@@ -52,13 +52,13 @@ namespace quaridex.DAL.daos.impl
 
         public new long? CreateUpdate(MeccodeGroupDTO dto)
         {
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
         public new void CreateUpdateAll(List<MeccodeGroupDTO> dtos)
         {
-            dtos.ForEach(d => d.Version = d.Version != null ? d.Version++ : 1);
+            dtos.ForEach(d => d.Version = d.Version != null ? d.Version + 1 : 1);
             base.CreateUpdateAll(dtos);
         }
 

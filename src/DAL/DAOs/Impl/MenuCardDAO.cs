@@ -59,7 +59,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public new long? CreateUpdate(MenuCardDTO dto)
         {
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
@@ -69,7 +69,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public new void CreateUpdateAll(List<MenuCardDTO> dtos)
         {
-            dtos.ForEach(d => d.Version = d.Version != null ? d.Version++ : 1);
+            dtos.ForEach(d => d.Version = d.Version != null ? d.Version + 1 : 1);
             base.CreateUpdateAll(dtos);
         }
     }

@@ -63,7 +63,7 @@ namespace quaridex.DAL.daos.impl
         public new long? CreateUpdate(OperationsProfileDTO dto)
         {
             // A profile with no version yet is saved with version 1.
-            dto.Version = dto.Version == null ? 1 : dto.Version++;
+            dto.Version = dto.Version == null ? 1 : dto.Version + 1;
 
             return base.CreateUpdate(dto);
         }
@@ -73,7 +73,7 @@ namespace quaridex.DAL.daos.impl
             // Each item gets the same version rule as CreateUpdate before the whole list goes to
             // the base in one call.
             dtos.ForEach(delegate (OperationsProfileDTO d){
-                d.Version = d.Version == null ? 1 : d.Version++;
+                d.Version = d.Version == null ? 1 : d.Version + 1;
             });
 
             base.CreateUpdateAll(dtos);

@@ -84,7 +84,7 @@ namespace quaridex.DAL.daos.impl
             using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress))
             {
                 // An organization with no version yet is saved with version 1.
-                dto.Version = dto.Version == null ? 1 : dto.Version++;
+                dto.Version = dto.Version == null ? 1 : dto.Version + 1;
 
                 long? id = base.CreateUpdate(dto);
                 scope.Complete();
@@ -99,7 +99,7 @@ namespace quaridex.DAL.daos.impl
                 // The version rule runs for every item before the batch is saved in the same
                 // suppressed scope.
                 dtos.ForEach(delegate (OrganizationsDTO d){
-                    d.Version = d.Version == null ? 1 : d.Version++;
+                    d.Version = d.Version == null ? 1 : d.Version + 1;
                 });
                 base.CreateUpdateAll(dtos);
                 scope.Complete();

@@ -60,7 +60,7 @@ namespace quaridex.DAL.daos.impl
         public new long? CreateUpdate(PeripheralEquipmentDeviceDTO dto)
         {
             // A device saved without a version gets version 1.
-            dto.Version = dto.Version == null ? 1 : dto.Version++;
+            dto.Version = dto.Version == null ? 1 : dto.Version + 1;
 
             return base.CreateUpdate(dto);
         }
@@ -69,7 +69,7 @@ namespace quaridex.DAL.daos.impl
         {
             // Every device in the list gets the version rule before the single batch save.
             dtos.ForEach(delegate (PeripheralEquipmentDeviceDTO d){
-                d.Version = d.Version == null ? 1 : d.Version++;
+                d.Version = d.Version == null ? 1 : d.Version + 1;
             });
 
             base.CreateUpdateAll(dtos);

@@ -84,7 +84,7 @@ namespace quaridex.DAL.daos.impl
             using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress))
             {
                 // A type with no version yet is stored with version 1.
-                dto.Version = dto.Version == null ? 1 : dto.Version++;
+                dto.Version = dto.Version == null ? 1 : dto.Version + 1;
 
                 long? id = base.CreateUpdate(dto);
                 scope.Complete();
@@ -99,7 +99,7 @@ namespace quaridex.DAL.daos.impl
                 // Versions are set on all items before the batch is written inside the suppressed
                 // scope.
                 dtos.ForEach(delegate (PeripheralEquipmentTypeDTO d){
-                    d.Version = d.Version == null ? 1 : d.Version++;
+                    d.Version = d.Version == null ? 1 : d.Version + 1;
                 });
                 base.CreateUpdateAll(dtos);
                 scope.Complete();

@@ -60,7 +60,7 @@ namespace quaridex.DAL.daos.impl
         public new long? CreateUpdate(PermissionDTO dto)
         {
             // A permission with no version yet is saved with version 1.
-            dto.Version = dto.Version == null ? 1 : dto.Version++;
+            dto.Version = dto.Version == null ? 1 : dto.Version + 1;
 
             return base.CreateUpdate(dto);
         }
@@ -69,7 +69,7 @@ namespace quaridex.DAL.daos.impl
         {
             // Every permission gets the version rule before the list is saved in one base call.
             dtos.ForEach(delegate (PermissionDTO d){
-                d.Version = d.Version == null ? 1 : d.Version++;
+                d.Version = d.Version == null ? 1 : d.Version + 1;
             });
 
             base.CreateUpdateAll(dtos);

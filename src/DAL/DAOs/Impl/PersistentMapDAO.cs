@@ -56,7 +56,7 @@ namespace quaridex.DAL.daos.impl
         public new long? CreateUpdate(PersistentMapDTO dto)
         {
             // A map saved without a version starts at version 1.
-            dto.Version = dto.Version == null ? 1 : dto.Version++;
+            dto.Version = dto.Version == null ? 1 : dto.Version + 1;
 
             return base.CreateUpdate(dto);
         }
@@ -65,7 +65,7 @@ namespace quaridex.DAL.daos.impl
         {
             // Versions are set on each map before the batch save.
             dtos.ForEach(delegate (PersistentMapDTO d){
-                d.Version = d.Version == null ? 1 : d.Version++;
+                d.Version = d.Version == null ? 1 : d.Version + 1;
             });
 
             base.CreateUpdateAll(dtos);

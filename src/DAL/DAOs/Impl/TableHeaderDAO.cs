@@ -80,7 +80,7 @@ namespace quaridex.DAL.daos.impl
                 // the caller's transaction later rolls back.
                 using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
-                    dto.Version = dto.Version != null ? dto.Version++ : 1;
+                    dto.Version = dto.Version != null ? dto.Version + 1 : 1;
                     long? result = base.CreateUpdate(dto);
                     scope.Complete();
                     return result;

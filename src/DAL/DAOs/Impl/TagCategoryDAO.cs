@@ -79,7 +79,7 @@ namespace quaridex.DAL.daos.impl
 
         public long? CreateUpdate(TagCategoryDTO dto)
         {
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
@@ -90,7 +90,7 @@ namespace quaridex.DAL.daos.impl
         {
             // Versions are stamped on every item before the base method saves the whole list in
             // one call.
-            dtos.ForEach(d => d.Version = d.Version != null ? d.Version++ : 1);
+            dtos.ForEach(d => d.Version = d.Version != null ? d.Version + 1 : 1);
             base.CreateUpdateAll(dtos);
         }
     }

@@ -59,7 +59,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public long? CreateUpdate(VirtualDocumentDTO dto)
         {
-            dto.Version = dto.Version == null ? 1 : dto.Version++;
+            dto.Version = dto.Version == null ? 1 : dto.Version + 1;
             return base.CreateUpdate(dto);
         }
 
@@ -69,7 +69,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public void CreateUpdateAll(List<VirtualDocumentDTO> dtos)
         {
-            dtos.ForEach(d => d.Version = d.Version == null ? 1 : d.Version++);
+            dtos.ForEach(d => d.Version = d.Version == null ? 1 : d.Version + 1);
             base.CreateUpdateAll(dtos);
         }
     }

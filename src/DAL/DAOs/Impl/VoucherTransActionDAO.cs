@@ -51,7 +51,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public long? CreateUpdate(VoucherTransActionDTO dto)
         {
-            dto.Version = dto.Version == null ? 1 : dto.Version++;
+            dto.Version = dto.Version == null ? 1 : dto.Version + 1;
             return base.CreateUpdate(dto);
         }
 
@@ -61,7 +61,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public void CreateUpdateAll(List<VoucherTransActionDTO> dtos)
         {
-            dtos.ForEach(d => d.Version = d.Version == null ? 1 : d.Version++);
+            dtos.ForEach(d => d.Version = d.Version == null ? 1 : d.Version + 1);
             base.CreateUpdateAll(dtos);
         }
     }

@@ -53,13 +53,13 @@ namespace quaridex.DAL.daos.impl
 
         public long? CreateUpdate(VouchersLocalDTO dto)
         {
-            dto.Version = dto.Version == null ? 1 : dto.Version++;
+            dto.Version = dto.Version == null ? 1 : dto.Version + 1;
             return base.CreateUpdate(dto);
         }
 
         public void CreateUpdateAll(List<VouchersLocalDTO> dtos)
         {
-            dtos.ForEach(d => d.Version = d.Version == null ? 1 : d.Version++);
+            dtos.ForEach(d => d.Version = d.Version == null ? 1 : d.Version + 1);
             base.CreateUpdateAll(dtos);
         }
 
