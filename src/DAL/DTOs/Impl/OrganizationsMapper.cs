@@ -45,7 +45,7 @@ namespace quaridex.DAL.dtos.impl
 				,Town = dto.Town
 				,Email = dto.Email
 				,ExpireDate = dto.ExpireDate
-				,SyrotecVersion = dto.AmadeusVersion
+				,AmadeusVersion = dto.AmadeusVersion
 				,BusinessDate = dto.BusinessDate
 				,Zcount = dto.Zcount
 				,ClosebusinessActive = dto.ClosebusinessActive
@@ -101,7 +101,7 @@ namespace quaridex.DAL.dtos.impl
 			dto.Town = entity.Town;
 			dto.Email = entity.Email;
 			dto.ExpireDate = entity.ExpireDate;
-			dto.AmadeusVersion = entity.SyrotecVersion;
+			dto.AmadeusVersion = entity.AmadeusVersion;
 			dto.BusinessDate = entity.BusinessDate;
 			dto.Zcount = entity.Zcount;
 			dto.ClosebusinessActive = entity.ClosebusinessActive;
@@ -181,7 +181,7 @@ namespace quaridex.DAL.dtos.impl
 				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_Town"), Expression.Property(e, typeof(Organization).GetMethod("get_Town")))
 				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_Email"), Expression.Property(e, typeof(Organization).GetMethod("get_Email")))
 				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_ExpireDate"), Expression.Property(e, typeof(Organization).GetMethod("get_ExpireDate")))
-				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_AmadeusVersion"), Expression.Property(e, typeof(Organization).GetMethod("get_SyrotecVersion")))
+				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_AmadeusVersion"), Expression.Property(e, typeof(Organization).GetMethod("get_AmadeusVersion")))
 				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_BusinessDate"), Expression.Property(e, typeof(Organization).GetMethod("get_BusinessDate")))
 				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_Zcount"), Expression.Property(e, typeof(Organization).GetMethod("get_Zcount")))
 				, Expression.Bind(typeof(OrganizationsDTO).GetMethod("set_ClosebusinessActive"), Expression.Property(e, typeof(Organization).GetMethod("get_ClosebusinessActive")))
