@@ -80,7 +80,7 @@ namespace quaridex.DAL.daos.impl
                 // the caller's transaction later rolls back.
                 using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress))
                 {
-                    dto.Version = dto.Version != null ? dto.Version++ : 1;
+                    dto.Version = dto.Version != null ? dto.Version + 1 : 1;
                     long? result = base.CreateUpdate(dto);
                     scope.Complete();
                     return result;
@@ -242,7 +242,7 @@ namespace quaridex.DAL.daos.impl
                     .Select(
                         g => new TableHeaderDocumentStuffHelper
                         {
-                            Balance = g.Sum(t => t.ArticleId != 0 ? t.Balance : 0), 
+                            Balance = g.Sum(t => t.ArticleId != 0 ? t.Balance : 0) ?? 0, 
                             Document = g.Key.Document,
                             AccountingType = g.Key.AccountingType,
                             TableNumber = g.Key.TableNumber,
