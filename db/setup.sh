@@ -38,8 +38,8 @@ mysql -uroot datastore < datastore.sql
 
 # The start reads the first business organisation (Id below 200, not -3008) and the database version.
 mysql -uroot amadeus <<SQL
-INSERT IGNORE INTO Organizations (id, organization_id, is_active, number, name, type, business_date, zcount, expire_date)
-    VALUES ($ORG_ID, $ORG_ID, 'Y', $((-ORG_ID)), 'Quaridex', 'BUSINESS', CURDATE(), 1, '2099-12-31');
+INSERT IGNORE INTO Organizations (id, organization_id, is_active, number, name, type, business_date, zcount)
+    VALUES ($ORG_ID, $ORG_ID, 'Y', $((-ORG_ID)), 'Quaridex', 'BUSINESS', CURDATE(), 1);
 INSERT IGNORE INTO Serversettings (id, value) VALUES ('DATABASE_VERSION', '01.04.08');
 SQL
 mysql -uroot "$ORG_DB" -e "INSERT IGNORE INTO Organizations (id) VALUES ($ORG_ID);"
