@@ -4,8 +4,9 @@ using System.Linq;
 using System.Text;
 using System.Xml.Linq;
 using NLog;
-using quaridex.Printer;
-using quaridex.Printer.Device;
+using MineNex.Printer;
+using MineNex.Printer.Device;
+using MineNex.Support.Constants;
 using quaridex.DAL.dtos.impl;
 using quaridex.DAL.linq;
 using quaridex.DAL.daos.impl;
@@ -138,7 +139,7 @@ namespace quaridex.ServerProvider
                                 }
                                 try
                                 {
-                                    var dev = new IPDevice(DeviceType.PRINTER, dname, Int32.Parse(dport));
+                                    var dev = new IPDevice(PeripheralDeviceType.PRINTER, dname, Int32.Parse(dport));
                                     myprinter.PrinterDevice = new EpsonTM88(dev);
                                 }
                                 catch (Exception e)
@@ -153,7 +154,7 @@ namespace quaridex.ServerProvider
                                 string baud = elements.Descendants("baud").Select(seg => (string)seg).Aggregate(new StringBuilder(), (sb, i) => sb.Append(i), sp => sp.ToString());
                                 string dtr = elements.Descendants("dtr").Select(seg => (string)seg).Aggregate(new StringBuilder(), (sb, i) => sb.Append(i), sp => sp.ToString());
 
-                                var dev2 = new SerialDevice(DeviceType.PRINTER, "COM" + sport);
+                                var dev2 = new SerialDevice(PeripheralDeviceType.PRINTER, "COM" + sport);
 
                                 dev2.Dtr = String.Compare("true", dtr, true) == 0 ? true : false;
                                 dev2.Baudrate = Int32.Parse(baud);

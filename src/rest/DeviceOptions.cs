@@ -6,6 +6,7 @@ using obvidor.jsonmodels;
 using quaridex.SyrotecDatastoreModels;
 using quaridex.SyrotecDatastoreModels.Models;
 using quaridex.HelperClasses;
+using MineNex.Support.Extensions;
 using Grapevine.Interfaces.Server;
 using Grapevine.Server;
 using Grapevine.Server.Attributes;

@@ -6,6 +6,7 @@ using Newtonsoft.Json.Linq;
 using obvidor.jsonmodels;
 using quaridex.AmadeusCode;
 using quaridex.HelperClasses;
+using MineNex.Support.Extensions;
 using Xunit;
 
 public class JsonModelTests

@@ -128,7 +128,7 @@ namespace Support.Extensions
             if (string.IsNullOrEmpty(source))
                 return string.Empty;
 
-            using var sha256 = new SHA1CryptoServiceProvider();
+            using var sha256 = SHA256.Create();
             return Convert.ToBase64String(sha256.ComputeHash(Encoding.UTF8.GetBytes(source)));
         }
 

@@ -8,7 +8,7 @@ namespace MineNex.Printer.Device
 {
     public sealed class SyrotecPrinterBitMap
     {
-        private readonly ISyrotecPrinter _gartaroPrinter;
+        private readonly IAmadeusPrinter _gartaroPrinter;
         private readonly System.Drawing.Bitmap _image;
         private int _widthPoints;
         private IList<IList<char>> _needleLines;
@@ -64,7 +64,7 @@ namespace MineNex.Printer.Device
             }
         }
 
-        public SyrotecPrinterBitMap(string base64, ISyrotecPrinter printer)
+        public SyrotecPrinterBitMap(string base64, IAmadeusPrinter printer)
         {
             _gartaroPrinter = printer;
             using var ms = new MemoryStream(Convert.FromBase64String(base64));

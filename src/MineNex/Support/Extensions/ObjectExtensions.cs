@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using MineNex.Rest;
-using EvvoFen.jsonmodels;
+using obvidor.jsonmodels;
 
 namespace MineNex.Support.Extensions
 {
