@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using quaridex.DAL.daos.impl;
-using quaridex.DAL.dtos.impl;
-using quaridex.utilitylayer;
 using NLog;
-using quaridex.interfaces.utility;
 
 namespace quaridex.interfaces.elpays.impl
 {

@@ -6,7 +6,6 @@ using System.IO.Ports;
 using System.Linq;
 using System.Text;
 using System.Threading;
-using static quaridex.interfaces.elpays.ElpayResult;
 
 namespace quaridex.interfaces.elpays.impl
 {
@@ -417,7 +416,7 @@ namespace quaridex.interfaces.elpays.impl
                             else
                             {
                                 Write2Socket(t, OK_BYTE);
-                                if (read.Contains("061e016c"))//1efe6c Abbruch aktuelle phase
+                                if (read.Contains("061E016C"))//1efe6c Abbruch aktuelle phase
                                 {
                                     return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Vorgang wurde abgebrochen");
                                 }
