@@ -39,5 +39,76 @@ namespace quaridex.Tests
             TerminalDAO.GetInstance().Delete(read.Terminal);
             Assert.Null(SyrotecSessionDAO.GetInstance().ReadById(sessionId.Value));
         }
+        /// <summary>Each save raises Version by one (1 for a new row); jobs compare it to spot changes.</summary>
+        [Theory]
+        [InlineData("Vat")]
+        [InlineData("TableHeader")]
+        [InlineData("Terminal")]
+        public void CreateUpdateCountsTheVersion(string dao)
+        {
+            switch (dao)
+            {
+                case "Vat":
+                    var vats = VatDAO.GetInstance();
+                    AssertVersions(new VatDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue) }, vats.CreateUpdate, id => vats.ReadById(id), d => d.Version, (d, id) => d.Id = (int)id, vats.Delete);
+                    break;
+                case "TableHeader":
+                    var tables = TableHeaderDAO.GetInstance();
+                    AssertVersions(new TableHeaderDTO { OrganizationId = -7, TableNumber = "dal", Bookdate = DateTime.Today, LastUpdated = DateTime.Now }, tables.CreateUpdate, id => tables.ReadById(id), d => d.Version, (d, id) => d.Id = id, tables.Delete);
+                    break;
+                default:
+                    var terminals = TerminalDAO.GetInstance();
+                    AssertVersions(NewTerminal(), terminals.CreateUpdate, id => terminals.ReadById(id), d => d.Version, (d, id) => d.Id = (int)id, terminals.Delete);
+                    break;
+            }
+        }
+
+        private static void AssertVersions<T>(T dto, Func<T, long?> save, Func<long, T> read, Func<T, int?> version, Action<T, long> setId, Action<T> delete)
+        {
+            var id = save(dto).Value;
+            setId(dto, id);
+            Assert.Equal(1, version(read(id)));
+            save(dto);
+            save(dto);
+            Assert.Equal(3, version(read(id)));
+            delete(dto);
+        }
+
+        /// <summary>The stammdaten import stores "zero" rows with id 0; ReadAllWithoutZero leaves them out, ReadAll does not.</summary>
+        [Fact]
+        public void ReadAllWithoutZeroLeavesOutTheZeroRow()
+        {
+            var vats = VatDAO.GetInstance();
+            var zero = new VatDTO { Id = 0, OrganizationId = -7, Number = 0, Name = "zero" };
+            if (vats.ReadById(0) == null) vats.CreateUpdateZeroIdSQL(zero, false);
+            var other = new VatDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue) };
+            other.Id = (int)vats.CreateUpdate(other).Value;
+
+            Assert.Contains(vats.ReadAll(), v => v.Id == 0);
+            var withoutZero = vats.ReadAllWithoutZero();
+            Assert.DoesNotContain(withoutZero, v => v.Id == 0);
+            Assert.Contains(withoutZero, v => v.Id == other.Id);
+            vats.Delete(other);
+            new ContextProbe<syrotec_xxx_context>().Sql("DELETE FROM Vats WHERE id = 0"); // EF takes id 0 as unset
+
+        }
+
+        private sealed class ContextProbe<TDb> : BaseDao<VatDTO, Vat, VatMapper, TDb> where TDb : DbContext, new()
+        {
+            public string Database() { using (var c = GetContext()) return c.Database.GetDbConnection().Database; }
+            public void Sql(string sql) => ExecuteSqlCommand(sql);
+        }
+
+        /// <summary>The organisation context opens the database of orga.organization_number; master and datastore have fixed ones.</summary>
+        [Theory]
+        [InlineData(7, "amadeus_7", "amadeus", "datastore")]
+        [InlineData(12, "amadeus_12", "amadeus", "datastore")]
+        public void GetContextSelectsTheDatabase(int organisation, string organisationDb, string masterDb, string datastoreDb)
+        {
+            orga.organization_number = organisation;
+            Assert.Equal(organisationDb, new ContextProbe<syrotec_xxx_context>().Database());
+            Assert.Equal(masterDb, new ContextProbe<amadeusContext>().Database());
+            Assert.Equal(datastoreDb, new ContextProbe<datastoreContext>().Database());
+        }
     }
 }
