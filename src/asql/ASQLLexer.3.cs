@@ -1518,6 +1518,8 @@ public partial class ASQLLexer : Lexer {
             }
         }
 
+        public override int Predict(IIntStream input) { return PredictQuoted(input); }
+
         public DFA8(BaseRecognizer recognizer) {
             this.recognizer = recognizer;
             this.decisionNumber = 8;
@@ -1582,6 +1584,8 @@ public partial class ASQLLexer : Lexer {
                 DFA9_transition[i] = DFA.UnpackEncodedString(DFA9_transitionS[i]);
             }
         }
+
+        public override int Predict(IIntStream input) { return PredictQuoted(input); }
 
         public DFA9(BaseRecognizer recognizer) {
             this.recognizer = recognizer;

@@ -3,7 +3,6 @@ using Antlr.Runtime;
 using System;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
-using Stack 		= Antlr.Runtime.Collections.StackList;
 
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
@@ -15,8 +14,6 @@ using Antlr.Runtime;
 using CommonToken = Antlr.Runtime.CommonToken;
 
 
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.3 Nov 30, 2010 12:50:56")]
-[System.CLSCompliant(false)]
 public partial class ASQLLexer : Lexer 
 {
     private partial class DFA11 : DFA

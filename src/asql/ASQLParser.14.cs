@@ -8,14 +8,6 @@ using Hashtable = System.Collections.Hashtable;
 
 
 using System.Security.Cryptography;
-using quaridex.app;
-using quaridex.security;
-using quaridex.report;
-using quaridex.log;
-using quaridex.data.user;
-using quaridex.data.org;
-using quaridex.data;
-using quaridex.data.account;
 
 namespace  quaridex.asql 
 {

@@ -9,7 +9,6 @@ using Hashtable 	= System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
 namespace 	quaridex.asql {
 using System.Collections.Generic;
-using Greensoft.TlvLib;
 
 
 // $ANTLR 3.3 Nov 30, 2010 12:50:56 ASQL.g 2022-09-29 20:45:50

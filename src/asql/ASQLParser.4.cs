@@ -13,27 +13,7 @@ namespace quaridex.asql {
   using StringBuilder = System.Text.StringBuilder;
   using Antlr.Runtime.Tree;
 
-  [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.3 Nov 30, 2010 12:50:56")]
-  [System.CLSCompliant(false)]
   public partial class ASQLParser : Parser {
-    public const int ORGANIZATIONS = 23;
-    public const int ORGANIZATION = 24;
-    public const int FOR = 62;
-    public const int Y = 81;
-    public const int PLU = 97;
-    public const int ARTICLE = 98;
-    public const int MENU = 99;
-    public const int TENDER = 100;
-    public const int OPEN = 120;
-    public const int WS = 169;
-    public const int NAME = 194;
-
-    private ITreeAdaptor adaptor;
-
-    public Actions action;
-    public Subjects subject;
-    public string id;
-    public Dictionary<string, object> myparams;
     protected virtual void Enter_menu_cmd() {
     }
 

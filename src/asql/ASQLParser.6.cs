@@ -12,37 +12,7 @@ using Antlr.Runtime.Tree;
 
 namespace quaridex.asql
 {
-[System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.3 Nov 30, 2010 12:50:56")]
-[System.CLSCompliant(false)]
 public partial class ASQLParser : Parser {
-	public const int PRICE = 102;
-	public const int ID = 63;
-	public const int ABORT = 112;
-	public const int W = 26;
-	public const int SHOW = 27;
-	public const int PRICELEVEL = 103;
-	public const int MENU = 99;
-	public const int ONHOLD = 108;
-	public const int TENDER = 100;
-	public const int UPDATE = 101;
-	public const int SITUATION = 147;
-	public const int CANCEL = 111;
-	public const int SORTORDER = 104;
-	public const int FINANCE = 132;
-	public const int SET = 43;
-	public const int WS = 169;
-	public const int ARTICLE = 98;
-	public const int NAME = 194;
-
-	private Antlr.Runtime.Tree.ITreeAdaptor adaptor;
-
-	public Actions action;
-
-	public Subjects subject;
-	private DFA56 dfa56;
-
-	public string id;
-	public Dictionary<string, object> myparams;
     // $ANTLR start "abort_cmd"
     // abort_cmd : ABORT WS FINANCE { subject = Subjects.FINANCE; action = Actions.CANCEL; } WS param1 { id = $param1.text; } end ;
     [GrammarRule("abort_cmd")]

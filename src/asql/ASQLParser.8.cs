@@ -11,7 +11,6 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
-using ANTLR.quaridex.asql;
 using quaridex.asql;
 // $ANTLR 3.3 Nov 30, 2010 12:50:56 ASQL.g 2019-12-30 10:35:23
 
@@ -24,9 +23,6 @@ public partial class ASQLParser : Parser
 {
     #region Rules
 
-    public class monitor_cmd_return : ParserRuleReturnScope
-    {
-    };
 
 
     // $ANTLR start "monitor_cmd"

@@ -13,7 +13,6 @@ namespace quaridex.asql
       using Newtonsoft.Json.Linq;
       using Newtonsoft.Json.Converters;
       using Antlr.Runtime;
-      using quaridex.model.bl;
     
     
       [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.3 Nov 30, 2010 12:50:56")]
@@ -217,8 +216,8 @@ namespace quaridex.asql
     	private ITreeAdaptor adaptor;
     
     
-    	public Actions action = null;
-      	public Subjects subject = null;
+    	public Actions action;
+      	public Subjects subject;
       	public string id = "";
       	public string deviceId = null;   
       	public string xmldata = null;
