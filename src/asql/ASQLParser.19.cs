@@ -576,8 +576,18 @@ public partial class ASQLParser : Parser
 	};
 
 
-		private class DFA1 : DFA
+		private class DFA1 : LookDFA
 		{
+			// The first token decides; the empty alternatives 8 and 17 are never predicted. Every other
+			// token goes to device_cmd (18), whose devicespecific_cmd reports a token that starts no
+			// command; so REPLICATION goes through device_cmd too (syntactic predicate 18 came first).
+			public override int Predict(IIntStream input)
+			{
+				return Look(input, 18, new[] { 1, CIAO }, new[] { 1, EXIT }, new[] { 2, JOKE }, new[] { 3, VERSION }, new[] { 4, SHUTDOWN },
+					new[] { 5, USE }, new[] { 6, LOGIN }, new[] { 7, LOGOUT }, new[] { 9, SHOW }, new[] { 10, GET }, new[] { 11, SET },
+					new[] { 12, REGISTER }, new[] { 13, CONFIRM }, new[] { 14, PING }, new[] { 15, RMI }, new[] { 16, SIP });
+			}
+
 			private const string DFA1_eotS =
 				"\x38\uffff";
 			private const string DFA1_eofS =
@@ -692,8 +702,10 @@ public partial class ASQLParser : Parser
 		}
 
 
-		private class DFA2 : DFA
+		private class DFA2 : LookDFA
 		{
+			public override int Predict(IIntStream input) { return Look(input, 2, new[] { 1, DEVICE_ID }); }
+
 			private const string DFA2_eotS =
 				"\x23\uffff";
 			private const string DFA2_eofS =

@@ -2,8 +2,10 @@ namespace quaridex.asql
 {
     public partial class ASQLParser : Antlr.Runtime.Parser
     {
-        private class DFA59 : Antlr.Runtime.DFA
+        private class DFA59 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, MEC }); }
+
             private const string DFA59_eotS = "\u000B\uFFFF";
 
             private const string DFA59_eofS = "\u000B\uFFFF";
@@ -87,8 +89,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA60 : Antlr.Runtime.DFA
+        private class DFA60 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, MECGROUP }); }
+
             private const string DFA60_eotS = "\u000B\uFFFF";
 
             private const string DFA60_eofS = "\u000B\uFFFF";
@@ -172,8 +176,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA62 : Antlr.Runtime.DFA
+        private class DFA62 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, TEXT }); }
+
             private const string DFA62_eotS = "\n\uFFFF";
 
             private const string DFA62_eofS = "\n\uFFFF";
@@ -256,8 +262,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA77 : Antlr.Runtime.DFA
+        private class DFA77 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 8, new[] { 1, WS, PREZONE }, new[] { 2, WS, INZONE }, new[] { 3, WS, CALLEDZONE }, new[] { 4, WS, WORKZONE }, new[] { 5, WS, SERVZONE }, new[] { 6, WS, OUTZONE }, new[] { 7, WS, CANCELLED }); }
+
             private const string DFA77_eotS = "\u0014\uFFFF";
 
             private const string DFA77_eofS = "\u0014\uFFFF";
@@ -350,8 +358,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA78 : Antlr.Runtime.DFA
+        private class DFA78 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, TABLE }); }
+
             private const string DFA78_eotS = "\r\uFFFF";
 
             private const string DFA78_eofS = "\r\uFFFF";
@@ -437,8 +447,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA79 : Antlr.Runtime.DFA
+        private class DFA79 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, EVENT }); }
+
             private const string DFA79_eotS = "\u000C\uFFFF";
 
             private const string DFA79_eofS = "\u000C\uFFFF";
@@ -523,8 +535,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA80 : Antlr.Runtime.DFA
+        private class DFA80 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, ARTICLE }); }
+
             private const string DFA80_eotS = "\u000B\uFFFF";
 
             private const string DFA80_eofS = "\u000B\uFFFF";
@@ -608,8 +622,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA81 : Antlr.Runtime.DFA
+        private class DFA81 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, WAITER }); }
+
             private const string DFA81_eotS = "\n\uFFFF";
 
             private const string DFA81_eofS = "\n\uFFFF";
@@ -692,8 +708,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA86 : Antlr.Runtime.DFA
+        private class DFA86 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 3, new[] { 1, WS, TABLE }, new[] { 2, WS, EVENT }); }
+
             private const string DFA86_eotS = "\r\uFFFF";
 
             private const string DFA86_eofS = "\r\uFFFF";
@@ -779,8 +797,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA87 : Antlr.Runtime.DFA
+        private class DFA87 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, ARTICLE }); }
+
             private const string DFA87_eotS = "\u000B\uFFFF";
 
             private const string DFA87_eofS = "\u000B\uFFFF";
@@ -864,8 +884,10 @@ namespace quaridex.asql
             }
         }
 
-        private class DFA88 : Antlr.Runtime.DFA
+        private class DFA88 : LookDFA
         {
+            public override int Predict(Antlr.Runtime.IIntStream input) { return Look(input, 2, new[] { 1, WS, WAITER }); }
+
             private const string DFA88_eotS = "\n\uFFFF";
 
             private const string DFA88_eofS = "\n\uFFFF";
