@@ -470,7 +470,13 @@ public partial class ASQLParser : Parser
 	public void synpred67_ASQL_fragment() { PushFollow(Follow._name_in_synpred67_ASQL3301); name(); PopFollow(); }
 	public void synpred68_ASQL_fragment() { PushFollow(Follow._name_in_synpred68_ASQL3327); name(); PopFollow(); }
 	public void synpred100_ASQL_fragment() { PushFollow(Follow._xml_param_in_synpred100_ASQL3784); xml_param(); PopFollow(); }
-	public void synpred227_ASQL_fragment() { PushFollow(Follow._waiter_ident_in_synpred227_ASQL5585); waiter_ident(); PopFollow(); }
+	// use_cmd tries 227, 228, 229 in this order and each shorter form is a prefix of the next one: a
+	// shorter form fits only where the longer one's next keyword (ON, AT) does not follow.
+	public void synpred227_ASQL_fragment()
+	{
+		PushFollow(Follow._waiter_ident_in_synpred227_ASQL5585); waiter_ident(); PopFollow();
+		if (!state.failed && input.LA(1) == WS && input.LA(2) == ON) state.failed = true;
+	}
 	public void synpred228_ASQL_fragment()
 	{
 		PushFollow(Follow._waiter_ident_in_synpred228_ASQL5594); waiter_ident(); PopFollow(); if (state.failed) return;
@@ -478,6 +484,7 @@ public partial class ASQLParser : Parser
 		Match(input, ON, Follow._ON_in_synpred228_ASQL5598); if (state.failed) return;
 		Match(input, WS, Follow._WS_in_synpred228_ASQL5600); if (state.failed) return;
 		PushFollow(Follow._terminal_ident_in_synpred228_ASQL5602); terminal_ident(); PopFollow();
+		if (!state.failed && input.LA(1) == WS && input.LA(2) == AT) state.failed = true;
 	}
 	public void synpred229_ASQL_fragment()
 	{
