@@ -1,6 +1,5 @@
 using obvidor.jsonmodels;
 using quaridex.enums;
-using quaridex.utils;
 
 namespace quaridex.asql
 {
