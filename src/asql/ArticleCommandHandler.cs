@@ -37,7 +37,7 @@ namespace quaridex.asql {
 
 			List<Result> resultList=new List<Result>();
 
-			AmadeusSessionDTO amaSession= AmadeusSessionManager.GetInstance().GetAmadeussession(command, new string[]{"Tableheader", "Tableheader.Tabledatas", "Tableheader.Tabledatas.Salesarticle", "WaiterNavigation", "Waiter", "Operationsprofile"});
+			AmadeusSessionDTO amaSession= AmadeusSessionManager.GetInstance().GetSyrotecsession(command, new string[]{"Tableheader", "Tableheader.Tabledatas", "Tableheader.Tabledatas.Salesarticle", "WaiterNavigation", "Waiter", "Operationsprofile"});
 
 			bool searching;
 

@@ -1,12 +1,10 @@
 using Antlr.Runtime;
-using quaridex.Plattform;
 using System;
 using obvidor.jsonmodels;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using quaridex.AmadeusCode;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.managerdtos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.manager;
 using System.Diagnostics;

@@ -1,13 +1,7 @@
 using quaridex.AmadeusCode;
 using quaridex.SyrotecModels;
-using quaridex.quaridex;
-using quaridex.asql.MessageHandling;
-using quaridex.asql.MessageHandling.Bill;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.model;
 using quaridex.HelperClasses;
-using quaridex.HelperObjects;
-using Greenfield.OPI;
 using NLog;
 using System.Collections.Generic;
 using System.Xml.Serialization;

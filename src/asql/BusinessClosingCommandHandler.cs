@@ -1,9 +1,4 @@
 using quaridex.AmadeusCode;
-using quaridex.SyrotecModels.enums;
-using quaridex.quaridex;
-using quaridex.asql.MessageHandling;
-using quaridex.DAL.model;
-using Greenfield.OPI;
 using NLog;
 using System.Collections.Generic;
 
@@ -37,8 +32,8 @@ namespace quaridex.asql
             List<Result> results = new List<Result>();
 
             Result result = new Result("1", Severity.INFO, Code.SUCCESS, command.subject, command.action);
-            result.syrotecCode = "20000000";
-            result.syrotecMessage = "BusinessClosingCommandHandler - handleCommand() not implemented.";
+            result.amadeusCode = "20000000";
+            result.amadeusMessage = "BusinessClosingCommandHandler - handleCommand() not implemented.";
             results.Add(result);
             return results;
         }

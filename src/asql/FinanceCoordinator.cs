@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using quaridex.DAL.dtos.impl;
-using quaridex.financial_services.servicehost;
 using quaridex.enums;
 using quaridex.DAL.daos.impl;
 

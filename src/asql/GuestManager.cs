@@ -4,8 +4,6 @@ using System.Linq;
 using quaridex.interfaces;
 using quaridex.DAL.dtos.impl;
 using quaridex.enums;
-using quaridex.financial_services.servicehost;
-using quaridex.interfaces.finance;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.manager;
 

@@ -12,7 +12,6 @@ using quaridex.AsqlInterpreter.command_handler.functions;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.HelperClasses;
-using quaridex.java.util;
 
 
 namespace quaridex.asql
@@ -44,7 +43,7 @@ namespace quaridex.asql
 
             // The session is loaded with its table header, operations profile and terminal
             // included, because the handlers below read those navigation properties.
-            AmadeusSessionDTO amaSession = AmadeusSessionManager.GetInstance().GetAmadeussession(command, new string[] {
+            AmadeusSessionDTO amaSession = AmadeusSessionManager.GetInstance().GetSyrotecsession(command, new string[] {
                 "Tableheader",
                 "Operationsprofile",
                 "Terminal",

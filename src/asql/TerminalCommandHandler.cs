@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using NLog;
 
 
-using quaridex.Account;
-using quaridex.Amadeus;
 using quaridex.AmadeusCode;
 using quaridex.DAL.manager;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.AsqlInterpreter.command_handler.functions;
-using quaridex.general.log.log;
 using quaridex.HelperClasses;
 using quaridex.enums;
 

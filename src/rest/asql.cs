@@ -2,10 +2,8 @@ using System;
 
 using NLog;
 using quaridex.DAL;
-using quaridex.DAL.linq;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
-using quaridex.Dialog;
 
 using Microsoft.EntityFrameworkCore;
 using quaridex.DAL.daos;
@@ -56,7 +54,7 @@ namespace quaridex.rest
 
             if (checkstring.Equals(""))
             {
-                AsqlLinqChecker _checker = AsqlChecker.GetInstance().Checker(query, null);
+                Results _checker = AsqlChecker.GetInstance().Checker(query, null);
                 output = JsonConvert.SerializeObject(_checker.GetJsonBase(), Formatting.Indented, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
             }
             else
@@ -70,8 +68,10 @@ namespace quaridex.rest
 
                 obvidor.jsonmodels.JsonDataset dataset = new obvidor.jsonmodels.JsonDataset();
                 dataset.ExecutionSeverity = Severity.FAIL.ToString();
-                dataset.ExecutionCode = int.Parse(((int)CodeDefinition.ARTICLE_CANCEL_INVALID_TABLE).ToString());
+                dataset.ExecutionCode = int.Parse(CodeDefinition.ARTICLE_CANCEL_INVALID_TABLE.ToString());
                 dataset.ExecutionMessage = CodeDefinition.ARTICLE_CANCEL_INVALID_TABLE.GetLongText(orga.Language, null);
+                section.dataset.Add(dataset);
+                mydoc.section.Add(section);
 
                 output = JsonConvert.SerializeObject(mydoc, Formatting.Indented, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
             }
