@@ -2,7 +2,6 @@ using quaridex.DAL.dtos.impl;
 using quaridex.enums;
 using System;
 using System.Collections.Generic;
-using System.IO.Ports;
 using System.Linq;
 using System.Text;
 using System.Threading;
@@ -83,6 +82,135 @@ namespace quaridex.interfaces.elpays.impl
         public bool CheckParams(Dictionary<String, Object> param, bool isFunction)
         {
             return true;
+        }
+
+        /*
+         * Reads the terminal from the device parameters ("ip=..,port=..,masterpin=..,print=Y,terminals=1;2,funcNr=..")
+         * and registers the ECR at it (P.20), as bookAmount does before each payment.
+         */
+        public ServiceProviderResult Initialize(String accountId, PeripheralEquipmentDeviceDTO device)
+        {
+            var p = (device?.Parameters ?? "").Split(',').Select(kv => kv.Split('=', 2)).Where(kv => kv.Length == 2)
+                .GroupBy(kv => kv[0].Trim()).ToDictionary(g => g.Key, g => g.Last()[1].Trim());
+            if (!p.TryGetValue("ip", out var ip) || !p.TryGetValue("port", out var port) || !int.TryParse(port, out var portNr))
+                return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, accountId + ": ip/port fehlen");
+            byte[] pin = null;
+            try { pin = GetMasterPin(p.GetValueOrDefault("masterpin")); } catch (Exception ex) { }
+            var terms = p.GetValueOrDefault("terminals", "").Split(';').Where(n => int.TryParse(n, out _)).Select(int.Parse).ToList();
+            int.TryParse(p.GetValueOrDefault("funcNr"), out var funcNr);
+            if (_terminals.TryGetValue(accountId, out var old) && old != null)
+                SocketClose(false, old);
+            var t = new Terminal(ip, accountId, portNr, terms, !"N".Equals(p.GetValueOrDefault("print"), StringComparison.OrdinalIgnoreCase), pin, funcNr);
+            _terminals[accountId] = t;
+            try
+            {
+                var result = CheckSocket(t);
+                return result.isSuccess() ? Registration(t) : result;
+            }
+            catch (Exception ex)
+            {
+                return new ServiceProviderResult(ServiceProviderResult.TransactionResult.SERVER_NOT_REACHABLE, "Socket " + ip + ":" + port + " kann nicht geöffnet werden");
+            }
+        }
+
+        // A card terminal knows no balance; only a known terminal and the amount bookAmount accepts pass.
+        public double? GetAvailableAmount(String accountId, Dictionary<String, Object> param)
+        {
+            return null;
+        }
+
+        public bool IsAmountAvailable(String accountId, double balance, Dictionary<String, Object> param)
+        {
+            return _terminals.ContainsKey(accountId) && balance * -1 < 10000;
+        }
+
+        public bool StartUp(Dictionary<String, Object> param)
+        {
+            var p = new Dictionary<string, string> { { "count", null }, { "timeout", null }, { "masterpin", null }, { "funcNr", null } };
+            foreach (var entry in param ?? new Dictionary<String, Object>())
+                p[entry.Key] = entry.Value?.ToString();
+            try
+            {
+                SetTerminals(p);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                logger.Log(NLog.LogLevel.Error, "ElPay", " StartUp: " + ex.Message);
+                return false;
+            }
+        }
+
+        public void ShutDown()
+        {
+            foreach (var term in _terminals.Values.Where(t => t != null))
+                SocketClose(true, term);
+            _terminals.Clear();
+        }
+
+        public List<String> GetTerminalsByNumber(int terminalNr)
+        {
+            return _terminals.Values.Where(t => t != null && t._terminals != null && t._terminals.Contains(terminalNr)).Select(t => t._name).ToList();
+        }
+
+        /*
+         * End-of-Day (06 50) per terminal: the totals and the receipt lines the terminal sends
+         * are returned per terminal name ("result", "amount", "admin"/"dealer"/"client").
+         */
+        public Dictionary<String, Dictionary<String, Object>> DayEnd()
+        {
+            var ret = new Dictionary<String, Dictionary<String, Object>>();
+            foreach (var t in _terminals.Values.Where(t => t != null))
+            {
+                var param = new Dictionary<String, Object>();
+                ret[t._name] = param;
+                try
+                {
+                    var result = CheckSocket(t);
+                    if (result.isSuccess())
+                        result = Registration(t);
+                    if (result.isSuccess())
+                        result = EndOfDay(t, param);
+                    param["result"] = result;
+                }
+                catch (Exception ex)
+                {
+                    param["result"] = new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, ex.Message);
+                }
+            }
+            return ret;
+        }
+
+        private ServiceProviderResult EndOfDay(Terminal t, Dictionary<String, Object> param)
+        {
+            logger.Log(NLog.LogLevel.Info, "ElPay", " End-of-Day ElPay");
+            var pin = t._masterpin == null || t._masterpin.Length != 3 ? new Byte[] { 0x00, 0x12, 0x34 } : t._masterpin;
+            t.GetSocket().ReceiveTimeout = 60000;
+            Write2Socket(t, new byte[] { 0x06, 0x50, 0x03, pin[0], pin[1], pin[2] });
+            var readbytes = new List<byte>();
+            String read = Read(t, readbytes);
+            if (read == null || !read.Equals(OK))
+                return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Tagesabschluss nicht angenommen");
+            while ((read = Read(t, readbytes)) != null)
+            {
+                Write2Socket(t, OK_BYTE);
+                var instr = GetZvtClass(read) + GetZvtInstr(read);
+                if ("060F".Equals(instr, StringComparison.InvariantCultureIgnoreCase))
+                    return new ServiceProviderResult(ServiceProviderResult.TransactionResult.SUCCESS, "OK");
+                if ("061E".Equals(instr, StringComparison.InvariantCultureIgnoreCase))
+                    return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Fehler " + (read.Length >= 8 ? read.Substring(6, 2) : ""));
+                if ("06D1".Equals(instr, StringComparison.InvariantCultureIgnoreCase))
+                    D1InParam(D1(readbytes) + Environment.NewLine, 0, param);
+                else if ("06D3".Equals(instr, StringComparison.InvariantCultureIgnoreCase))
+                    D1InParam(GetBelegdaten(read, readbytes), 0, param);
+                else if ("040F".Equals(instr, StringComparison.InvariantCultureIgnoreCase))
+                {
+                    var tlv = readbytes.IndexOf(0x04, 3); // BMP 04: total, 6 BCD bytes
+                    if (tlv > 0 && tlv + 6 < readbytes.Count)
+                        param["amount"] = long.Parse(BitConverter.ToString(readbytes.ToArray(), tlv + 1, 6).Replace("-", "")) / 100.0;
+                }
+            }
+            return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Zeitüberschreitung");
         }
 
         public void SetTerminals(Dictionary<string, string> param)
@@ -590,7 +718,7 @@ namespace quaridex.interfaces.elpays.impl
                         t.GetSocket().Receive(testrecieve);
                         t.GetSocket().ReceiveTimeout = 10;
                     }
-                    catch (System.TimeoutException te)
+                    catch (System.Net.Sockets.SocketException te) when (te.SocketErrorCode == System.Net.Sockets.SocketError.TimedOut)
                     {
                         //no Problem
                         newsocket = false;
@@ -698,7 +826,7 @@ namespace quaridex.interfaces.elpays.impl
                 answer = answer + BitConverter.ToString(header).Replace("-", string.Empty);
                 if (readbytes != null)
                     readbytes.AddRange(header);
-                int length = header[1] & 0xFF;
+                int length = header[2] & 0xFF;
                 if (length == 255)
                 {
                     byte[] header2 = new byte[2];
