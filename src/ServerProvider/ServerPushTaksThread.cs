@@ -8,7 +8,6 @@ using MineNex.Printer;
 using MineNex.Printer.Device;
 using MineNex.Support.Constants;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.linq;
 using quaridex.DAL.daos.impl;
 using quaridex.asql;
 
