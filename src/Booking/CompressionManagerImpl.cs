@@ -2,7 +2,6 @@ using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.DAL.manager;
 using quaridex.enums;
-using obvidor.common;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -99,6 +98,22 @@ namespace quaridex.Booking
 
         }
 
+
+        /// <summary>
+        /// Id of the newest subtotal line (finance type 26) in data, or 0 when it holds none.
+        /// </summary>
+        public long LastFinanceSubTotalId(AmadeusSessionDTO amaSession, List<TableDataDTO> data)
+        {
+            long id = 0L;
+            foreach (TableDataDTO td in data ?? new List<TableDataDTO>())
+            {
+                if (td.FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_SUBTOTAL && td.Id > id)
+                {
+                    id = td.Id;
+                }
+            }
+            return id;
+        }
 
         public List<ITableDataRef> getPrintOnHoldTableDataRef(List<TableDataDTO> data)
         {

@@ -30,7 +30,7 @@ namespace quaridex.Booking
         /// </summary>
         /// <param name="deleteempty">if true, all TableHeaders will be deleted, not just tableheader.tableCreatedDateTime.Date &lt; DateTime.Now.Date, duplicate chits will not be killed. Just to not kill duplicate chits</param>
         /// <returns> FinalizeBookings successful </returns>
-        bool FinalizeBookings(SyrotecSessionDTO amaSession, List<TableHeaderDTO> tables, bool synchron, bool deleteempty, bool? allWaiters);
+        bool FinalizeBookings(SyrotecSessionDTO amaSession, List<TableHeaderDTO> tables, bool synchron, bool deleteempty, bool? allWaiters = null);
 
         /// <summary>
         /// Same as FinalizeBooking, but will loop all  terminals and waiters with lastbooking!=503

@@ -2,7 +2,6 @@ using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.DAL.manager;
 using quaridex.enums;
-using obvidor.common;
 using NLog;
 using System;
 using System.Collections.Concurrent;

@@ -283,6 +283,20 @@ namespace quaridex.asql
             return true;
         }
 
+        /// <summary>
+        /// Puts the already saved booking td onto the drawback table header; a header not yet in
+        /// the database is stored first, so td always points at a persisted header.
+        /// </summary>
+        public void StoreDrawBack(TableHeaderDTO table, TableDataDTO td)
+        {
+            if (table.Id == 0)
+            {
+                table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
+            }
+            td.TableheaderId = table.Id;
+            StoreBooking(td);
+        }
+
         private void FinalizeTable(AmadeusSessionDTO amaSession, TableHeaderDTO table, int terminalId, int waiterId, int commands, bool synchron, bool? allWaiters)
         {
             // Only open tables are finalised; bills and empty tables are skipped.
@@ -316,6 +330,12 @@ namespace quaridex.asql
             bool monitoringActive = parameter != null && "Y".Equals(parameter);
             parameter = AmadeusSessionManager.GetInstance().GetParameter(amaSession, ParameterDefinition.OperationsProfileMonitoringSettings.OP_MONITORING_AND_PRINT.ToString());
             bool monitoringAndPrint = parameter != null && "Y".Equals(parameter);
+            // Monitoring alone keeps the bons off the printer; printing gives the bookings their
+            // event number and marks them printed.
+            if (unprintedData.Count != 0 && (!monitoringActive || monitoringAndPrint))
+            {
+                PrintersThread.GetInstance().PrintTableDatas(null, table, unprintedData);
+            }
         }
 
         private void SetSignature(List<ITableDataRef> unprintedData)

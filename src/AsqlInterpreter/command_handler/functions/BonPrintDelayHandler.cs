@@ -2,7 +2,6 @@ using quaridex.AmadeusCode;
 using quaridex.asql;
 using quaridex.DAL.dtos.impl;
 using quaridex.HelperClasses;
-using quaridex.Result;
 using NLog;
 
 namespace quaridex.AsqlInterpreter.command_handler.functions

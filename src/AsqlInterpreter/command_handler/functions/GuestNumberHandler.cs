@@ -1,7 +1,5 @@
 using quaridex.asql;
-using quaridex.asql.functions;
 using quaridex.DAL.dtos.impl;
-using quaridex.Result;
 using NLog;
 
 namespace quaridex.AsqlInterpreter.command_handler.functions

@@ -4,7 +4,6 @@ using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.enums;
 using quaridex.HelperClasses;
-using quaridex.Result;
 using NLog;
 using System;
 using System.Collections.Generic;
