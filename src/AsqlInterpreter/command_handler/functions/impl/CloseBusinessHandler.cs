@@ -1,5 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Transactions;
+using quaridex.AmadeusCode;
 using quaridex.asql;
+using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
+using quaridex.enums;
 using NLog;
 
 namespace quaridex.AsqlInterpreter.command_handler.functions.impl
@@ -23,6 +30,54 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
         public static CloseBusinessHandler GetInstance()
         {
             return _instance;
+        }
+
+        /// <summary>
+        /// Day-end closing: refused while an open table still holds bookings, or when p1 names a
+        /// day other than the business day. Logs the closing, then moves the organisation to the
+        /// next business day with the next z-count.
+        /// </summary>
+        public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
+        {
+            DateTime businessDate = (orga.businessdate ?? DateTime.Today).Date;
+            string p1 = FunctionReply.Param(command, "p1");
+            if (p1 != null && (!DateTime.TryParse(p1, out DateTime day) || day.Date != businessDate))
+            {
+                return FunctionReply.Fail(command, CodeDefinition.CLOSE_BUSINESS_WRONGDATE, Code.INVALID_INPUT, funcStr);
+            }
+            if (TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(AccountingType.OPENTABLE.ToString(), null, 0, null, "Tabledatas").Any(t => t.Id != 0 && t.Tabledatas.Count != 0))
+            {
+                return FunctionReply.Fail(command, CodeDefinition.CLOSE_BUSINESS_ACTIVE, Code.NOTPOSSIBLE, funcStr);
+            }
+            WaiterDTO waiter = WaiterDAO.GetInstance().ReadById(amaSession.WaiterId.GetValueOrDefault());
+            CloseBusinesslogDTO log = new CloseBusinesslogDTO
+            {
+                OrganizationId = orga.GetOrgNumberNegative(),
+                WaiterId = amaSession.WaiterId.GetValueOrDefault(),
+                WaiterpersonId = waiter?.PersonId ?? 0,
+                MasterwaiterId = amaSession.MasterwaiterId,
+                Executiondate = DateTime.Now,
+                OriginalDate = businessDate,
+                NewDate = businessDate.AddDays(1),
+                NewZcount = orga.zcount + 1,
+                Closetables = "N"
+            };
+            CloseBusinesslogDAO.GetInstance().CreateUpdate(log);
+            // The organisation lives in the master database, outside the batch's transaction.
+            using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress))
+            {
+                OrganizationsDTO organization = OrganizationsDAO.GetInstance().ReadById(orga.organization_number * -1);
+                if (organization != null)
+                {
+                    organization.BusinessDate = log.NewDate;
+                    organization.Zcount = log.NewZcount;
+                    OrganizationsDAO.GetInstance().CreateUpdate(organization);
+                }
+                scope.Complete();
+            }
+            orga.businessdate = log.NewDate;
+            orga.zcount = log.NewZcount;
+            return FunctionReply.One(command, CodeDefinition.BUSINESS_CLOSE_OK, Severity.INFO, Code.SUCCESS, funcStr, null, new object[] { log.NewDate.ToShortDateString(), log.NewZcount });
         }
     }
 }

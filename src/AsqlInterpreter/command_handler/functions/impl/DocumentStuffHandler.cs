@@ -329,6 +329,25 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
 
 
 
+        /// <summary>
+        /// Opens the bill numbered p1 as the session's document, as ViewDocument does for a chosen
+        /// entry, so that it can be reopened afterwards.
+        /// </summary>
+        private List<global::quaridex.asql.Result> ViewBill(Command command, AmadeusSessionDTO amaSession)
+        {
+            string funcStr = Function.BILLREOPENNUMBER.Number;
+            int? nbr = FunctionReply.IntParam(command, "p1");
+            TableHeaderDTO table = nbr == null || nbr <= 0 ? null : TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(AccountingType.BILL.ToString(), null, nbr.Value, null, "Tabledatas", "Tabledatas.Salesarticle").FirstOrDefault();
+            if (table == null)
+            {
+                return FunctionReply.Fail(command, CodeDefinition.FUNCTION_INVALID_TABLE, Code.INVALID_TABLE, funcStr);
+            }
+            amaSession.TableheaderId = table.Id;
+            amaSession.Tableheader = table;
+            DAL.daos.impl.AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
+            return FunctionReply.One(command, CodeDefinition.FUNC_DOCUMENT_OPENED, Severity.INFO, Code.SUCCESS, funcStr, JsonSectionCreate.TableDetail(table, null));
+        }
+
         private global::quaridex.asql.Result RemoveAmadeusPayments(Command command, AmadeusSessionDTO amaSession, TableHeaderDTO table, string functNbr)
         {
             // Card payments are refused outright. APOS payments are removed, subject to the
