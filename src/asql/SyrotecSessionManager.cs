@@ -28,7 +28,7 @@ namespace quaridex.asql
             return _instance;
         }
 
-        public SyrotecSessionDTO CreateNewSession(TerminalDTO terminal, WaiterDTO waiter)
+        public SyrotecSessionDTO CreateNewSession(TerminalDTO terminal, WaiterDTO waiter = null)
         {
             SyrotecSessionDTO newSession = new SyrotecSessionDTO();
             // The negative organization number is stored as is on every new session.

@@ -79,6 +79,14 @@ namespace quaridex.DAL.manager
 			return false;
 		}
 
+		/// <summary>
+		/// Articles may be booked after this payment only when its BookAfterAllowed flag is "Y".
+		/// </summary>
+		public bool IsBookAfterFinanceAllowed(FinanceTypeDTO finance)
+		{
+			return "Y".Equals(finance.BookAfterAllowed);
+		}
+
 		public bool IsPaymentCat(FinanceTypeDTO finance)
 		{
 			return finance.Category != null && finance.Category.Cattype == FinanceCategoryType.PAYMENT.ToString();
