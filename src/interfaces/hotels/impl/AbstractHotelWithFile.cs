@@ -69,7 +69,11 @@ namespace quaridex.interfaces.hotels.impl
                     List<GuestDTO> guests = new List<GuestDTO>();
                     foreach (string line in content)
                     {
-                        guests.Add(_parent.CreateGuestFromFile(line));
+                        // The guests belong to this device (the lookups go by reservation and device).
+                        GuestDTO guest = _parent.CreateGuestFromFile(line);
+                        guest.PeripheralequipmentdeviceId = (int)_perId;
+                        guest.OrganizationId = orga.organization_number * -1;
+                        guests.Add(guest);
                     }
                     // All guests of this device are deleted before the file's guests are written,
                     // so the table mirrors the file; an empty file leaves the device with no
@@ -87,6 +91,7 @@ namespace quaridex.interfaces.hotels.impl
 
         private object _lock = new object();
         private Dictionary <string, string> _param = new Dictionary<string, string>();
+        private long _perId;
         /// <summary>
         /// Static, so one reader thread per device id is shared across all hotel instances.
         /// </summary>
@@ -100,8 +105,10 @@ namespace quaridex.interfaces.hotels.impl
         public override ServiceProviderResult BookAmount(string accountId, double balance, Dictionary<string, object> param)
         {
             string path = _param["bookingPath"];
-            List<string> content = CreateBookingLine(null, null);
-            List<string> payments = CreatePaymentLine(null);
+            // The guest of the reservation (accountId) on this device, and the amount posted to it.
+            GuestDTO guest = GuestDAO.GetInstance().ReadByReservationPeri(accountId, _perId) ?? new GuestDTO { Reservationnumber = accountId };
+            List<string> content = CreateBookingLine(guest, null);
+            List<string> payments = CreatePaymentLine(new List<TableDataDTO> { new TableDataDTO { Addinfo = accountId, Bookdatetime = DateTime.Now, Balance = (long)Math.Round(balance * 100) } });
             // Both line sets are appended under one lock so concurrent bookings do not interleave
             // in the file.
             lock (_lock)
@@ -109,7 +116,7 @@ namespace quaridex.interfaces.hotels.impl
                 File.AppendAllLines(path, content);
                 File.AppendAllLines(path, payments);
             }
-            return null;
+            return new ServiceProviderResult(ServiceProviderResult.TransactionResult.SUCCESS, "Okay");
         }
 
         public override bool CheckParams(Dictionary<string, object> param, bool isFunction)
@@ -151,6 +158,7 @@ namespace quaridex.interfaces.hotels.impl
         public override bool StartUp(Dictionary<string, object> param)
         {
             long id = (long) param["perId"];
+            _perId = id;
             // A device id already started keeps its first reader and path.
             if (_rThreads.ContainsKey(id))
             {

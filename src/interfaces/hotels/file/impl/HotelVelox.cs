@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
 using quaridex.DAL.dtos.impl;
 using quaridex.interfaces.hotels.impl;
 
@@ -8,19 +10,24 @@ namespace quaridex.interfaces.hotels.file.impl
     internal class HotelVelox : AbstractHotelWithFile
     {
         /// <summary>
-        /// Writes no booking lines for this hotel type.
+        /// One line per posting in the in-house file's layout: B|reservation|room|guest|table.
         /// </summary>
         protected override List<string> CreateBookingLine(GuestDTO guest, TableHeaderDTO table)
         {
-            return new List<string>();
+            if (guest == null)
+                return new List<string>();
+            return new List<string> { string.Join("|", "B", guest.Reservationnumber, guest.Room, guest.Guestname, table?.TableNumber) };
         }
 
         /// <summary>
-        /// Writes no payment lines for this hotel type.
+        /// One line per payment: P|reservation|yyyyMMddHHmm|amount (two decimals).
         /// </summary>
         protected override List<string> CreatePaymentLine(List<TableDataDTO> payments)
         {
-            return new List<string>();
+            if (payments == null)
+                return new List<string>();
+            return payments.Select(p => string.Join("|", "P", p.Addinfo, p.Bookdatetime.ToString("yyyyMMddHHmm"),
+                ((p.Balance ?? 0) / 100.0).ToString("0.00", CultureInfo.InvariantCulture))).ToList();
         }
 
         /// <summary>
