@@ -47,11 +47,48 @@ namespace quaridex.asql
             return list.FirstOrDefault();
         }
 
+        // One provider per device, set up on first use
+        private readonly Dictionary<int, quaridex.interfaces.IServiceProvider> _providers = new Dictionary<int, quaridex.interfaces.IServiceProvider>();
+
+        private quaridex.interfaces.IServiceProvider Provider(PeripheralEquipmentDeviceDTO dev, Func<quaridex.interfaces.IServiceProvider> create)
+        {
+            lock (_providers)
+            {
+                if (!_providers.TryGetValue(dev.Id, out var provider) || provider == null)
+                    _providers[dev.Id] = provider = create();
+                return provider;
+            }
+        }
+
+        private static Dictionary<string, string> DeviceParams(PeripheralEquipmentDeviceDTO dev) => (dev.Parameters ?? "").Split(',')
+            .Select(kv => kv.Split('=', 2)).Where(kv => kv.Length == 2).GroupBy(kv => kv[0].Trim()).ToDictionary(g => g.Key, g => g.Last()[1].Trim());
+
         public quaridex.interfaces.IServiceProvider GetServiceProvider(FinancialServiceProviderDTO fsp)
         {
-            // Every provider type currently yields null, HOTEL included.
+            // HOTEL: the file interface of the hotel device whose finance type this provider serves
+            // (device parameters "fintype=..,file=<settings naming bookingPath>,inhouse=<guest file>").
             if (fsp.Type.Equals(FinancialServiceProviderType.HOTEL.ToString()))
             { 
+                PeripheralEquipmentDeviceDTO dev = GuestManager.GetInstance().GetAllHotelInterfaces().FirstOrDefault(d =>
+                    DAL.manager.FinanceTypeManager.GetInstance().GetAllFinancialProviderByID(GuestManager.GetInstance().GetFinanceType(d).Id).Any(p => p.Id == fsp.Id));
+                return dev == null ? null : Provider(dev, () =>
+                {
+                    var hotel = new interfaces.hotels.file.impl.HotelVelox();
+                    var p = DeviceParams(dev);
+                    if (!p.ContainsKey("file") || !hotel.CheckParams(new Dictionary<string, object> { ["file"] = p["file"] }, false))
+                        return null;
+                    if (p.ContainsKey("inhouse") && System.IO.File.Exists(p["inhouse"]))
+                        hotel.StartUp(new Dictionary<string, object> { ["perId"] = (long)dev.Id, ["inhousePath"] = p["inhouse"] });
+                    return hotel;
+                });
+            }
+            // ELPAY: the ZVT card terminals (ELPAY devices), each registered under its device name.
+            if (fsp.Type.Equals(FinancialServiceProviderType.ELPAY.ToString()))
+            {
+                foreach (PeripheralEquipmentDeviceDTO dev in PeripheralEquipmentDeviceDAO.GetInstance().ReadAllWithoutZero().Where(d => "Y".Equals(d.IsActive)
+                    && SoftwareInterfaceType.ELPAY.ToString().Equals(PeripheralEquipmentTypeDAO.GetInstance().ReadById(d.PeripheralequipmentdevicetypeId)?.Swtype)))
+                    Provider(dev, () => { interfaces.elpays.impl.ZVT.GetInstance().Initialize(dev.Name, dev); return interfaces.elpays.impl.ZVT.GetInstance(); });
+                return interfaces.elpays.impl.ZVT.GetInstance();
             }
             return null;
         }

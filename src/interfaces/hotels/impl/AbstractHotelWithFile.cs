@@ -105,10 +105,11 @@ namespace quaridex.interfaces.hotels.impl
         public override ServiceProviderResult BookAmount(string accountId, double balance, Dictionary<string, object> param)
         {
             string path = _param["bookingPath"];
-            // The guest of the reservation (accountId) on this device, and the amount posted to it.
+            // The guest of the reservation (accountId) on this device, and the amount charged to the
+            // room: the payment's balance is negative on the table (as ZVT.BookAmount takes it).
             GuestDTO guest = GuestDAO.GetInstance().ReadByReservationPeri(accountId, _perId) ?? new GuestDTO { Reservationnumber = accountId };
             List<string> content = CreateBookingLine(guest, null);
-            List<string> payments = CreatePaymentLine(new List<TableDataDTO> { new TableDataDTO { Addinfo = accountId, Bookdatetime = DateTime.Now, Balance = (long)Math.Round(balance * 100) } });
+            List<string> payments = CreatePaymentLine(new List<TableDataDTO> { new TableDataDTO { Addinfo = accountId, Bookdatetime = DateTime.Now, Balance = (long)Math.Round(-balance * 100) } });
             // Both line sets are appended under one lock so concurrent bookings do not interleave
             // in the file.
             lock (_lock)
