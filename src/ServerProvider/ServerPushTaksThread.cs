@@ -97,7 +97,8 @@ namespace quaridex.ServerProvider
                     _printers = new Dictionary<int, S_PrnterStatus>();
                 }
 
-                if ("Y".Equals(amaprinter.IsActive))
+                // A printer without its connection (infrastructure config) cannot be reached; it is skipped like an inactive one.
+                if ("Y".Equals(amaprinter.IsActive) && !String.IsNullOrEmpty(amaprinter.InfrastructureConfig))
                 {
                     var xml = XDocument.Parse(amaprinter.InfrastructureConfig);
                     var elements = from el in xml.Root.Elements("device") select el;

@@ -29,7 +29,8 @@ namespace quaridex.interfaces.hotels.impl
 
             public ReadInhouseFile(string path, long perId, AbstractHotelWithFile parent)
             {
-                _thread = new Thread(new ThreadStart(Run));
+                // A background thread, so that it ends with the process.
+                _thread = new Thread(new ThreadStart(Run)) { IsBackground = true };
                 _path = path;
                 _perId = perId;
                 _parent = parent;
