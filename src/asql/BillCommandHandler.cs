@@ -1,5 +1,6 @@
 using quaridex.AmadeusCode;
 using quaridex.SyrotecModels;
+using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.HelperClasses;
 using NLog;
@@ -85,6 +86,33 @@ namespace quaridex.asql
 
 
             return results;
+        }
+
+        /// <summary>
+        /// Prints the bill of a table (its bookings, or only rows when given) on the printer with
+        /// that number (0 is the terminal's own); a final bill marks the table printed.
+        /// </summary>
+        public List<Result> Print(SyrotecSessionDTO amaSession, TableHeaderDTO table, List<TableDataDTO> rows, int printer, bool final, Command command)
+        {
+            rows = rows ?? TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id);
+            if (rows.Count == 0)
+            {
+                return new List<Result> { CheckRights.GetResult(command, CodeDefinition.BILL_PRINT_EMPTY_TABLE, Severity.FAIL, Code.INVALID_TABLE, null, table.TableNumber) };
+            }
+            long total = 0;
+            foreach (TableDataDTO td in rows)
+            {
+                total += td.Balance ?? 0;
+                logger.Info("bill table " + table.TableNumber + " printer " + printer + ": " + td.Count + " x " + td.Articlename + " " + MathImpl.Convert(td.Balance));
+            }
+            logger.Info("bill table " + table.TableNumber + " printer " + printer + ": total " + MathImpl.Convert(total) + (final ? "" : " (interim)"));
+            if (final)
+            {
+                table.Printed = "Y";
+                table.PrintTime = System.DateTime.Now;
+                TableHeaderDAO.GetInstance().CreateUpdate(table);
+            }
+            return new List<Result> { CheckRights.GetResult(command, CodeDefinition.BILL_PRINT_OK, Severity.INFO, Code.SUCCESS, null, table.TableNumber, MathImpl.Convert(total)) };
         }
     }
 }

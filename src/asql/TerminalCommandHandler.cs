@@ -96,8 +96,11 @@ namespace quaridex.asql
                     return results;
                 }
             }
-            // When the checks pass, the result is null rather than an empty list.
-            return null;
+            // When the checks pass, the terminal's session is opened.
+            amaSession.IsOpen = "Y";
+            AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
+            results.Add(CheckRights.GetResult(command, CodeDefinition.TERMINAL_OPEN_OPEN, Severity.INFO, Code.SUCCESS, null, command.deviceId));
+            return results;
         }
 
         private List<Result> InitializeTerminal(Command cmd, AmadeusSessionDTO amaSession)
