@@ -6,9 +6,6 @@ using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.DAL.manager;
 using quaridex.enums;
-using quaridex.financetypes;
-using zalrotia.GBJSON1.BusinessData;
-using zalrotia.GBJSON1.Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -608,7 +605,7 @@ namespace quaridex.HelperClasses
 
         public static asql.Result CanTdBeUpdated(asql.Command command, TableDataDTO td, bool isPriceNull, bool isWeightNull, bool isFiSoPlPrNull, long countpossible, long updatecount, string id)
         {
-            SalesArticlePriceDTO sap = SalesArticleManager.GetInstance().GetPrice(td.Article.Salesarticleprices.ToList(), new int?(td.MenucardId), td.SiteId);
+            SalesArticlePriceDTO sap = SalesArticleManager.GetInstance().GetPrice(td.Article.Salesarticleprices.ToList(), td.MenucardId, td.SiteId);
             if (!isPriceNull && "Y".Equals(sap.OpenPrice))
             {
                 return CheckRights.GetResult(command, CodeDefinition.ARTICLE_PRICE_NOOPENPRICE, asql.Severity.FAIL, asql.Code.INVALID_INPUT, new object[]
@@ -990,7 +987,7 @@ namespace quaridex.HelperClasses
             }
         }
 
-        public static asql.Result IsZero(asql.Command command, CodeDefinition errorMessage, long value, object[] paraMessage, object[] para)
+        public static asql.Result IsZero(asql.Command command, CodeDefinition errorMessage, long value, object[] paraMessage, params object[] para)
         {
             if (value == 0L)
             {
@@ -999,7 +996,7 @@ namespace quaridex.HelperClasses
             return null;
         }
 
-        public static asql.Result HasSessionParam(asql.Command command, AmadeusSessionDTO amaSession, CodeDefinition errorMessage, string name, object[] paraMessage, object[] para)
+        public static asql.Result HasSessionParam(asql.Command command, AmadeusSessionDTO amaSession, CodeDefinition errorMessage, string name, object[] paraMessage, params object[] para)
         {
             if (!"Y".Equals(AmadeusSessionManager.GetInstance().GetParameter(amaSession, name)))
             {
@@ -1034,7 +1031,7 @@ namespace quaridex.HelperClasses
         /// first non-null. paraMessage fills the long text, and para is passed to the client
         /// unchanged.
         /// </summary>
-        public static asql.Result GetResult(asql.Command command, CodeDefinition errorMessage, asql.Severity sev, asql.Code c, object[] paraMessage, object[] para)
+        public static asql.Result GetResult(asql.Command command, CodeDefinition errorMessage, asql.Severity sev, asql.Code c, object[] paraMessage = null, params object[] para)
                             => new asql.Result(command.id, sev, c, command.subject, command.action)
                             {
                                 amadeusCode = errorMessage.ToString(),

@@ -63,7 +63,7 @@ namespace quaridex.enums
         /// </summary>
         public Function(string Number,
             string name,
-            string Action)
+            string Action = null)
         {
             this.Number = Number;
             this.OpenTable = 0;

@@ -79,6 +79,14 @@ namespace quaridex.DAL.manager
 			return false;
 		}
 
+		/// <summary>
+		/// Articles may still be booked after a row of this finance type only when it says so.
+		/// </summary>
+		public bool IsBookAfterFinanceAllowed(FinanceTypeDTO finance)
+		{
+			return finance != null && "Y".Equals(finance.BookAfterAllowed);
+		}
+
 		public bool IsPaymentCat(FinanceTypeDTO finance)
 		{
 			return finance.Category != null && finance.Category.Cattype == FinanceCategoryType.PAYMENT.ToString();

@@ -159,6 +159,61 @@ namespace quaridex.DAL.manager
             return null;
         }
 
+        /// <summary>
+        /// An archived bill as a TableHeaderDTO (id 0, ArchiveparentId the archive's id) with its
+        /// archived rows, so that the checks and the credit note of a live bill apply to it.
+        /// </summary>
+        public TableHeaderDTO GetDummyFromArchive(TableHeaderArchiveDTO archive)
+        {
+            if (archive == null) return null;
+            TableHeaderDTO dummy = Copy(archive, new TableHeaderDTO(new List<string> { "Tabledatas" }));
+            dummy.Id = 0;
+            dummy.ArchiveparentId = archive.Id;
+            List<TableDataArchiveDTO> rows = archive.HasTa ? archive.Tabledataarchives.ToList() : new List<TableDataArchiveDTO>();
+            dummy.Tabledatas = rows.Select(r => Copy(r, new TableDataDTO())).ToList();
+            return dummy;
+        }
+
+        /// <summary>
+        /// Stores an open copy of the table (parent: the table) for the session's waiter, with
+        /// copies of its rows, and returns it; the copy is the bill to edit after a reopening.
+        /// </summary>
+        public TableHeaderDTO CloneTable(AmadeusSessionDTO amaSession, TableHeaderDTO table)
+        {
+            TableHeaderDTO clone = Copy(table, new TableHeaderDTO());
+            clone.Id = 0;
+            clone.Version = 0;
+            clone.AccountingType = OPENTABLE;
+            clone.Document = 0;
+            clone.Documentdate = null;
+            clone.ParentId = table.Id;
+            clone.WaiterId = amaSession.WaiterId ?? table.WaiterId;
+            clone.Id = TableHeaderDAO.GetInstance().CreateUpdate(clone).Value;
+            foreach (TableDataDTO td in table.Tabledatas)
+            {
+                TableDataDTO copy = Copy(td, new TableDataDTO());
+                copy.Id = 0;
+                copy.Version = 0;
+                copy.TableheaderId = clone.Id;
+                TableDataDAO.GetInstance().CreateUpdate(copy);
+            }
+            return clone;
+        }
+
+        /// <summary>
+        /// Copies the plain values (not the navigations) of the properties both types share.
+        /// </summary>
+        private static T Copy<T>(object from, T to)
+        {
+            foreach (var target in typeof(T).GetProperties().Where(p => p.CanWrite && (p.PropertyType.IsValueType || p.PropertyType == typeof(string))))
+            {
+                var source = from.GetType().GetProperty(target.Name);
+                if (source != null && source.PropertyType == target.PropertyType && source.CanRead)
+                    target.SetValue(to, source.GetValue(from));
+            }
+            return to;
+        }
+
         private string GetNextTablenumber(AmadeusSessionDTO amaSession, TableHeaderDTO table)
         {
             string tableNumber = table.TableNumber;

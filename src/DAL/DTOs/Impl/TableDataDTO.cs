@@ -458,6 +458,12 @@ namespace quaridex.DAL.dtos.impl
         /// Only the id identifies this record when comparing. GetNameOrNullForCompare and
         /// GetNumberOrNullForCompare always return null.
         /// </summary>
+        /// <summary>
+        /// A payment is a row without article whose finance type (loaded) is in a payment category.
+        /// </summary>
+        public bool IsPayment() {
+            return ArticleId == 0 && _Financetype != null && _Financetype.Category != null && "PAYMENT".Equals(_Financetype.Category.Cattype);
+        }
         public long? GetIdOrNullForCompare() {
             return Id;
         }

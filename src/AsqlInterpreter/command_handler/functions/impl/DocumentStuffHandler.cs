@@ -102,7 +102,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             amaSession.TableheaderId = table.Id;
             amaSession.Tableheader = table;
             TableProfileManager.GetInstance().SetAmadeusSessionTableProfile(amaSession, table);
-            JsonSection jSection = JsonSectionCreate.TableDetail(table);
+            JsonSection jSection = JsonSectionCreate.TableDetail(table, null);
             result = CheckRights.GetResult(command, CodeDefinition.FUNCTION_EXECUTED, Severity.INFO, Code.SUCCESS, new Object[] { funcStr }, funcStr, "okay", jSection);
 
             retVal.Add(result);
@@ -180,8 +180,8 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
 
             // The session is saved so the selected bill stays current for later commands such as
             // reopen.
-            DAL.daos.impl.AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
-            JsonSection jSection2 = JsonSectionCreate.TableDetail(table);
+            AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
+            JsonSection jSection2 = JsonSectionCreate.TableDetail(table, null);
             result = CheckRights.GetResult(command, CodeDefinition.FUNCTION_EXECUTED, Severity.INFO, Code.SUCCESS, new Object[] { funcStr }, funcStr, "okay", jSection2);
 
             retVal.Add(result);
@@ -268,9 +268,9 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
 
                 amaSession.TableheaderId = TableHeaderDAO.GetInstance().CreateUpdate(newTable);
 
-                DAL.daos.impl.AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
+                AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
             }
-            JsonSection jSection2 = JsonSectionCreate.TableDetail(currentTableHeader);
+            JsonSection jSection2 = JsonSectionCreate.TableDetail(currentTableHeader, null);
             result = CheckRights.GetResult(command, CodeDefinition.FUNCTION_EXECUTED, Severity.INFO, Code.SUCCESS, new Object[] { funcStr }, funcStr, "okay", jSection2);
 
             retVal.Add(result);
@@ -318,8 +318,8 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             // Only the archive id is set, so OpenDocument later builds its header from the
             // archive.
             amaSession.TableheaderarchiveId = archiveTable.Id;
-            DAL.daos.impl.AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
-            JsonSection jSection = JsonSectionCreate.TableDetail(TableHeaderManager.GetInstance().GetDummyFromArchive(archiveTable));
+            AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
+            JsonSection jSection = JsonSectionCreate.TableDetail(TableHeaderManager.GetInstance().GetDummyFromArchive(archiveTable), null);
             result = CheckRights.GetResult(command, CodeDefinition.FUNC_DOCUMENT_OPENED, Severity.INFO, Code.SUCCESS, new Object[] { funcStr }, funcStr, "okay", jSection);
 
             retVal.Add(result);
@@ -344,7 +344,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             }
             amaSession.TableheaderId = table.Id;
             amaSession.Tableheader = table;
-            DAL.daos.impl.AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
+            AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
             return FunctionReply.One(command, CodeDefinition.FUNC_DOCUMENT_OPENED, Severity.INFO, Code.SUCCESS, funcStr, JsonSectionCreate.TableDetail(table, null));
         }
 
