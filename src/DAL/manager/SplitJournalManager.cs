@@ -1,7 +1,7 @@
-using System.Collections.Generic;
-using System.Linq;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace quaridex.DAL.manager{
 	/// <summary>
@@ -17,52 +17,45 @@ namespace quaridex.DAL.manager{
 		}
 
 		/// <summary>
-		/// Journal rows of one business day (zcount) that moved table data onto the table.
+		/// The journal's moves from or onto the table (of its z-count when sameZcount), restricted
+		/// to the rows in datas when given: row id to the table it came from; null without any.
 		/// </summary>
-		private List<SplitJournalDTO> MovedOnto(TableHeaderDTO table, int? zcount)
-		{
-			return SplitJournalDAO.GetInstance().ReadAll().Where(j => j.Target == table.Id && (zcount == null || j.Zcount == zcount)).ToList();
+		public Dictionary<int, int> IsFromOriginTable(TableHeaderDTO table, List<TableDataDTO> datas, bool sameZcount){
+			Dictionary<int, int> origins = new Dictionary<int, int>();
+			foreach (SplitJournalDTO entry in Moves(table, sameZcount ? table.Zcount : null, true)){
+				if (datas == null || datas.Any(td => td.Id == entry.TabledataId)){
+					origins[entry.TabledataId] = entry.Source;
+				}
+			}
+			return origins.Count == 0 ? null : origins;
 		}
 
 		/// <summary>
-		/// For each table data row split onto the table (all, or only those in tabledatas) the id of
-		/// the table it came from first (the earliest journal row for it). No journal row gives null
-		/// when nullIfNone, else an empty map.
+		/// True when a master waiter made the splits onto the table in that z-count.
 		/// </summary>
-		public Dictionary<int, int> IsFromOriginTable(TableHeaderDTO table, List<TableDataDTO> tabledatas, bool nullIfNone)
-		{
-			var all = SplitJournalDAO.GetInstance().ReadAll();
-			var ids = MovedOnto(table, null).Select(j => j.TabledataId).Where(id => tabledatas == null || tabledatas.Any(td => td.Id == id)).Distinct();
-			var origins = new Dictionary<int, int>();
-			foreach (int id in ids)
-				origins[id] = all.Where(j => j.TabledataId == id).OrderBy(j => j.Timestamp).ThenBy(j => j.Id).First().Source;
-			return origins.Count == 0 && nullIfNone ? null : origins;
+		public bool SplitFromMasterWaiter(TableHeaderDTO table, int zcount){
+			List<SplitJournalDTO> moves = Moves(table, zcount, false);
+			return moves.Count != 0 && moves.All(m => m.MasterwaiterId.GetValueOrDefault() != 0);
 		}
 
 		/// <summary>
-		/// True when a master waiter made a split onto the table in that business day.
+		/// True when every row split onto the table in that z-count is an article that may always
+		/// be split (AllowedSplitAlways "Y"); with allArticles a move of all articles counts too.
 		/// </summary>
-		public bool SplitFromMasterWaiter(TableHeaderDTO table, int zcount)
-		{
-			return MovedOnto(table, zcount).Any(j => j.MasterwaiterId != null);
-		}
-
-		/// <summary>
-		/// True when every split onto the table in that business day moved the whole table
-		/// (Allarticles "Y") or, unless wholeTableOnly, an article allowed to be split always.
-		/// </summary>
-		public bool SplitOnlyAllowedArticles(TableHeaderDTO table, int zcount, bool wholeTableOnly)
-		{
-			foreach (SplitJournalDTO j in MovedOnto(table, zcount))
-			{
-				if ("Y".Equals(j.Allarticles))
-					continue;
-				TableDataDTO td = wholeTableOnly ? null : TableDataDAO.GetInstance().ReadById(j.TabledataId, "Salesarticle");
-				if (td == null || td.Article == null || !"Y".Equals(td.Article.AllowedSplitAlways))
+		public bool SplitOnlyAllowedArticles(TableHeaderDTO table, int zcount, bool allArticles){
+			foreach (SplitJournalDTO move in Moves(table, zcount, false)){
+				TableDataDTO td = TableDataDAO.GetInstance().ReadById(move.TabledataId, "Salesarticle");
+				if (!(allArticles && "Y".Equals(move.Allarticles)) && (td == null || td.ArticleId == 0 || !"Y".Equals(td.Article.AllowedSplitAlways))){
 					return false;
+				}
 			}
 			return true;
 		}
+
+		private List<SplitJournalDTO> Moves(TableHeaderDTO table, int? zcount, bool fromToo){
+			return SplitJournalDAO.GetInstance().ReadAll().Where(m => (m.Target == table.Id || (fromToo && m.Source == table.Id)) && (zcount == null || m.Zcount == zcount)).ToList();
+		}
+
 
 	}
 }
