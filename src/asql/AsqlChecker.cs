@@ -131,10 +131,10 @@ public class AsqlChecker
                                 i++;
                             }
                         }
-                        // deviceId must be a decimal integer string, or Int32.Parse throws and
-                        // control passes to the catch below, leaving the reply without a JSON
-                        // document.
-                        SetResults(results,checkedResults, lasCommand, Int32.Parse(lasCommand.deviceId));
+                        // A command sent without a device (PING;) reads no terminal's session, as
+                        // terminal 0 does for a parse failure below.
+                        int.TryParse(lasCommand.deviceId, out int terminalnr);
+                        SetResults(results,checkedResults, lasCommand, terminalnr);
                     }
                 }
                 else
