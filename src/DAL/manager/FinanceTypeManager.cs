@@ -80,11 +80,11 @@ namespace quaridex.DAL.manager
 		}
 
 		/// <summary>
-		/// Articles may be booked after this payment only when its BookAfterAllowed flag is "Y".
+		/// Articles may still be booked after a row of this finance type only when it says so.
 		/// </summary>
 		public bool IsBookAfterFinanceAllowed(FinanceTypeDTO finance)
 		{
-			return "Y".Equals(finance.BookAfterAllowed);
+			return finance != null && "Y".Equals(finance.BookAfterAllowed);
 		}
 
 		public bool IsPaymentCat(FinanceTypeDTO finance)
