@@ -77,8 +77,7 @@ namespace quaridex.asql
                     var p = DeviceParams(dev);
                     if (!p.ContainsKey("file") || !hotel.CheckParams(new Dictionary<string, object> { ["file"] = p["file"] }, false))
                         return null;
-                    if (p.ContainsKey("inhouse") && System.IO.File.Exists(p["inhouse"]))
-                        hotel.StartUp(new Dictionary<string, object> { ["perId"] = (long)dev.Id, ["inhousePath"] = p["inhouse"] });
+                    hotel.StartUp(new Dictionary<string, object> { ["perId"] = (long)dev.Id, ["inhousePath"] = p.GetValueOrDefault("inhouse") });
                     return hotel;
                 });
             }

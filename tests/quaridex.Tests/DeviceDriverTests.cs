@@ -169,5 +169,82 @@ namespace quaridex.Tests
                 GuestDAO.GetInstance().DeleteByPeri(dev.Id);
             }
         }
+        // The joins: a table paid through the finance command with a provider behind its finance type.
+        private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device)
+        {
+            var terminal = new TerminalDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", IsActive = "Y" };
+            terminal.Id = (int)TerminalDAO.GetInstance().CreateUpdate(terminal).Value;
+            var waiter = new WaiterDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", IsActive = "Y" };
+            waiter.Id = (int)WaiterDAO.GetInstance().CreateUpdate(waiter).Value;
+            var session = new AmadeusSessionDTO { OrganizationId = -7, TerminalId = terminal.Id, WaiterId = waiter.Id, IsOpen = "Y" };
+            session.Id = SyrotecSessionDAO.GetInstance().CreateUpdate(session).Value;
+            var table = BookingManagerImpl.GetInstance().OpenTable(Rnd.Next(100000, 999999).ToString(), session, true);
+            session.TableheaderId = table.Id;
+            SyrotecSessionDAO.GetInstance().CreateUpdate(session);
+            var category = new FinanceCategoryDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", Cattype = "NONCASH" };
+            category.Id = (int)FinanceCategoryDAO.GetInstance().CreateUpdate(category).Value;
+            var finance = new FinanceTypeDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = providerType, IsActive = "Y", CategoryId = category.Id, UseMixedAllowed = "Y" };
+            finance.Id = (int)FinanceTypeDAO.GetInstance().CreateUpdate(finance).Value;
+            var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "Menue", Type = "MAIN", IsActive = "Y" };
+            article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
+            BookingManagerImpl.GetInstance().StoreBooking(new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, TerminalId = terminal.Id, WaiterId = waiter.Id,
+                FinancetypeId = finance.Id, ArticleId = article.Id, Articlename = article.Name, Count = 1, Balance = 1250, Bookdatetime = DateTime.Now });
+            var fsp = new FinancialServiceProviderDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = providerType, Type = providerType, IsActive = "Y" };
+            fsp.Id = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(fsp).Value;
+            using (var context = new SyrotecModels.Models.syrotec_xxx_context(orga.organization_number)) // a new key-only row: the DAO's CreateUpdate only updates
+            {
+                context.Add(new SyrotecModels.Models.Financialserviceproviderassociation { Organization1Id = -7, Organization2Id = -7, FinancetypeId = finance.Id, FinancialserviceproviderId = fsp.Id, Version = 1 });
+                context.SaveChanges();
+            }
+            var type = new PeripheralEquipmentTypeDTO { Number = Rnd.Next(100000, int.MaxValue), Name = swtype, IsActive = "Y", Swtype = swtype };
+            type.Id = (int)PeripheralEquipmentTypeDAO.GetInstance().CreateUpdate(type).Value;
+            device = new PeripheralEquipmentDeviceDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "dev" + Rnd.Next(100000, 999999), IsActive = "Y",
+                PeripheralequipmentdevicetypeId = type.Id, Parameters = "fintype=" + finance.Number + "," + deviceParams };
+            device.Id = (int)PeripheralEquipmentDeviceDAO.GetInstance().CreateUpdate(device).Value;
+            return (session, table, finance);
+        }
+
+        [Fact]
+        public void CardPaymentOnATableGoesThroughTheZvtTerminalAndBooksTheTender()
+        {
+            var terminal = new ZvtTerminal(0);
+            terminal.Start();
+            try
+            {
+                var (session, table, finance) = TableToPay("ELPAY", "ELPAY", "ip=127.0.0.1,port=" + terminal.Port, out var device);
+                var paid = FinanceCommandHandler.GetInstance().HandleCommand(new Command(Actions.OPEN, Subjects.FINANCE, finance.Number.ToString(),
+                    new Dictionary<string, object> { ["accountid"] = device.Name }, SyrotecSessionDAO.GetInstance().ReadById(session.Id, "Terminal").Terminal.Number.ToString()));
+
+                Assert.Equal(Code.SUCCESS, paid.Last().code);
+                Assert.Contains("06-01-07-04-00-00-00-00-12-50", terminal.Received);
+                Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => td.FinancetypeId == finance.Id && td.Balance == -1250);
+            }
+            finally
+            {
+                ZVT.GetInstance().ShutDown();
+                terminal.Stop();
+            }
+        }
+
+        [Fact]
+        public void RoomChargeOfATableWritesTheHotelFile()
+        {
+            var dir = TempDir();
+            File.WriteAllLines(Path.Combine(dir, "velox.ini"), new[] { "bookingPath=" + Path.Combine(dir, "booking.txt") });
+            var (session, table, finance) = TableToPay("HOTEL", "HOTEL", "file=" + Path.Combine(dir, "velox.ini"), out var hotel);
+            var reservation = "R" + Rnd.Next(100000, 999999);
+            GuestDAO.GetInstance().CreateUpdate(new GuestDTO { OrganizationId = -7, PeripheralequipmentdeviceId = hotel.Id, Reservationnumber = reservation, Room = "204", Guestname = "Huber",
+                Reservationfrom = DateTime.Today, Reservationuntil = DateTime.Today.AddDays(2) });
+            var deviceId = SyrotecSessionDAO.GetInstance().ReadById(session.Id, "Terminal").Terminal.Number.ToString();
+
+            var charged = RoomCommandHandler.getInstance().handleCommand(new Command(Actions.OPEN, Subjects.ROOM, hotel.Number.ToString(),
+                new Dictionary<string, object> { ["room"] = "204", ["guest"] = reservation }, deviceId));
+
+            Assert.Equal(Code.SUCCESS, charged.Last().code);
+            var lines = File.ReadAllLines(Path.Combine(dir, "booking.txt"));
+            Assert.Equal("B|" + reservation + "|204|Huber|", lines[0]);
+            Assert.Matches(@"^P\|" + reservation + @"\|\d{12}\|12\.50$", lines[1]);
+            GuestDAO.GetInstance().DeleteByPeri(hotel.Id);
+        }
     }
 }

@@ -47,7 +47,8 @@ namespace quaridex.interfaces.hotels.impl
                 // The loop has no exit, so the thread runs until the process ends.
                 while (true)
                 {
-                    UpdateGuests();
+                    // A guest file that cannot be read now (not there yet, share away) is read on the next pass.
+                    try { UpdateGuests(); } catch (Exception e) { NLog.LogManager.GetCurrentClassLogger().Warn("in-house file " + _path + ": " + e.Message); }
                     Thread.Sleep(SLEEP);
                 }
             }
