@@ -1,0 +1,130 @@
+using System;
+using System.Linq;
+using Microsoft.EntityFrameworkCore;
+using obvidor.jsonmodels;
+using quaridex.asql;
+using quaridex.DAL.daos.impl;
+using quaridex.SyrotecModels.Models;
+using Xunit;
+
+namespace quaridex.Tests
+{
+    /// <summary>/asql's jobs through AsqlChecker as the route calls it, on the MariaDB that db/setup.sh
+    /// prepares (organisation 7): terminal 903 (AUTO, waiters by PIN), waiter 912 with PIN 4711, article
+    /// 9401 at 3.50 on its site and menu card.</summary>
+    [Collection("database")]
+    public class AsqlTests
+    {
+        private static readonly string[] Seed =
+        {
+            "REPLACE INTO waiterroles (id, organization_id, is_active, number, name, parameters) VALUES (7000001, -7, 'Y', 901, 'Service', '')",
+            "REPLACE INTO naturalpersons (id, organization_id, number) VALUES (7000001, -7, 912)",
+            "REPLACE INTO naturalpersonpins (id, organization_id, person_id, pin) VALUES (7000001, -7, 7000001, MD5('4711'))",
+            "REPLACE INTO waiters (id, organization_id, is_active, number, name, master, person_id, waiterrole_id, parameters, provision_percent) VALUES (7000001, -7, 'Y', 912, 'Anna', 'N', 7000001, 7000001, '', 0)",
+            "REPLACE INTO pricelevels (id, organization_id, is_active, number, name) VALUES (7000001, -7, 'Y', 1, 'Normal')",
+            "REPLACE INTO sites (id, organization_id, is_active, number, name, pricelevel_id, vat_level) VALUES (7000001, -7, 'Y', 901, 'Saal', 7000001, 1)",
+            "REPLACE INTO menucards (id, organization_id, is_active, number, name) VALUES (7000001, -7, 'Y', 901, 'Karte')",
+            "REPLACE INTO terminals (id, organization_id, is_active, number, name, terminaltype_id, acf_id, terminallogin_mode, waiterlogin_mode, tapster_mode_active, parameters) " +
+                "VALUES (7000001, -7, 'Y', 903, 'Bar', 0, 0, 'AUTO', 'PIN', 'N', 'PERMITTED_WAITERS,NONE,*\\nSITE,NONE,7000001\\nMENUCARD,NONE,901')",
+            "REPLACE INTO financecategories (id, organization_id, is_active, number, name, cattype) VALUES (7000001, -7, 'Y', 901, 'Umsatz', 'SALES')",
+            "REPLACE INTO financetypes (id, organization_id, is_active, number, name, category_id, exchange_rate, vat_id) VALUES (7000001, -7, 'Y', 901, 'Umsatz', 7000001, 1, 0)",
+            "REPLACE INTO salesarticles (id, organization_id, is_active, number, name, type, locked, financetype_id, detailcategory_id, priority) VALUES (7000001, -7, 'Y', 9401, 'Cola', 'MAIN', 'N', 7000001, 0, 0)",
+            "REPLACE INTO salesarticleprices (id, organization_id, is_active, article_id, menucard_id, site_id, price1, vat1_id) VALUES (7000001, -7, 'Y', 7000001, 7000001, 7000001, 3500000, 1)",
+            "REPLACE INTO printerdevices (id, organization_id, is_active, number, name, online, activeprofile_id, printertype_id, acf_id) VALUES (7000001, -7, 'Y', 903, 'Bon', 0, 0, 0, 0)",
+            "DELETE FROM amadeussessions WHERE terminal_id = 7000001",
+        };
+
+        private readonly string table = new Random().Next(100000, 999999).ToString();
+
+        public AsqlTests()
+        {
+            orga.organization_number = 7;
+            using (var context = new syrotec_xxx_context(7))
+                foreach (string sql in Seed)
+                    context.Database.ExecuteSqlRaw(sql);
+        }
+
+        private static Results Asql(string query) => AsqlChecker.GetInstance().Checker(query, null);
+
+        private static JsonDataset Status(Results r) => r.GetJsonBase().document.section.Single(s => s.name == "status").dataset.Single();
+
+        private int Rows() => TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter("OPENTABLE", table, 0, 7000001)
+            .Sum(t => TableDataDAO.GetInstance().ReadAllFromTableHeader(t.Id).Count);
+
+        [Theory]
+        [InlineData("PING;", "Ping")]
+        [InlineData("VERSION;", "Version")]
+        [InlineData("JOKE;", "Joke")]
+        [InlineData("CIAO;", "Ciao")]
+        public void GenericCommandsAnswerWithTheStatusOfTheirHandler(string query, string action)
+        {
+            JsonDataset status = Status(Asql(query));
+            Assert.Equal((20000000, "INFO"), (status.ExecutionCode, status.ExecutionSeverity));
+            Assert.Equal("ActionsActionHandler - handleAction" + action + "() not implemented.", status.ExecutionMessage);
+        }
+
+        [Fact]
+        public void TerminalRegistersWaiterLogsInTableOpensArticleIsBookedAndTableShown()
+        {
+            Assert.Equal(23204101, Status(Asql("INIT TERMINAL 903;")).ExecutionCode); // TERMINAL_STARTED
+            JsonDataset login = Status(Asql("DEVICE 903: INITIALIZE 4711;"));
+            Assert.Equal((23202000, 903, "Anna"), (login.ExecutionCode, login.TerminalNumber.Value, login.WaiterName)); // TERMINAL_INIT_LOGIN
+            Assert.Equal(23700000, Status(Asql("DEVICE 903: TABLE " + table + ";")).ExecutionCode); // TABLE_OPEN_OK
+            Assert.Equal(23600000, Status(Asql("DEVICE 903: BOOK PLU 2x9401;")).ExecutionCode); // ARTICLE_BOOK_OK
+
+            Results shown = Asql("DEVICE 903: TABLE " + table + ";");
+
+            Assert.Equal(table, Status(shown).TableNumber);
+            JsonDataset line = shown.GetJsonBase().document.section.Single(s => s.name == "table.details").dataset.Single();
+            Assert.Equal((9401, 2, 7.0), (line.ArticleNumber.Value, line.ArticleCount, line.ArticleBalance));
+            Assert.Equal(1, Rows());
+        }
+
+        [Theory]
+        [InlineData("DEVICE 903: TABLE 12;", 83600001)] // no session: ARTICLE_BOOK_INVALID_SESSION
+        [InlineData("INIT TERMINAL 903; DEVICE 903: INITIALIZE 999999;", 83202002)] // TERMINAL_INIT_UNKNOWN_WAITER
+        public void WithoutSessionOrKnownWaiterTheJobFails(string query, int code)
+        {
+            JsonDataset status = Status(Asql(query));
+            Assert.Equal((code, "FAIL"), (status.ExecutionCode, status.ExecutionSeverity));
+        }
+
+        [Theory]
+        [InlineData("nonsense;")]
+        [InlineData("INIT TERMINAL 903; PLU 5 ARTICLE;")]
+        public void ASyntaxErrorStopsTheBatchWithUnknownCommand(string query)
+        {
+            Results r = Asql(query);
+
+            Result only = r.getResultList().Single();
+            Assert.Equal((Code.UNKNOWN_COMMAND, Severity.FAIL, "80000000"), (only.code, only.severity, only.amadeusCode));
+            Assert.Equal(80000000, Status(r).ExecutionCode);
+            Assert.Null(SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(903)); // INIT TERMINAL did not run
+        }
+
+        [Theory]
+        [InlineData(" ; ;", 0)]
+        [InlineData(";PING;; ;", 1)]
+        public void EmptyPiecesAreSkipped(string query, int results)
+        {
+            Results r = Asql(query);
+            Assert.Equal(results, r.getResultList().Count);
+            Assert.Equal(results == 0, r.GetJsonBase() == null);
+        }
+
+        [Fact]
+        public void AHandlerThrowingRollsTheWholeBatchBack()
+        {
+            Asql("INIT TERMINAL 903; DEVICE 903: INITIALIZE 4711; DEVICE 903: TABLE " + table + ";");
+
+            // The printer's save joins the batch transaction (bookings, tables and sessions are
+            // saved outside it by their DAOs). Updating an article is not implemented (ArticleCommandHandler.UpdateArticle throws).
+            Results r = Asql("SET PRINTER 903 ONLINE; DEVICE 903: UPDATE ID 9401 SITUATION 2;");
+
+            Assert.Empty(r.getResultList());
+            Assert.Equal(0, PrinterDeviceDAO.GetInstance().ReadByNumber(903).Online);
+            Asql("SET PRINTER 903 ONLINE;"); // alone it commits
+            Assert.Equal(1, PrinterDeviceDAO.GetInstance().ReadByNumber(903).Online);
+        }
+    }
+}
