@@ -13,7 +13,7 @@ namespace quaridex.Tests
     /// prepares (organisation 7): terminal 903 (AUTO, waiters by PIN), waiter 912 with PIN 4711, article
     /// 9401 at 3.50 on its site and menu card.</summary>
     [Collection("database")]
-    public class AsqlTests
+    public class AsqlTests : IClassFixture<RestServerFixture>
     {
         private static readonly string[] Seed =
         {
@@ -35,9 +35,11 @@ namespace quaridex.Tests
         };
 
         private readonly string table = new Random().Next(100000, 999999).ToString();
+        private readonly System.Net.Http.HttpClient client;
 
-        public AsqlTests()
+        public AsqlTests(RestServerFixture fixture)
         {
+            client = fixture.Client;
             orga.organization_number = 7;
             using (var context = new syrotec_xxx_context(7))
                 foreach (string sql in Seed)
@@ -61,6 +63,16 @@ namespace quaridex.Tests
             JsonDataset status = Status(Asql(query));
             Assert.Equal((20000000, "INFO"), (status.ExecutionCode, status.ExecutionSeverity));
             Assert.Equal("ActionsActionHandler - handleAction" + action + "() not implemented.", status.ExecutionMessage);
+        }
+
+        [Theory]
+        [InlineData("/asql?asql=PING%3B", 20000000)]
+        [InlineData("/asql?query=PING%3B", 83600052)] // not ?asql=: ARTICLE_CANCEL_INVALID_TABLE
+        public void TheRouteAnswersWithTheScreenDocument(string url, int code)
+        {
+            // The refusal sends the screen document alone, a command's reply wraps it in "document".
+            var status = Newtonsoft.Json.Linq.JObject.Parse(client.GetStringAsync(url).Result).SelectTokens("..section").First()[0];
+            Assert.Equal(("status", code), ((string)status["name"], (int)status["dataset"][0]["ec"]));
         }
 
         [Fact]
