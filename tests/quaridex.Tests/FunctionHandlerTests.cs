@@ -1,0 +1,205 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using quaridex.AmadeusCode;
+using quaridex.asql;
+using quaridex.AsqlInterpreter.command_handler.functions;
+using quaridex.AsqlInterpreter.command_handler.functions.impl;
+using quaridex.DAL.daos.impl;
+using quaridex.DAL.dtos.impl;
+using quaridex.enums;
+using quaridex.HelperClasses;
+using Xunit;
+
+namespace quaridex.Tests
+{
+    /// <summary>The FUNCTION handlers on the MariaDB that db/setup.sh prepares (organisation 7).</summary>
+    [Collection("database")]
+    public class FunctionHandlerTests
+    {
+        private static readonly Random Rnd = new Random();
+        private readonly AmadeusSessionDTO session;
+        private readonly WaiterDTO waiter;
+        private readonly TableHeaderDTO table;
+
+        public FunctionHandlerTests()
+        {
+            orga.organization_number = 7;
+            waiter = NewWaiter();
+            session = new AmadeusSessionDTO { OrganizationId = -7, TerminalId = Rnd.Next(1000, 100000), WaiterId = waiter.Id, IsOpen = "Y" };
+            session = SyrotecSessionDAO.GetInstance().ReadById(SyrotecSessionDAO.GetInstance().CreateUpdate(session).Value, "WaiterNavigation");
+            table = BookingManagerImpl.GetInstance().OpenTable(Number(), session, true);
+            session.TableheaderId = table.Id;
+        }
+
+        private static string Number() => Rnd.Next(100000, 999999).ToString();
+
+        private static WaiterDTO NewWaiter()
+        {
+            var w = new WaiterDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "handler test", IsActive = "Y", Master = "N", PersonId = Rnd.Next(100000, int.MaxValue) };
+            w.Id = (int)WaiterDAO.GetInstance().CreateUpdate(w).Value;
+            return w;
+        }
+
+        private TableDataDTO Book(TableHeaderDTO on, long balance, string onHold = "N")
+        {
+            var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "handler test", Type = "MAIN", IsActive = "Y" };
+            article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
+            TableDataDTO td = BookingManagerImpl.GetInstance().PrepareBooking(on, session);
+            td.ArticleId = article.Id;
+            td.Articlename = article.Name;
+            td.FinancetypeId = 1;
+            td.Count = 1;
+            td.Balance = balance;
+            td.PricePerUnit = balance;
+            td.Bookdatetime = DateTime.Now;
+            td.Printed = "N";
+            td.PrintOnhold = onHold;
+            td.EventNumber = 0;
+            td.Id = BookingManagerImpl.GetInstance().StoreBooking(td).Value;
+            return td;
+        }
+
+        private string Run(IFunctionHandler handler, string func, params string[] ps)
+        {
+            var parameters = new Dictionary<string, object>();
+            for (int i = 0; i < ps.Length; i++) parameters.Add("p" + (i + 1), ps[i]);
+            var command = new Command(Actions.OPEN, Subjects.FUNCTION, func, parameters, session.TerminalId.ToString());
+            return handler.HandleFunction(session, command, func).Single().amadeusCode;
+        }
+
+        private TableHeaderDTO Stored() => TableHeaderDAO.GetInstance().ReadById(table.Id);
+
+        [Fact]
+        public void GuestNumbersAreSetOnTheTable()
+        {
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Run(GuestNumberHandler.GetInstance(), "613", "4"));
+            Run(GuestNumberHandler.GetInstance(), "614", "2");
+            Run(GuestNumberHandler.GetInstance(), "615", "1");
+            Assert.Equal(CodeDefinition.NUMBER_INVALID.ToString(), Run(GuestNumberHandler.GetInstance(), "613", "x"));
+            TableHeaderDTO t = Stored();
+            Assert.Equal((4, 2, 1), (t.NumberAdults.Value, t.NumberKids.Value, t.NumberInfants.Value));
+        }
+
+        [Fact]
+        public void APagerIsAssignedOnceAmongOpenTablesAndRemoved()
+        {
+            int pager = Rnd.Next(1000, 1000000);
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Run(PagerStuffHandler.GetInstance(), "27", pager.ToString()));
+            Assert.Equal(pager, Stored().PagerNumber);
+            Assert.Equal(CodeDefinition.PAGERNUMBER_ALREADY_SET.ToString(), Run(PagerStuffHandler.GetInstance(), "27", "5"));
+            session.TableheaderId = BookingManagerImpl.GetInstance().OpenTable(Number(), session, true).Id;
+            Assert.Equal(CodeDefinition.PAGERNUMBER_ALREADY_SET_OTHER_TABLE.ToString(), Run(PagerStuffHandler.GetInstance(), "27", pager.ToString()));
+            session.TableheaderId = table.Id;
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Run(PagerStuffHandler.GetInstance(), "28"));
+            Assert.Null(Stored().PagerNumber);
+        }
+
+        [Fact]
+        public void ADebitorIsCreatedFoundAssignedOnceAndUnassigned()
+        {
+            string number = Rnd.Next(100000, int.MaxValue).ToString(), name = "Debitor" + number;
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Run(DebitorHandler.GetInstance(), "616", number, name));
+            Assert.Equal(CodeDefinition.FUNCTIONS_LISTED.ToString(), Run(DebitorHandler.GetInstance(), "610", name));
+            Assert.Equal(CodeDefinition.DEBITOR_ASSIGN_OK.ToString(), Run(DebitorHandler.GetInstance(), "611", number));
+            Assert.Equal(name, Stored().DebitorText);
+            Assert.Equal(CodeDefinition.DEBITOR_ASSIGN_ALREADYSET.ToString(), Run(DebitorHandler.GetInstance(), "611", number));
+            Assert.Equal(CodeDefinition.DEBITOR_UNASSIGN_OK.ToString(), Run(DebitorHandler.GetInstance(), "612"));
+            Assert.Null(Stored().DebitorId);
+            Assert.Equal(CodeDefinition.DEBITOR_NOT_EVEN_ONE_FOUND.ToString(), Run(DebitorHandler.GetInstance(), "610", "no such name " + number));
+        }
+
+        [Fact]
+        public void AnArticleIsLockedAndUnlocked()
+        {
+            var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "lock test", Type = "MAIN", IsActive = "Y", Locked = "N" };
+            SalesArticleDAO.GetInstance().CreateUpdate(article);
+            Run(ArticleLockHandler.GetInstance(), "501", article.Number.ToString());
+            Assert.Equal("Y", SalesArticleDAO.GetInstance().ReadByNumber(article.Number).Locked);
+            Run(ArticleLockHandler.GetInstance(), "502", article.Number.ToString());
+            Assert.Equal("N", SalesArticleDAO.GetInstance().ReadByNumber(article.Number).Locked);
+            Assert.Equal(CodeDefinition.NO_ARTICLES_FOR_NUMBER.ToString(), Run(ArticleLockHandler.GetInstance(), "501", "-5"));
+        }
+
+        [Fact]
+        public void AWaiterEntersATeamInstanceAndLeavesIt()
+        {
+            var team = new WaiterTeamDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "team", IsActive = "Y" };
+            team.Id = (int)WaiterTeamDAO.GetInstance().CreateUpdate(team).Value;
+            Assert.Equal(CodeDefinition.WAITERTEAM_NOT_IN_TEAM.ToString(), Run(WaiterTeamHandler.GetInstance(), "23"));
+            Assert.Equal(CodeDefinition.WAITERTEAM_ENTER_OK.ToString(), Run(WaiterTeamHandler.GetInstance(), "22", team.Number.ToString()));
+            Assert.Equal(team.Id, WaiterDAO.GetInstance().ReadById(waiter.Id).Waiterteam1Id);
+            WaiterTeamInstanceDTO instance = WaiterTeamInstanceDAO.GetInstance().ReadByTeamId(team.Id);
+            Assert.Single(WaiterTeamMemberShipDAO.GetInstance().ReadAll(), m => m.InstanceId == instance.Id && m.WaiterId == waiter.Id && m.Closed == null);
+            Assert.Equal(CodeDefinition.WAITER_INTEAM_ALREADY.ToString(), Run(WaiterTeamHandler.GetInstance(), "22", team.Number.ToString()));
+            Assert.Equal(CodeDefinition.WAITERTEAM_LEAVE_OK.ToString(), Run(WaiterTeamHandler.GetInstance(), "23"));
+            Assert.Null(WaiterDAO.GetInstance().ReadById(waiter.Id).Waiterteam1Id);
+            Assert.DoesNotContain(WaiterTeamMemberShipDAO.GetInstance().ReadAll(), m => m.InstanceId == instance.Id && m.WaiterId == waiter.Id && m.Closed == null);
+        }
+
+        [Fact]
+        public void ChangeMoneyIsEnteredOncePerDay()
+        {
+            Assert.Equal(CodeDefinition.TABLE_GET_CHANGEBALANCE.ToString(), Run(ChangeMoneyHandler.GetInstance(), "1700", "150.50"));
+            Assert.Equal(CodeDefinition.TABLE_GET_CHANGEBALANCE_SETALREADY.ToString(), Run(ChangeMoneyHandler.GetInstance(), "1700", "10"));
+            Assert.Equal(MathImpl.Convert((double?)150.5), WaiterBalanceDAO.GetInstance().ReadAll().Single(b => b.WaiterId == waiter.Id).StartBalance);
+        }
+
+        [Fact]
+        public void HeldBookingsArePrintedOnRequest()
+        {
+            TableDataDTO held = Book(table, 300, "Y");
+            Assert.Equal(CodeDefinition.DELAYED_BONS_PRINTED.ToString(), Run(BonPrintDelayHandler.GetInstance(), "32"));
+            TableDataDTO stored = TableDataDAO.GetInstance().ReadById(held.Id);
+            Assert.Equal(("N", "Y"), (stored.PrintOnhold, stored.Printed));
+            Assert.True(stored.EventNumber > 0);
+            Assert.Equal(CodeDefinition.TABLE_NO_ARTICLES.ToString(), Run(BonPrintDelayHandler.GetInstance(), "32"));
+        }
+
+        [Fact]
+        public void ABookingIsTransferredToAnotherTableAndJournaled()
+        {
+            TableDataDTO td = Book(table, 400);
+            string target = Number();
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Run(ArticleTransferHandler.GetInstance(), "0", target, td.Id.ToString()));
+            long moved = TableDataDAO.GetInstance().ReadById(td.Id).TableheaderId;
+            Assert.Equal(target, TableHeaderDAO.GetInstance().ReadById(moved).TableNumber);
+            Assert.Contains(SplitJournalDAO.GetInstance().ReadAll(), j => j.TabledataId == td.Id && j.Source == table.Id && j.Target == moved);
+        }
+
+        [Fact]
+        public void AnotherWaitersTableIsTakenOverWithItsBalance()
+        {
+            WaiterDTO other = NewWaiter();
+            session.WaiterId = other.Id;
+            TableHeaderDTO theirs = BookingManagerImpl.GetInstance().OpenTable(Number(), session, true);
+            Book(theirs, 900);
+            session.WaiterId = waiter.Id;
+            Assert.Equal(CodeDefinition.FUNC_TABLE_TAKEOVER_OKAY.ToString(), Run(TableHandler.GetInstance(), "202", theirs.TableNumber));
+            Assert.Equal(waiter.Id, TableHeaderDAO.GetInstance().ReadById(theirs.Id).WaiterId);
+            List<TableDataDTO> rows = TableDataDAO.GetInstance().ReadAllFromTableHeader(theirs.Id);
+            Assert.Contains(rows, r => r.FinancetypeId == 22 && r.WaiterId == other.Id && r.Balance == -900);
+            Assert.Contains(rows, r => r.FinancetypeId == 23 && r.WaiterId == waiter.Id && r.Balance == 900);
+        }
+
+        [Fact]
+        public void ALocalVoucherIsCreatedAndReportsItsBalance()
+        {
+            string number = Rnd.Next(100000, int.MaxValue).ToString();
+            Assert.Equal(CodeDefinition.VOUCHER_CREATED.ToString(), Run(VoucherHandler.GetInstance(), "703", number, "25"));
+            Assert.Equal(CodeDefinition.VOUCHER_CREATED_FAILED.ToString(), Run(VoucherHandler.GetInstance(), "703", number, "25"));
+            Assert.Equal(CodeDefinition.VOUCHER_GETBALANCE.ToString(), Run(VoucherHandler.GetInstance(), "701", number, "5"));
+            Assert.Equal(MathImpl.Convert((double?)30), VouchersLocalDAO.GetInstance().ReadByNumber(int.Parse(number)).StartAmount);
+        }
+
+        [Theory]
+        [InlineData("82", "FUNC_NO_BUSINESS_FOUND")]
+        [InlineData("214", "FUNCTION_INVALID_TABLE")]
+        [InlineData("801", "CLOSE_BUSINESS_WRONGDATE")]
+        public void HarmlessMistakesGiveTheirCode(string func, string code)
+        {
+            IFunctionHandler handler = Function.GetByFuncStr(func).Handler;
+            Assert.Equal(((CodeDefinition)typeof(CodeDefinition).GetField(code).GetValue(null)).ToString(), Run(handler, func, "1999-01-01"));
+        }
+    }
+}
