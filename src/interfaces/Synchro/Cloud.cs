@@ -99,7 +99,7 @@ namespace quaridex.interfaces.Synchro
         {
             try
             {
-                string path = AppDomain.CurrentDomain.BaseDirectory + "\\stammdaten.config";
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stammdaten.config");
                 ExeConfigurationFileMap configFileMap = new ExeConfigurationFileMap { ExeConfigFilename = path };
                 System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(configFileMap, ConfigurationUserLevel.None);
 
