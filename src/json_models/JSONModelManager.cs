@@ -842,7 +842,7 @@ namespace quaridex.json_models
         /// Returns TSE devices selected by the optional id bounds. A null bound is handed to
         /// ReadByData as null, and that method decides what it means.
         /// </summary>
-        public List<tsedevice_json> List_tsedevices(long? min_id, long? max_id)
+        public List<tsedevice_json> List_tsedevices(long? min_id = null, long? max_id = null)
         {
             var results = new List<tsedevice_json>();
             var tsedevices = TseDeviceDAO.GetInstance().ReadByData(min_id, max_id);

@@ -258,7 +258,7 @@ namespace quaridex.interfaces.Synchro
 
                 Logger.Log(LogLevel.Trace, "360-Sync-Umsatzdaten Optionen gelesen");
 
-                quaridex.json_models.stammdaten.ping ping_res_sync = null;
+                global::quaridex.json_models.stammdaten.ping ping_res_sync = null;
 
                 if (readTurnOver)
                 {
@@ -1095,7 +1095,7 @@ namespace quaridex.interfaces.Synchro
 
         private void SecondStep(List<revenue_json> listofrevs, List<revenue_table_json> listoftisch, int toArchive)
         {
-            List<TableHeaderArchiveDTO> listOfThArchives = TableHeaderArchiveDAO.GetInstance().ReadByData(zcount: toArchive);
+            List<TableHeaderArchiveDTO> listOfThArchives = TableHeaderArchiveDAO.GetInstance().ReadByData(null, null, toArchive, null);
             List<TableDataArchiveDTO> listOfTdArchives = TableDataArchiveDAO.GetInstance().ReadByZcount(null, null, toArchive, null, null, null,
                 "Tableheaderarchive", "Salesarticle", "Terminal", "Financetype", "Vat", "WaiterNavigation", "Waiterteam", "Sortorder", "SiteNavigation");
 
@@ -1129,7 +1129,7 @@ namespace quaridex.interfaces.Synchro
                         zcount.Name.ToString() + " Count in Ama3: " + zcount.Count.ToString() + " Count in quaridex: " + headerArchive[zcount.Name]["count"].ToString());
                     if (zcount.Count > headerArchive[zcount.Name]["count"])
                     {
-                        listOfThArchives = TableHeaderArchiveDAO.GetInstance().ReadByData(zcount: zcount.Name);
+                        listOfThArchives = TableHeaderArchiveDAO.GetInstance().ReadByData(null, null, zcount.Name, null);
                         missMatchZcount = zcount.Name;
                         break;
                     }
@@ -1203,7 +1203,7 @@ namespace quaridex.interfaces.Synchro
                     min_zcount++;
                     continue;
                 }
-                List<TableHeaderArchiveDTO> listOfThArchivesTemp = TableHeaderArchiveDAO.GetInstance().ReadByData(zcount: min_zcount, limit: headerArchiveLimit);
+                List<TableHeaderArchiveDTO> listOfThArchivesTemp = TableHeaderArchiveDAO.GetInstance().ReadByData(null, null, min_zcount, headerArchiveLimit);
                 zcountCheckOrder.Add(min_zcount, listOfThArchivesTemp.Count != 0 ? listOfThArchivesTemp[listOfThArchivesTemp.Count - 1].TableheaderarchiveId : 0);
                 headerArchiveLimit -= listOfThArchivesTemp.Count;
                 listOfThArchives.AddRange(listOfThArchivesTemp);
@@ -1274,7 +1274,7 @@ namespace quaridex.interfaces.Synchro
                 {
                     Logger.Log(LogLevel.Trace, "TD-Synchro TSE-Transaktionen Count von zcount " + tabCount.Name +
                         " unterscheidet sich vom aktuellen count. Aktueller: " + tabCount.Count + " Übergebener: " + zcountInfos[tabCount.Name]["count"].ToString());
-                    List<TseTransactionDTO> transactionTemp = TseTransactionDAO.GetInstance().ReadByData(zcount: tabCount.Name, limit: limit);
+                    List<TseTransactionDTO> transactionTemp = TseTransactionDAO.GetInstance().ReadByData(null, null, tabCount.Name, limit);
                     limit -= transactionTemp.Count;
                     transactionList.AddRange(transactionTemp);
                 }
@@ -1298,7 +1298,7 @@ namespace quaridex.interfaces.Synchro
                         minZcountLoop = (minZcountLoop + 1);
                         continue;
                     }
-                    List<TseTransactionDTO> tempTransactions = TseTransactionDAO.GetInstance().ReadByData(zcount: minZcountLoop.Value, limit: limit);
+                    List<TseTransactionDTO> tempTransactions = TseTransactionDAO.GetInstance().ReadByData(null, null, minZcountLoop.Value, limit);
                     limit -= tempTransactions.Count;
                     transactionList.AddRange(tempTransactions);
                     minZcountLoop = (minZcountLoop + 1);

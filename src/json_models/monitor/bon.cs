@@ -1,5 +1,4 @@
 using quaridex.DAL.dtos.impl;
-using quaridex.Data;
 using quaridex.HelperClasses;
 using Newtonsoft.Json;
 using System;

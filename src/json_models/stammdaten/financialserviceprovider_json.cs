@@ -1,6 +1,4 @@
-using Grapevine;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.repos;
 using NLog;
 using System;
 using Newtonsoft.Json;

@@ -1,6 +1,4 @@
-using Grapevine;
 using quaridex.DAL.DTOs.Impl;
-using quaridex.DAL.repos;
 using NLog;
 using System.Collections.Generic;
 

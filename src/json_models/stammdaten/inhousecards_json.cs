@@ -1,6 +1,4 @@
-using Grapevine;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.repos;
 using NLog;
 
 namespace quaridex.json_models.stammdaten

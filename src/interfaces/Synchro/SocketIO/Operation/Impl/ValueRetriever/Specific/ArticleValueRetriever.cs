@@ -33,7 +33,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueRetriever.Spe
             // Compares only counts, so duplicate ids in the request can also make this fail.
             if (articles.Count != ids.Count)
             {
-                throw new SyrotecSynchroSetGetValueNoEntryException
+                throw new AmadeusSynchroSetGetValueNoEntryException
                     ("Nicht alle Artikel für Ids: " + string.Join(",", ids.ToArray())
                               + " gefunden! Gefundenen Ids: " + string.Join(",", articles.Select(a => a.Id).ToArray()));
             }
@@ -73,7 +73,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueRetriever.Spe
                         dict.Add(col, article.Locked);
                         break;
                     default:
-                        throw new SyrotecSynchroGetValueFieldUnkownException
+                        throw new AmadeusSynchroGetValueFieldUnkownException
                             ("Feld " + col + " kann nicht gelesen werden, da es unbekannt ist!");
                 }
             }

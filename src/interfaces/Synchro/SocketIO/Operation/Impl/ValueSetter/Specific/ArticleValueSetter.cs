@@ -28,7 +28,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueSetter.Specif
             SalesArticleDTO article = SalesArticleDAO.GetInstance().ReadById(id);
             if (article == null)
             {
-                throw new SyrotecSynchroSetGetValueNoEntryException
+                throw new AmadeusSynchroSetGetValueNoEntryException
                     ("Keinen Artikel für Id: " + id + " gefunden!");
             }
 
@@ -56,7 +56,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueSetter.Specif
                         article.Locked = (string) value;
                         break;
                     default:
-                        throw new SyrotecSynchroSetValueFieldUnkownException
+                        throw new AmadeusSynchroSetValueFieldUnkownException
                             ("Feld " + key + " kann nicht gesetzt werden, da es unbekannt ist!");
                 }
             }
