@@ -1,3 +1,4 @@
+using Grapevine;
 using quaridex.DAL.DTOs.Impl;
 using NLog;
 using System.Collections.Generic;

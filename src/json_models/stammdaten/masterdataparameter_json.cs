@@ -1,3 +1,4 @@
+using Grapevine;
 using quaridex.DAL.dtos.impl;
 using NLog;
 
