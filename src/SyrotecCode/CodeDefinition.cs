@@ -3,7 +3,7 @@ using System.Resources;
 using System.Collections.Generic;
 using System.Text;
 
-namespace quaridex.SyrotecCode
+namespace quaridex.AmadeusCode
 {
     // 31.05.2019 
     // static codevalues, range: int32

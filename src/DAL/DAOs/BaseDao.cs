@@ -1,6 +1,4 @@
 using quaridex.DAL.dtos;
-using quaridex.Logic.util.crud;
-using quaridex.utils;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Collections.Generic;
@@ -63,7 +61,7 @@ namespace quaridex.DAL.daos
             }
         }
 
-        protected List<TDTO> Read(Expression<Func<TEntity, bool>> expression, List<string> includes, Func<TEntity, object> orderBy, int? limit = null)
+        protected List<TDTO> Read(Expression<Func<TEntity, bool>> expression, List<string> includes, Func<TEntity, object> orderBy = null, int? limit = null)
         {
             var entitys = new List<TEntity>();
 
@@ -137,7 +135,7 @@ namespace quaridex.DAL.daos
             return default;
         }
 
-        protected List<TDTO> ReadAll(List<string> includes, Func<TDTO, object> orderBy)
+        protected List<TDTO> ReadAll(List<string> includes, Func<TDTO, object> orderBy = null)
         {
             using (var context = GetContext())
             {
@@ -312,7 +310,7 @@ namespace quaridex.DAL.daos
         {
             using (var context = GetContext())
             {
-                context.Database.ExecuteSqlCommand(sql);
+                context.Database.ExecuteSqlRaw(sql);
                 context.SaveChanges();
             }
         }
@@ -321,7 +319,7 @@ namespace quaridex.DAL.daos
         {
             using (var context = GetContext())
             {
-                context.Database.ExecuteSqlCommand(sql);
+                context.Database.ExecuteSqlRaw(sql);
                 context.SaveChanges();
             }
         }
@@ -335,9 +333,9 @@ namespace quaridex.DAL.daos
             if (type == typeof(syrotec_xxx_context))
             {
                 context = (TDb)(object)new syrotec_xxx_context(orga.organization_number);
-            } else if (type == typeof(syrotecContext))
+            } else if (type == typeof(amadeusContext))
             {
-                context = (TDb)(object)new syrotecContext();
+                context = (TDb)(object)new amadeusContext();
             } else
             {
                 context = (TDb)(object)new datastoreContext();

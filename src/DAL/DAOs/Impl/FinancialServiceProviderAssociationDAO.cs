@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
-using quaridex.models;
 
 namespace quaridex.DAL.daos.impl
 {
@@ -37,13 +36,13 @@ namespace quaridex.DAL.daos.impl
 
         public long? CreateUpdate(FinancialServiceProviderAssociationDTO dto)
         {
-            dto.Version = dto.Version != null ? dto.Version++ : 1;
+            dto.Version = dto.Version != null ? dto.Version + 1 : 1;
             return base.CreateUpdate(dto);
         }
 
         public void CreateUpdateAll(List<FinancialServiceProviderAssociationDTO> dtos)
         {
-            dtos.ForEach(d => { d.Version = d.Version != null ? d.Version++ : 1; });
+            dtos.ForEach(d => { d.Version = d.Version != null ? d.Version + 1 : 1; });
             base.CreateUpdateAll(dtos);
         }
 
