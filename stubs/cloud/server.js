@@ -107,7 +107,8 @@ function store(entry, text) {
 
 function posUpload(req, p, body) {
   if (/%[0-9a-f]{2}/i.test(body)) body = decodeURIComponent(body.replace(/\+/g, ' '));
-  const text = zlib.gunzipSync(Buffer.from(body.trim(), 'base64')).toString('utf8');
+  // an empty upload (QUARIDEX-MASTER_EMPTY) may come as an empty body: .NET's GZipStream writes nothing for no input
+  const text = body.trim() === '' ? '' : zlib.gunzipSync(Buffer.from(body.trim(), 'base64')).toString('utf8');
   const entry = { kind: 'upload', type: p.type, checksum: p.checksum, checksum_ok: md5(text) === p.checksum, version: p.version, sn: p.sn, org: p.org, debug: p.debug || null };
   store(entry, text);
   if (!entry.checksum_ok) return { status: 'error', message: 'checksum mismatch' };

@@ -1,47 +1,74 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
+using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;
 using quaridex.interfaces.Synchro;
 using quaridex.interfaces.Synchro.SocketIO;
+using quaridex.SyrotecDatastoreModels;
+using quaridex.SyrotecModels.Models;
 using Xunit;
 
 namespace quaridex.Tests
 {
-    /// <summary>The cloud stand-in (stubs/cloud) on a free port, stammdaten.config pointed at it, and the POS's socket link.</summary>
+    /// <summary>
+    /// The cloud stand-in (stubs/cloud) on a free port, checking key and socket token against the POS's
+    /// cockpit_ftp_user/pass; stammdaten.config pointed at it; one article sold on table T91 in organisation 7.
+    /// </summary>
     public sealed class CloudFixture : IDisposable
     {
         public const string User = "cloudtest", Password = "secret";
         public readonly HttpClient Admin;
-        public readonly string OutDir = Path.Combine(Path.GetTempPath(), "cloud-" + Guid.NewGuid().ToString("N"));
+        public readonly string StandIn;
         private readonly Process node;
 
         public CloudFixture()
         {
             var dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "stubs", "cloud", "server.js"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            dir = Path.Combine(dir, "stubs", "cloud");
-            if (!Directory.Exists(Path.Combine(dir, "node_modules"))) Run("npm", "ci --no-audit --no-fund", dir);
+            StandIn = Path.Combine(dir, "stubs", "cloud");
+            if (!Directory.Exists(Path.Combine(StandIn, "node_modules")))
+                using (var npm = Process.Start(new ProcessStartInfo("npm", "ci --no-audit --no-fund") { WorkingDirectory = StandIn })) npm.WaitForExit();
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             var port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            node = Process.Start(new ProcessStartInfo("node", $"server.js --port {port} --out {OutDir} --user {User} --pass {Password}") { WorkingDirectory = dir, RedirectStandardOutput = true });
+            var outDir = Path.Combine(Path.GetTempPath(), "cloud-" + Guid.NewGuid().ToString("N"));
+            node = Process.Start(new ProcessStartInfo("node", $"server.js --port {port} --out {outDir} --user {User} --pass {Password}") { WorkingDirectory = StandIn, RedirectStandardOutput = true });
             node.BeginOutputReadLine();
             Admin = new HttpClient { BaseAddress = new Uri("http://localhost:" + port) };
             var config = Cloud.GetConfig();
             config.AppSettings.Settings["base_url"].Value = "http://localhost:" + port;
             config.AppSettings.Settings["socketio"].Value = "http://localhost:" + port + "/synchro";
             config.Save();
+
+            orga.organization_number = 7;
+            Sql(false, "REPLACE INTO general_params (paramflag, paramwert) VALUES ('cockpit_ftp_user', 'cloudtest'), ('cockpit_ftp_pass', 'secret')");
+            Sql(true, @"REPLACE INTO Vats (id, organization_id, number, factor, vat_rate_type) VALUES (9001, -7, 91, 190000, 0);
+REPLACE INTO Sortorders (id, organization_id, number) VALUES (9001, -7, 91);
+REPLACE INTO Sites (id, organization_id, number, pricelevel_id) VALUES (9001, -7, 91, 1);
+REPLACE INTO Terminals (id, organization_id, number, terminaltype_id, acf_id) VALUES (9001, -7, 91, 1, 1);
+REPLACE INTO Financetypes (id, organization_id, number, category_id, exchange_rate, vat_id) VALUES (9001, -7, 91, 1, 1000000, 9001);
+REPLACE INTO Salesarticles (id, organization_id, number, name, detailcategory_id, priority) VALUES (9001, -7, 91, 'Cola', 1, 0);
+REPLACE INTO Tableheaders (id, organization_id, last_updated, floatingguestchecknumber_id, bookdate, zcount, table_number) VALUES (9001, -7, NOW(), 1, NOW(), 1, 'T91');
+REPLACE INTO Tabledata (id, organization_id, last_updated, tableheader_id, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id,
+  menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename)
+  VALUES (9001, -7, NOW(), 9001, 9001, NOW(), 1, 1, 9001, 9001, 9001, 1, 9001, 9001, 2, 7000000, 1, 9001, 0, 1, 'Cola');");
+            // the link the POS keeps (Cloud.UploadData opens the same one with this token)
             new SyrotecSocketIO(User + " " + Password, config.AppSettings.Settings["socketio"].Value).Connect();
         }
 
-        /// <summary>Sends the event from the stand-in (waiting until the POS has authenticated) and returns the POS's reply.</summary>
+        public static void Sql(bool organisation, string sql)
+        {
+            using (DbContext db = organisation ? new syrotec_xxx_context(7) : new datastoreContext()) db.Database.ExecuteSqlRaw(sql);
+        }
+
+        /// <summary>Sends the event from the stand-in (waiting until a POS has authenticated) and returns the POS's reply.</summary>
         public JObject Emit(string name, string argument)
         {
             for (var i = 0; ; i++)
@@ -52,18 +79,100 @@ namespace quaridex.Tests
             }
         }
 
-        private static void Run(string file, string args, string dir)
+        /// <summary>What the stand-in received last of this type (upload type or LOG), decoded, with its metadata; waits up to 30 s for one newer than <paramref name="after"/>.</summary>
+        public (JObject meta, string text) Last(string type, int after = 0)
         {
-            using (var p = Process.Start(new ProcessStartInfo(file, args) { WorkingDirectory = dir })) p.WaitForExit();
+            for (var i = 0; i < 300; i++, Thread.Sleep(100))
+            {
+                var meta = JArray.Parse(Admin.GetStringAsync("/admin/received").Result).Cast<JObject>().LastOrDefault(r => (string)r["type"] == type && (int)r["n"] > after);
+                if (meta != null) return (meta, Admin.GetStringAsync("/admin/received/" + meta["n"]).Result);
+            }
+            return (null, null);
         }
 
-        public void Dispose() { node.Kill(); node.WaitForExit(); Admin.Dispose(); }
+        public int Count => JArray.Parse(Admin.GetStringAsync("/admin/received").Result).Count;
+
+        public void Dispose()
+        {
+            node.Kill();
+            node.WaitForExit();
+            Admin.Dispose();
+            Sql(false, "DELETE FROM general_params WHERE paramflag IN ('cockpit_ftp_user', 'cockpit_ftp_pass')");
+            Sql(true, string.Concat(new[] { "Vats", "Sortorders", "Sites", "Terminals", "Financetypes", "Salesarticles", "Tableheaders", "Tabledata" }
+                .Select(t => $"DELETE FROM {t} WHERE organization_id = -7 AND id IN (9001, 9002);")));
+        }
     }
 
-    public class CloudSocketTests : IClassFixture<CloudFixture>
+    [Collection("database")]
+    public class CloudTests : IClassFixture<CloudFixture>
     {
         private readonly CloudFixture cloud;
-        public CloudSocketTests(CloudFixture fixture) { cloud = fixture; }
+        public CloudTests(CloudFixture fixture) { cloud = fixture; orga.organization_number = 7; }
+
+        [Fact]
+        public void SalesUploadArrivesDecodedAndMatchesTheDatabase()
+        {
+            Assert.Equal("360-Sync-Umsatzdaten Erfolgreich!", new Cloud().UploadData(Cloud.UploadTypes.UMSATZDATEN));
+
+            var (meta, text) = cloud.Last("POS-UPLOAD");
+            Assert.True((bool)meta["checksum_ok"]); // md5 of the JSON; the stand-in also accepted the sha1 key
+            Assert.Equal("7", (string)meta["org"]);
+            Assert.Matches("^[0-9]{8}$", (string)meta["sn"]);
+            var sales = JObject.Parse(text);
+            var line = sales["pos"].Single(l => (long)l["id"] == 9001);
+            Assert.Equal(("Cola", 91, 2L, 7.0, 0.19, "T91", 91), ((string)line["art"], (int)line["artnr"], (long)line["zahl"], (double)line["preis"], (double)line["ust"], (string)line["tisch"], (int)line["terminal"]));
+            Assert.Equal(1, (int)sales["pos_table"].Single(h => (long)h["tableheader_id"] == 9001)["zcount"]);
+        }
+
+        [Theory]
+        [InlineData(false, "true")] // the cloud is not master
+        [InlineData(true, "false")] // the cloud is master, but stammdaten.config does not allow it
+        public void AsSlaveThePosUploadsItsMasterData(bool cloudIsMaster, string ama360Master)
+        {
+            SetMaster(cloudIsMaster, ama360Master);
+            var before = cloud.Count;
+            new Cloud().Upload_Stammdaten();
+
+            var (meta, text) = cloud.Last("QUARIDEX-SLAVE-LOGS", before);
+            Assert.True((bool)meta["checksum_ok"]);
+            var data = JObject.Parse(text);
+            Assert.Equal("Cola", (string)data["articles"].Single(a => (int)a["ID"] == 9001)["name"]);
+            Assert.Equal(0.19, (double)data["vats"].Single(v => (int)v["id"] == 9001)["factor"]);
+        }
+
+        [Fact]
+        public void AsMasterTheCloudsMasterDataIsImportedAndTheLogSent()
+        {
+            var master = File.ReadAllText(Path.Combine(cloud.StandIn, "master.example.json")).Replace("\"id\": 1,", "\"id\": 9002,");
+            cloud.Admin.PostAsync("/admin/master", new StringContent(master)).Result.EnsureSuccessStatusCode();
+            SetMaster(true, "true");
+            var before = cloud.Count;
+            try { new Cloud().Upload_Stammdaten(); }
+            finally { SetMaster(false, "false"); }
+
+            using (var db = new syrotec_xxx_context(7))
+                Assert.Equal("Vorspeise", db.Sortorders.Single(s => s.Id == 9002 && s.OrganizationId == -7).Name);
+            Assert.Equal("success", (string)JObject.Parse(cloud.Last("LOG", before).text)["status"]);
+        }
+
+        [Fact]
+        public void GetValuesAndSetValueReadAndWriteTheArticle()
+        {
+            Assert.Equal("success", (string)cloud.Emit("SetValue", "{\"table\":\"article\",\"id\":9001,\"data\":{\"currentquantity\":12.5,\"blocked\":\"Y\"}}")["Status"]);
+            using (var db = new syrotec_xxx_context(7))
+                Assert.Equal((12500000L, "Y"), db.Salesarticles.Where(a => a.Id == 9001).AsEnumerable().Select(a => (a.CurrentQuantity, a.Locked)).Single());
+
+            var reply = cloud.Emit("GetValues", "{\"table\":\"article\",\"ids\":[9001],\"cols\":[\"id\",\"currentquantity\",\"blocked\"]}");
+            Assert.Equal("[{\"id\":9001,\"currentquantity\":12.5,\"blocked\":\"Y\"}]", (string)reply["Message"]);
+        }
+
+        [Fact]
+        public void StartStammdatenSynchroStartsTheMasterDataUpload()
+        {
+            var before = cloud.Count;
+            Assert.Equal("StammdatenSynchro gestartet!", (string)cloud.Emit("StartStammdatenSynchro", "")["Message"]);
+            Assert.NotNull(cloud.Last("QUARIDEX-SLAVE-LOGS", before).meta);
+        }
 
         [Fact]
         public void GetConfigAndSetConfigReadAndReplaceTheStammdatenConfig()
@@ -81,14 +190,23 @@ namespace quaridex.Tests
 
         [Theory]
         [InlineData("GetValues", "{\"table\":\"waiter\",\"ids\":[1],\"cols\":[\"id\"]}", "Tabelle waiter kann nicht gelesen werden, da sie unbekannt ist!")]
-        [InlineData("SetValue", "{\"table\":\"waiter\",\"id\":1,\"data\":{}}", "Tabelle waiter kann nicht upgedated werden, da sie unbekannt ist!")]
-        [InlineData("GetValues", "{\"table\":\"article\",\"ids\":[1]}", null)]
+        [InlineData("GetValues", "{\"table\":\"article\",\"ids\":[9001],\"cols\":[\"price\"]}", "Feld price kann nicht gelesen werden, da es unbekannt ist!")]
+        [InlineData("SetValue", "{\"table\":\"article\",\"id\":9001,\"data\":{\"price\":1}}", "Feld price kann nicht gesetzt werden, da es unbekannt ist!")]
         [InlineData("SetValue", "{\"table\":\"article\",\"id\":1,\"data\":{},\"extra\":1}", null)]
         public void MalformedOrUnknownRequestsAreAnsweredWithAnError(string name, string request, string message)
         {
             var reply = cloud.Emit(name, request);
             Assert.Equal("error", (string)reply["Status"]);
             if (message != null) Assert.Equal(message, (string)reply["Message"]);
+        }
+
+        private void SetMaster(bool cloudIsMaster, string ama360Master)
+        {
+            cloud.Admin.PostAsync("/admin/options", new StringContent("{\"options\":{\"a360_is_master\":" + cloudIsMaster.ToString().ToLower()
+                + ",\"send_grosscats\":false,\"read_turnover\":true,\"send_tseinfo\":false}}")).Result.EnsureSuccessStatusCode();
+            var config = Cloud.GetConfig();
+            config.AppSettings.Settings["ama360Master"].Value = ama360Master;
+            config.Save();
         }
     }
 }
