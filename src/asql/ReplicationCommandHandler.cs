@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Xml.Linq;
 using NLog;
 using quaridex.AmadeusCode;
@@ -35,7 +36,7 @@ namespace quaridex.asql
             XElement xml;
             try
             {
-                xml = XElement.Parse((string)command.parameters["xml"]);
+                xml = XElement.Parse(Decode((string)command.parameters["xml"]));
             }
             catch (Exception e)
             {
@@ -63,6 +64,13 @@ namespace quaridex.asql
                 result.amadeusMessage = xml.ToString(SaveOptions.DisableFormatting);
             }
             return new List<Result> { result };
+        }
+
+        /// <summary>The payload is one word of the command: XML sent as Base64, or plain text.</summary>
+        private static string Decode(string text)
+        {
+            try { return Encoding.UTF8.GetString(Convert.FromBase64String(text)); }
+            catch (FormatException) { return text; }
         }
 
         private static List<Result> Fail(Command command, CodeDefinition code, Code c)

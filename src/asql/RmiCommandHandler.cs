@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Xml.Linq;
 using NLog;
 using quaridex.AmadeusCode;
@@ -37,7 +38,7 @@ namespace quaridex.asql
             try
             {
                 param = string.IsNullOrEmpty(command.xmlData) ? new Dictionary<string, object>()
-                    : XElement.Parse(command.xmlData).Elements().ToDictionary(e => e.Name.LocalName, e => (object)e.Value);
+                    : XElement.Parse(Decode(command.xmlData)).Elements().ToDictionary(e => e.Name.LocalName, e => (object)e.Value);
             }
             catch (Exception e)
             {
@@ -83,6 +84,13 @@ namespace quaridex.asql
             Result result = CheckRights.GetResult(command, CodeDefinition.OKAY, Severity.INFO, Code.SUCCESS, null, new object[] { data });
             result.amadeusMessage = message;
             return new List<Result> { result };
+        }
+
+        /// <summary>The payload is one word of the command: XML sent as Base64, or plain text.</summary>
+        private static string Decode(string text)
+        {
+            try { return Encoding.UTF8.GetString(Convert.FromBase64String(text)); }
+            catch (FormatException) { return text; }
         }
 
         private static List<Result> Fail(Command command, Code c, string message)
