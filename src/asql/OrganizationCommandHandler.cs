@@ -25,6 +25,8 @@ namespace quaridex.asql
         {
             DebugUtil.Debug_Command("OrganizationCommandHandler()", command);
             OrganizationsDTO inUse = OrganizationsDAO.GetInstance().ReadById(-orga.organization_number);
+            if (inUse == null && command.action != Actions.INITIALIZE)
+                return Fail(command, Code.NO_ORGANIZATION_IN_USE);
             switch (command.action)
             {
                 case Actions.SHOW:
@@ -33,12 +35,10 @@ namespace quaridex.asql
                     List<OrganizationsDTO> all = OrganizationsDAO.GetInstance().ReadAll().OrderBy(o => o.Number).ToList();
                     return Ok(command, all, string.Join("\n", all.Select(o => o.Number + " " + o.Name)));
                 case Actions.USE:
-                    if (string.IsNullOrEmpty(command.id))
-                        return Ok(command, inUse, Status(inUse));
                     OrganizationsDTO wanted = int.TryParse(command.id, out int number) ? OrganizationsDAO.GetInstance().ReadByNumber(number) : null;
-                    wanted = wanted ?? OrganizationsDAO.GetInstance().ReadAll().FirstOrDefault(o => command.id.Equals(o.Name));
+                    wanted = wanted ?? (string.IsNullOrEmpty(command.id) ? inUse : null) ?? OrganizationsDAO.GetInstance().ReadAll().FirstOrDefault(o => command.id.Equals(o.Name));
                     // This server serves one organisation, whose database its connections name.
-                    if (wanted == null || inUse == null || wanted.Id != inUse.Id)
+                    if (wanted == null || wanted.Id != inUse.Id)
                         return Fail(command, Code.NO_ORGANIZATION_IN_USE);
                     return Ok(command, inUse, Status(inUse));
                 case Actions.INITIALIZE:
@@ -61,7 +61,7 @@ namespace quaridex.asql
 
         private static string Status(OrganizationsDTO o)
         {
-            return o == null ? "" : string.Format("{0} {1}: active={2} businessdate={3:yyyy-MM-dd} zcount={4}", o.Number, o.Name, o.IsActive, o.BusinessDate, o.Zcount);
+            return string.Format("{0} {1}: active={2} businessdate={3:yyyy-MM-dd} zcount={4}", o.Number, o.Name, o.IsActive, o.BusinessDate, o.Zcount);
         }
 
         private static List<Result> Ok(Command command, object data, string message)
