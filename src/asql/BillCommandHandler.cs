@@ -5,6 +5,7 @@ using quaridex.DAL.dtos.impl;
 using quaridex.HelperClasses;
 using NLog;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 
 namespace quaridex.asql
@@ -106,6 +107,16 @@ namespace quaridex.asql
                 logger.Info("bill table " + table.TableNumber + " printer " + printer + ": " + td.Count + " x " + td.Articlename + " " + MathImpl.Convert(td.Balance));
             }
             logger.Info("bill table " + table.TableNumber + " printer " + printer + ": total " + MathImpl.Convert(total) + (final ? "" : " (interim)"));
+            // The bill goes to the printer with that number as a slip (0: the first printer that answers).
+            ServerProvider.ServerPushTaksThread.GetInstance().PrintBon(new PushMessageDTO
+            {
+                Id = printer, Action = "PRINT", Subject = "BON", Object = "1", GlobalAcf = 2,
+                Params = "text=&INIT&&FONT2&&DOUBLE&" + (final ? "RECHNUNG" : "ZWISCHENRECHNUNG") + "&NEWLINE&&FONT1&Tisch: " + table.TableNumber + "&NEWLINE&"
+                    + string.Concat(rows.Select(td => td.Count + " x " + td.Articlename + "  " + MathImpl.Convert(td.Balance).ToString("0.00") + "&NEWLINE&"))
+                    + "&FONT2&Summe: " + MathImpl.Convert(total).ToString("0.00") + "&NEWLINE&&FULLCUT&",
+                Pushdatetime = System.DateTimeOffset.Now.ToUnixTimeMilliseconds(),
+                OrganizationId = orga.GetOrgNumberNegative()
+            });
             if (final)
             {
                 table.Printed = "Y";

@@ -42,42 +42,49 @@ namespace quaridex.Tests
             return port;
         }
 
-        [Fact]
-        public void BonOfATableReachesThePrinterOnIpAsEscPos()
+        // One printer stand-in for the run, known to the push task as an IP printer (its printers are read once).
+        private static readonly Lazy<(PrinterOnIp printer, string folder, PrinterDeviceDTO device)> Printer = new Lazy<(PrinterOnIp, string, PrinterDeviceDTO)>(() =>
         {
+            orga.organization_number = 7;
             var folder = TempDir();
             var printer = new PrinterOnIp(0, folder);
             printer.Start();
-            var dev = new PrinterDeviceDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "bon test", IsActive = "Y",
+            var dev = new PrinterDeviceDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device test", IsActive = "Y",
                 InfrastructureConfig = "<config><device type=\"IP\"><name>127.0.0.1</name><port>" + printer.Port + "</port></device></config>" };
             dev.Id = (int)PrinterDeviceDAO.GetInstance().CreateUpdate(dev).Value;
-            try
-            {
-                typeof(ServerPushTaksThread).GetMethod("InitPrinter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ServerPushTaksThread.GetInstance(), null);
-                var table = new TableHeaderDTO { OrganizationId = -7, TableNumber = "T" + Rnd.Next(1000, 9999), Bookdate = DateTime.Today, LastUpdated = DateTime.Now };
-                table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
-                var datas = new[] { "Cola", "Pils" }.Select(n => new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, FinancetypeId = 1,
-                    Articlename = n, Count = 1, Balance = 250, Bookdatetime = DateTime.Now, Printed = "N" }).ToList();
+            typeof(ServerPushTaksThread).GetMethod("InitPrinter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ServerPushTaksThread.GetInstance(), null);
+            PrinterDeviceDAO.GetInstance().Delete(dev);
+            return (printer, folder, dev);
+        });
 
-                PrintersThread.GetInstance().PrintTableDatas(null, table, datas);
+        // The print job (as Latin-1 text) that holds the marker, once it is complete (cut).
+        private static string PrintedJob(string marker)
+        {
+            for (var i = 0; i < 100; i++, Thread.Sleep(50))
+                foreach (var job in Directory.GetFiles(Printer.Value.folder).Select(f => Encoding.Latin1.GetString(File.ReadAllBytes(f))))
+                    if (job.Contains(marker) && job.Contains("\x1dVA\x03"))
+                        return job;
+            return "";
+        }
 
-                var job = Path.Combine(folder, "job-1.prn");
-                string printed = "";
-                for (var i = 0; i < 100 && !printed.Contains("\x1dVA\x03"); i++, Thread.Sleep(50))
-                    printed = File.Exists(job) ? Encoding.Latin1.GetString(File.ReadAllBytes(job)) : "";
-                Assert.StartsWith("\x1b@\n\x1b!\x08\x1d!\x11" + "BON\n", printed);
-                Assert.Contains("\x1b!\x10" + "Tisch:", printed);
-                Assert.Contains(table.TableNumber, printed);
-                Assert.Contains("x \x1b!\x08" + "Cola", printed);
-                Assert.Contains("x \x1b!\x08" + "Pils", printed);
-                Assert.DoesNotContain("&", printed);
-                Assert.All(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => Assert.Equal("Y", td.Printed));
-            }
-            finally
-            {
-                printer.Stop();
-                PrinterDeviceDAO.GetInstance().Delete(dev);
-            }
+        [Fact]
+        public void BonOfATableReachesThePrinterOnIpAsEscPos()
+        {
+            _ = Printer.Value;
+            var table = new TableHeaderDTO { OrganizationId = -7, TableNumber = "T" + Rnd.Next(100000, 999999), Bookdate = DateTime.Today, LastUpdated = DateTime.Now };
+            table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
+            var datas = new[] { "Cola", "Pils" }.Select(n => new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, FinancetypeId = 1,
+                Articlename = n, Count = 1, Balance = 250, Bookdatetime = DateTime.Now, Printed = "N" }).ToList();
+
+            PrintersThread.GetInstance().PrintTableDatas(null, table, datas);
+
+            var printed = PrintedJob(table.TableNumber);
+            Assert.StartsWith("\x1b@\n\x1b!\x08\x1d!\x11" + "BON\n", printed);
+            Assert.Contains("\x1b!\x10" + "Tisch:", printed);
+            Assert.Contains("x \x1b!\x08" + "Cola", printed);
+            Assert.Contains("x \x1b!\x08" + "Pils", printed);
+            Assert.DoesNotContain("&", printed);
+            Assert.All(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => Assert.Equal("Y", td.Printed));
         }
 
         [Fact]
@@ -170,7 +177,7 @@ namespace quaridex.Tests
             }
         }
         // The joins: a table paid through the finance command with a provider behind its finance type.
-        private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device)
+        private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device, long balance = 1250)
         {
             var terminal = new TerminalDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", IsActive = "Y" };
             terminal.Id = (int)TerminalDAO.GetInstance().CreateUpdate(terminal).Value;
@@ -188,7 +195,7 @@ namespace quaridex.Tests
             var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "Menue", Type = "MAIN", IsActive = "Y" };
             article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
             BookingManagerImpl.GetInstance().StoreBooking(new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, TerminalId = terminal.Id, WaiterId = waiter.Id,
-                FinancetypeId = finance.Id, ArticleId = article.Id, Articlename = article.Name, Count = 1, Balance = 1250, Bookdatetime = DateTime.Now });
+                FinancetypeId = finance.Id, ArticleId = article.Id, Articlename = article.Name, Count = 1, Balance = balance, Bookdatetime = DateTime.Now });
             var fsp = new FinancialServiceProviderDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = providerType, Type = providerType, IsActive = "Y" };
             fsp.Id = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(fsp).Value;
             using (var context = new SyrotecModels.Models.syrotec_xxx_context(orga.organization_number)) // a new key-only row: the DAO's CreateUpdate only updates
@@ -245,6 +252,21 @@ namespace quaridex.Tests
             Assert.Equal("B|" + reservation + "|204|Huber|", lines[0]);
             Assert.Matches(@"^P\|" + reservation + @"\|\d{12}\|12\.50$", lines[1]);
             GuestDAO.GetInstance().DeleteByPeri(hotel.Id);
+        }
+        [Fact]
+        public void BillOfAnOpenTableReachesThePrinterOnIp()
+        {
+            var printer = Printer.Value;
+            var (session, table, finance) = TableToPay("TEST", "KOST", "", out _, 12_500_000); // 12.50 in the internal 6 decimals
+
+            var printed = BillCommandHandler.GetInstance().Print(SyrotecSessionDAO.GetInstance().ReadById(session.Id), table, null, printer.device.Number, true,
+                new Command(Actions.PRINT, Subjects.BILL, null));
+
+            Assert.Equal(Code.SUCCESS, printed.Last().code);
+            var job = PrintedJob("Tisch: " + table.TableNumber);
+            Assert.Contains("RECHNUNG\n", job);
+            Assert.Contains("1 x Menue  12.50\n", job);
+            Assert.Contains("Summe: 12.50\n", job);
         }
     }
 }
