@@ -121,7 +121,7 @@ namespace quaridex.interfaces.elpays.impl
 
         public bool IsAmountAvailable(String accountId, double balance, Dictionary<String, Object> param)
         {
-            return _terminals.ContainsKey(accountId) && balance * -1 < 10000;
+            return accountId != null && _terminals.ContainsKey(accountId) && balance * -1 < 10000;
         }
 
         public bool StartUp(Dictionary<String, Object> param)
@@ -293,7 +293,7 @@ namespace quaridex.interfaces.elpays.impl
                 }
                 finally
                 {
-                    _terminals.Add(accountid, t);
+                    _terminals[accountid] = t; // still there: Add would throw
                 }
             }
             var pin_master = GetMasterPin(masterpin);
