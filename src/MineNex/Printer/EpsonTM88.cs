@@ -78,23 +78,24 @@ namespace MineNex.Printer
                 return false;
             var text = base64.StartsWith("text=") ? base64.Substring(5) : base64;
             var output = Regex.Replace(text, "&[A-Z0-9]+&", m => GetFromMappingTable(m.Value) ?? "");
-            try
-            {
-                if (!_device.Open && !_device.OpenDevice())
+            lock (_device) // slips are printed from several threads; one job at a time per printer
+                try
+                {
+                    if (!_device.Open && !_device.OpenDevice())
+                        return false;
+                    var ok = _device.Write(output);
+                    _device.FlushWrite();
+                    return ok;
+                }
+                catch (Exception e)
+                {
+                    _logger.Error("Error by Printer " + _device.DeviceName + ": " + e.Message);
                     return false;
-                var ok = _device.Write(output);
-                _device.FlushWrite();
-                return ok;
-            }
-            catch (Exception e)
-            {
-                _logger.Error("Error by Printer " + _device.DeviceName + ": " + e.Message);
-                return false;
-            }
-            finally
-            {
-                _device.CloseDevice();
-            }
+                }
+                finally
+                {
+                    _device.CloseDevice();
+                }
         }
     }
 }
