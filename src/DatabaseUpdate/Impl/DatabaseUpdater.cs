@@ -81,9 +81,7 @@ namespace quaridex.DatabaseUpdate.Impl
         {
             using (var context = new amadeusContext())
             {
-                context.Serversettings.First(x => x.Id.Equals("DATABASE_VERSION"));
-
-                return "00.00.01";
+                return context.Serversettings.First(x => x.Id.Equals("DATABASE_VERSION")).Value;
             }
         }
 

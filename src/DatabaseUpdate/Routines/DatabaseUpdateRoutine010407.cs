@@ -58,7 +58,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("FinanceExtendedInfo", "params", context))
 				{
 					Logger.Log(LogLevel.Trace, "FinanceExtendedInfo wird der Parameter params hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						@"ALTER TABLE FinanceExtendedInfo ADD COLUMN params TEXT default NULL;");
 				}
 
@@ -68,7 +68,7 @@ namespace quaridex.DatabaseUpdate.Routines
 					Logger.Log(LogLevel.Trace, "SalesArticles wird der Parameter forreport hinzugefügt!");
 					// NOT NULL together with a default lets MySQL fill existing rows with 'N'
 					// instead of rejecting the ALTER.
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE SalesArticles ADD COLUMN forreport VARCHAR(1) NOT NULL DEFAULT 'N';");
 				}
 
@@ -76,7 +76,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("Sites", "colour", context))
 				{
 					Logger.Log(LogLevel.Trace, "Sites wird der Parameter colour hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE Sites ADD COLUMN colour varchar(64) default 'NOTSET';");
 				}
 
@@ -84,7 +84,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("FinanceTypes", "selectionbinlist", context))
 				{
 					Logger.Log(LogLevel.Trace, "FinanceTypes wird der Parameter selectionbinlist hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE FinanceTypes ADD COLUMN selectionbinlist LONGTEXT DEFAULT NULL;");
 				}
 
@@ -92,7 +92,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("InhouseCardRoles", "vat_level", context))
 				{
 					Logger.Log(LogLevel.Trace, "InhouseCardRoles wird der Parameter vat_level hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE InhouseCardRoles ADD COLUMN vat_level int(11) default 0;");
 				}
 
@@ -100,14 +100,14 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("TableData", "guestnumber", context))
 				{
 					Logger.Log(LogLevel.Trace, "TableData wird der Parameter guestnumber hinzugefügt!");
-					context.Database.ExecuteSqlCommand("ALTER TABLE TableData ADD COLUMN guestnumber int(11) default 0;");
+					context.Database.ExecuteSqlRaw("ALTER TABLE TableData ADD COLUMN guestnumber int(11) default 0;");
 				}
 
 				//Eigene der Parameter sort1 wird hinzugefügt
 				if (!ColumnsExists("Documents", "sort1", context))
 				{
 					Logger.Log(LogLevel.Trace, "Documents wird der Parameter sort1 hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE Documents ADD COLUMN sort1 VARCHAR(64) default 'NONE'");
 				}
 
@@ -115,7 +115,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("Documents", "sort1alpha", context))
 				{
 					Logger.Log(LogLevel.Trace, "Documents wird der Parameter sort1alpha hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE Documents ADD COLUMN sort1alpha CHAR(1) default 'N';");
 				}
 
@@ -123,7 +123,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("Documents", "sort2", context))
 				{
 					Logger.Log(LogLevel.Trace, "Documents wird der Parameter sort2 hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE Documents ADD COLUMN sort2 VARCHAR(64) default 'NONE';");
 				}
 
@@ -131,7 +131,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("Documents", "sort2alpha", context))
 				{
 					Logger.Log(LogLevel.Trace, "Documents wird der Parameter sort2alpha hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE Documents ADD COLUMN sort2alpha CHAR(1) default 'N';");
 				}
 
@@ -139,7 +139,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("TableHeaderArchive", "params", context))
 				{
 					Logger.Log(LogLevel.Trace, "TableHeaderArchive wird der Parameter params hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE TableHeaderArchive ADD COLUMN params TEXT default NULL;");
 				}
 
@@ -147,7 +147,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("FinanceTypes", "istipp", context))
 				{
 					Logger.Log(LogLevel.Trace, "FinanceTypes wird der Parameter istipp hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE FinanceTypes ADD COLUMN istipp VARCHAR(1) NOT NULL DEFAULT 'N';");
 				}
 
@@ -156,7 +156,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				{
 					Logger.Log(LogLevel.Trace,
 						"FinanceTypes wird der Parameter salesarticle_id hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE FinanceTypes ADD COLUMN salesarticle_id INTEGER(11) default 0;");
 				}
 
@@ -164,7 +164,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("Guests", "parameter", context))
 				{
 					Logger.Log(LogLevel.Trace, "Guests wird der Parameter parameter hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE Guests ADD COLUMN parameter longtext;");
 				}
 
@@ -173,7 +173,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				{
 					Logger.Log(LogLevel.Trace,
 						"SalesArticles wird der Parameter show_in_webshop hinzugefügt!");
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE SalesArticles ADD COLUMN show_in_webshop CHAR(1) NOT NULL DEFAULT 'N';");
 				}
 
@@ -183,7 +183,7 @@ namespace quaridex.DatabaseUpdate.Routines
 					Logger.Log(LogLevel.Trace, "TableData wird der Parameter last_updated hinzugefügt!");
 					// ON UPDATE CURRENT_TIMESTAMP refreshes the value on every change to a row.
 					// AFTER id only sets the column's position.
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE TableData ADD COLUMN last_updated TIMESTAMP DEFAULT CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP AFTER id;");
 				}
 
@@ -193,7 +193,7 @@ namespace quaridex.DatabaseUpdate.Routines
 					Logger.Log(LogLevel.Trace, "TableHeaders wird der Parameter last_updated hinzugefügt!");
 					// Same definition as TableData.last_updated, so both tables track changes the
 					// same way.
-					context.Database.ExecuteSqlCommand(
+					context.Database.ExecuteSqlRaw(
 						"ALTER TABLE TableHeaders ADD COLUMN last_updated TIMESTAMP DEFAULT CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP AFTER id;");
 				}
 			}

@@ -56,7 +56,7 @@ namespace quaridex.DatabaseUpdate.Routines
             using (var context = new datastoreContext())
             {
                 // IF NOT EXISTS makes the statement repeatable without a separate check.
-                context.Database.ExecuteSqlCommand(@"
+                context.Database.ExecuteSqlRaw(@"
                 CREATE TABLE IF NOT EXISTS `datastore`.`device_profiles` (
                 `id` BIGINT(20) NOT NULL AUTO_INCREMENT,
                 `device_type` int(11) NULL,
@@ -72,7 +72,7 @@ namespace quaridex.DatabaseUpdate.Routines
             {
                 // Must run after AddDeviceProfilesToDatastore, because the foreign key references
                 // device_profiles. Deleting a profile removes its options through the cascade.
-                context.Database.ExecuteSqlCommand(@"
+                context.Database.ExecuteSqlRaw(@"
                 CREATE TABLE IF NOT EXISTS `datastore`.`device_profile_options` (
                 `id` BIGINT(20) NOT NULL AUTO_INCREMENT,
                 `device_profile_id` BIGINT(20) NOT NULL,
@@ -98,7 +98,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				if (!ColumnsExists("TableHeaders", "pickuptime", context))
 				{
                     Logger.Log(LogLevel.Trace, "TableHeaders wurde der Parameter pickuptime hinzugefügt!");
-                    context.Database.ExecuteSqlCommand("ALTER TABLE TableHeaders ADD COLUMN pickuptime DateTime DEFAULT NULL;");
+                    context.Database.ExecuteSqlRaw("ALTER TABLE TableHeaders ADD COLUMN pickuptime DateTime DEFAULT NULL;");
                 }
 
                 //Tabellen/Spalten-Version: 230
@@ -106,7 +106,7 @@ namespace quaridex.DatabaseUpdate.Routines
                 if (!ColumnsExists("FinanceTypes", "vat_id", context))
                 {
                     Logger.Log(LogLevel.Trace, "FinanceTypes wurde der Parameter vat_id hinzugefügt!");
-                    context.Database.ExecuteSqlCommand("ALTER TABLE FinanceTypes ADD COLUMN vat_id int DEFAULT 0;");
+                    context.Database.ExecuteSqlRaw("ALTER TABLE FinanceTypes ADD COLUMN vat_id int DEFAULT 0;");
                 }
 
                 //Tabellen/Spalten-Version: 231
@@ -117,26 +117,26 @@ namespace quaridex.DatabaseUpdate.Routines
                     // Existing rows get rate type 1 from the default. The UPDATEs below run only
                     // in the same pass that adds the column, so a rerun never reclassifies rates
                     // that were changed later.
-                    context.Database.ExecuteSqlCommand("ALTER TABLE Vats ADD COLUMN vat_rate_type int DEFAULT 1 NOT NULL;");
+                    context.Database.ExecuteSqlRaw("ALTER TABLE Vats ADD COLUMN vat_rate_type int DEFAULT 1 NOT NULL;");
                     
                     //Update alle eventuelle 19% oder gar 16%
 					Logger.Log(LogLevel.Trace, "Vats wurde der vat_rate_type für 19% und 16% geupdated!");
                     // Factor is scaled by 1,000,000 per percent, so 19% is stored as 19000000. EF
                     // Core sends {0} as a command parameter. Rows matching none of the factors
                     // below keep type 1.
-                    context.Database.ExecuteSqlCommand("UPDATE Vats SET vat_rate_type = 1 WHERE organization_id = {0} AND (factor = 19000000 OR factor = 16000000);", orga.GetOrgNumberNegative());
+                    context.Database.ExecuteSqlRaw("UPDATE Vats SET vat_rate_type = 1 WHERE organization_id = {0} AND (factor = 19000000 OR factor = 16000000);", orga.GetOrgNumberNegative());
                     //Update alle eventuelle 7% oder gar 5%
                     Logger.Log(LogLevel.Trace, "Vats wurde der vat_rate_type für 7% und 5% geupdated!");
-                    context.Database.ExecuteSqlCommand("UPDATE Vats SET vat_rate_type = 2 WHERE organization_id = {0} AND (factor = 7000000 OR factor = 5000000);", orga.GetOrgNumberNegative());
+                    context.Database.ExecuteSqlRaw("UPDATE Vats SET vat_rate_type = 2 WHERE organization_id = {0} AND (factor = 7000000 OR factor = 5000000);", orga.GetOrgNumberNegative());
                     //Update alle eventuelle 10.7%
                     Logger.Log(LogLevel.Trace, "Vats wurde der vat_rate_type für 10.7% geupdated!");
-                    context.Database.ExecuteSqlCommand("UPDATE Vats SET vat_rate_type = 3 WHERE organization_id = {0} AND (factor = 10700000);", orga.GetOrgNumberNegative());
+                    context.Database.ExecuteSqlRaw("UPDATE Vats SET vat_rate_type = 3 WHERE organization_id = {0} AND (factor = 10700000);", orga.GetOrgNumberNegative());
                     //Update alle eventuelle 5.5%
                     Logger.Log(LogLevel.Trace, "Vats wurde der vat_rate_type für 5.5% geupdated!");
-                    context.Database.ExecuteSqlCommand("UPDATE Vats SET vat_rate_type = 4 WHERE organization_id = {0} AND (factor = 5500000);", orga.GetOrgNumberNegative());
+                    context.Database.ExecuteSqlRaw("UPDATE Vats SET vat_rate_type = 4 WHERE organization_id = {0} AND (factor = 5500000);", orga.GetOrgNumberNegative());
                     //Update alle eventuelle 0%
                     Logger.Log(LogLevel.Trace, "Vats wurde der vat_rate_type für 0% geupdated!");
-                    context.Database.ExecuteSqlCommand("UPDATE Vats SET vat_rate_type = 5 WHERE organization_id = {0} AND (factor = 0);", orga.GetOrgNumberNegative());
+                    context.Database.ExecuteSqlRaw("UPDATE Vats SET vat_rate_type = 5 WHERE organization_id = {0} AND (factor = 0);", orga.GetOrgNumberNegative());
                 }
 
 				//Tabellen/Spalten-Version: 232
@@ -146,22 +146,22 @@ namespace quaridex.DatabaseUpdate.Routines
 					// The table is created before its foreign keys, because each ALTER TABLE ADD
 					// CONSTRAINT needs it in place. The primary key spans all four ids, so each
 					// combination appears only once.
-					context.Database.ExecuteSqlCommand(@"CREATE TABLE AutoTenderAssociation (version INTEGER DEFAULT 0, organization1_id INTEGER NOT NULL,	organization2_id INTEGER NOT NULL, article_price_id INTEGER NOT NULL, tender_article_id INTEGER NOT NULL, PRIMARY KEY (organization1_id, organization2_id, article_price_id, tender_article_id)) Engine=InnoDB;");
+					context.Database.ExecuteSqlRaw(@"CREATE TABLE AutoTenderAssociation (version INTEGER DEFAULT 0, organization1_id INTEGER NOT NULL,	organization2_id INTEGER NOT NULL, article_price_id INTEGER NOT NULL, tender_article_id INTEGER NOT NULL, PRIMARY KEY (organization1_id, organization2_id, article_price_id, tender_article_id)) Engine=InnoDB;");
 
 					Logger.Log(LogLevel.Trace, "ForgeinKey FK_AutoTenderAssociation_Organizations_1 wurde hinzugefügt!");
-					context.Database.ExecuteSqlCommand(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_Organizations_1 FOREIGN KEY (organization1_id) REFERENCES Organizations (id) ON DELETE CASCADE;");
+					context.Database.ExecuteSqlRaw(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_Organizations_1 FOREIGN KEY (organization1_id) REFERENCES Organizations (id) ON DELETE CASCADE;");
 
 					Logger.Log(LogLevel.Trace, "ForgeinKey FK_AutoTenderAssociation_Organizations_2 wurde hinzugefügt!");
-					context.Database.ExecuteSqlCommand(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_Organizations_2 FOREIGN KEY (organization2_id) REFERENCES Organizations (id) ON DELETE CASCADE;");
+					context.Database.ExecuteSqlRaw(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_Organizations_2 FOREIGN KEY (organization2_id) REFERENCES Organizations (id) ON DELETE CASCADE;");
 
 					Logger.Log(LogLevel.Trace, "ForgeinKey FK_AutoTenderAssociation_SalesArticlePrices wurde hinzugefügt!");
 					// Composite key: the price must belong to organization1, because
 					// article_price_id is matched together with organization1_id.
-					context.Database.ExecuteSqlCommand(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_SalesArticlePrices FOREIGN KEY (article_price_id, organization1_id) REFERENCES SalesArticlePrices (id, organization_id) ON DELETE CASCADE;");
+					context.Database.ExecuteSqlRaw(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_SalesArticlePrices FOREIGN KEY (article_price_id, organization1_id) REFERENCES SalesArticlePrices (id, organization_id) ON DELETE CASCADE;");
 
 					Logger.Log(LogLevel.Trace, "ForgeinKey FK_AutoTenderAssociation_SalesArticles wurde hinzugefügt!");
 					// Likewise, the tender article must belong to organization2.
-					context.Database.ExecuteSqlCommand(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_SalesArticles FOREIGN KEY (tender_article_id, organization2_id) REFERENCES SalesArticles (id, organization_id)	ON DELETE CASCADE;");
+					context.Database.ExecuteSqlRaw(@"ALTER TABLE AutoTenderAssociation ADD CONSTRAINT FK_AutoTenderAssociation_SalesArticles FOREIGN KEY (tender_article_id, organization2_id) REFERENCES SalesArticles (id, organization_id)	ON DELETE CASCADE;");
                 }
 			}
 		}
@@ -176,7 +176,7 @@ namespace quaridex.DatabaseUpdate.Routines
 				    // CHANGE COLUMN restates the whole definition, so type, character set and NOT
 				    // NULL must be repeated here. utf8_bin makes comparisons on name case- and
 				    // accent-sensitive.
-				    context.Database.ExecuteSqlCommand("ALTER TABLE SalesArticles CHANGE COLUMN name name VARCHAR(255) CHARACTER SET 'utf8' COLLATE 'utf8_bin' NOT NULL;");
+				    context.Database.ExecuteSqlRaw("ALTER TABLE SalesArticles CHANGE COLUMN name name VARCHAR(255) CHARACTER SET 'utf8' COLLATE 'utf8_bin' NOT NULL;");
 			    }
             }
         }
