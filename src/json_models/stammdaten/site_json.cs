@@ -6,7 +6,7 @@ namespace quaridex.json_models.stammdaten
     /// Site record as exchanged in JSON; the string flags and the colour are carried through
     /// unchanged.
     /// </summary>
-    public class site_json : ICompareDTO<quaridex.DAL.dtos.impl.SiteDTO>
+    public class site_json : ICompareDTO<global::quaridex.DAL.dtos.impl.SiteDTO>
     {
         public Int32 id { get; set; }
         public string active { get; set; }

@@ -5,7 +5,7 @@ namespace quaridex.json_models.stammdaten
     /// <summary>
     /// Sort order record as exchanged in JSON.
     /// </summary>
-    public class sortorder_json : ICompareDTO<quaridex.DAL.dtos.impl.SortOrderDTO>
+    public class sortorder_json : ICompareDTO<global::quaridex.DAL.dtos.impl.SortOrderDTO>
     {
         public Int32 id { get; set; }
         public string active { get; set; }

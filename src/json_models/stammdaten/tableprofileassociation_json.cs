@@ -5,7 +5,7 @@ namespace quaridex.json_models.stammdaten
     /// <summary>
     /// Link from a set of tables to a profile.
     /// </summary>
-    public class tableprofileassociation_json : ICompareDTO<quaridex.DAL.dtos.impl.TableProfileAssociationDTO>
+    public class tableprofileassociation_json : ICompareDTO<global::quaridex.DAL.dtos.impl.TableProfileAssociationDTO>
     {
         public Int32 id { get; set; }
         public string is_active { get; set; }

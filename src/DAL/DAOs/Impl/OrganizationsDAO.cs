@@ -15,7 +15,7 @@ namespace quaridex.DAL.daos.impl
     /// Master-data organizations. Every call runs in a Suppress scope, so work here never enlists
     /// in a caller's ambient transaction.
     /// </summary>
-    public class OrganizationsDAO : BaseDao<OrganizationsDTO, quaridex.SyrotecMasterModels.Models.Organization, OrganizationsMapper, amadeusContext>, IDao<OrganizationsDTO>
+    public class OrganizationsDAO : BaseDao<OrganizationsDTO, global::quaridex.SyrotecMasterModels.Models.Organization, OrganizationsMapper, amadeusContext>, IDao<OrganizationsDTO>
     {
         private static readonly OrganizationsDAO _instance = new OrganizationsDAO();
         public static OrganizationsDAO GetInstance()

@@ -15,7 +15,7 @@ namespace quaridex.DAL.daos.impl
     /// Master-data peripheral types. Each method runs inside a Suppress scope, so reads and writes
     /// stay outside any caller's transaction.
     /// </summary>
-    public class PeripheralEquipmentTypeDAO : BaseDao<PeripheralEquipmentTypeDTO, quaridex.SyrotecMasterModels.Models.Peripheralequipmenttype, PeripheralEquipmentTypeMapper, amadeusContext>, IDao<PeripheralEquipmentTypeDTO>
+    public class PeripheralEquipmentTypeDAO : BaseDao<PeripheralEquipmentTypeDTO, global::quaridex.SyrotecMasterModels.Models.Peripheralequipmenttype, PeripheralEquipmentTypeMapper, amadeusContext>, IDao<PeripheralEquipmentTypeDTO>
     {
         private static readonly PeripheralEquipmentTypeDAO _instance = new PeripheralEquipmentTypeDAO();
         public static PeripheralEquipmentTypeDAO GetInstance()

@@ -9,15 +9,15 @@ namespace quaridex.DAL.dtos.impl {
     /// Copies categories between the stored entity and CategoryDTO in both directions. Related
     /// objects go only toward the DTO, and only when the caller asks for them.
     /// </summary>
-    public class CategoryMapper : IMap<CategoryDTO, quaridex.SyrotecModels.Models.Category> {
-        private Expression<Func<quaridex.SyrotecModels.Models.Category, CategoryDTO>> expression;
+    public class CategoryMapper : IMap<CategoryDTO, global::quaridex.SyrotecModels.Models.Category> {
+        private Expression<Func<global::quaridex.SyrotecModels.Models.Category, CategoryDTO>> expression;
         /// <summary>
         /// Only scalar columns and foreign-key ids are copied, and any related DTOs on the source
         /// are dropped. Relations therefore reach the entity through the ids alone. dto must not be
         /// null.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.Category StatMapToEntity(CategoryDTO dto) {
-            return new quaridex.SyrotecModels.Models.Category {
+        public static global::quaridex.SyrotecModels.Models.Category StatMapToEntity(CategoryDTO dto) {
+            return new global::quaridex.SyrotecModels.Models.Category {
                 Id = dto.Id,
                 Version = dto.Version,
                 OrganizationId = dto.OrganizationId,
@@ -48,21 +48,21 @@ namespace quaridex.DAL.dtos.impl {
         /// <summary>
         /// The instance forms satisfy IMap and only forward to the static versions.
         /// </summary>
-        public quaridex.SyrotecModels.Models.Category MapToEntity(CategoryDTO dto) { return StatMapToEntity(dto); }
+        public global::quaridex.SyrotecModels.Models.Category MapToEntity(CategoryDTO dto) { return StatMapToEntity(dto); }
 
         /// <summary>
         /// Returns the same expression instance on every call. Because it is an expression tree,
         /// not a delegate, it can be passed to an IQueryable Select, so the provider reads only the
         /// bound columns.
         /// </summary>
-        public Expression<Func<quaridex.SyrotecModels.Models.Category, CategoryDTO>> SelectorDTO { get { return expression; } }
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Category, CategoryDTO>> SelectorDTO { get { return expression; } }
         /// <summary>
         /// includes holds navigation paths, with nested entries written as a navigation name, a
         /// dot, then the rest of the path. A relation is mapped only when the DTO built from
         /// includes has its flag set and the entity's navigation is non-null. An unloaded reference
         /// leaves the DTO property unset.
         /// </summary>
-        public static CategoryDTO StatMapToDTO(quaridex.SyrotecModels.Models.Category entity, List<string> includes) {
+        public static CategoryDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Category entity, List<string> includes) {
             var dto = new CategoryDTO(includes);
             dto.Id = entity.Id;
             dto.Version = entity.Version;
@@ -317,7 +317,7 @@ namespace quaridex.DAL.dtos.impl {
             return dto;
         }
 
-        public CategoryDTO MapToDTO(quaridex.SyrotecModels.Models.Category entity, List<string> includes) { return StatMapToDTO(entity, includes); }
+        public CategoryDTO MapToDTO(global::quaridex.SyrotecModels.Models.Category entity, List<string> includes) { return StatMapToDTO(entity, includes); }
 
         public CategoryMapper() {
             // Every binding looks up its accessor by name and parameter type. Renaming a property,
@@ -325,80 +325,80 @@ namespace quaridex.DAL.dtos.impl {
             // constructor throw. Only scalar columns are bound, so rows projected through
             // SelectorDTO carry no related objects. The DTO is created through the parameterless
             // constructor, not the includes one.
-            var parameterExpression = Expression.Parameter(typeof(quaridex.SyrotecModels.Models.Category), "e");
-            expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.Category, CategoryDTO>>(Expression.MemberInit(Expression.New(typeof(CategoryDTO)),
+            var parameterExpression = Expression.Parameter(typeof(global::quaridex.SyrotecModels.Models.Category), "e");
+            expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.Category, CategoryDTO>>(Expression.MemberInit(Expression.New(typeof(CategoryDTO)),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Id", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Version", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Version", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Version", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_OrganizationId", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_OrganizationId", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_OrganizationId", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_IsActive", new[] { typeof(string) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_IsActive", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_IsActive", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Number", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Number", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Number", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Name", new[] { typeof(string) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Name", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Name", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Description", new[] { typeof(string) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Description", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Description", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Image", new[] { typeof(string) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Image", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Image", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_GrosscategoryId", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_GrosscategoryId", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_GrosscategoryId", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vat1Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vat1Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vat1Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vat2Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vat2Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vat2Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vat3Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vat3Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vat3Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Bon1Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon1Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon1Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Bon2Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon2Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon2Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Bon3Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon3Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon3Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Bon4Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon4Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon4Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Bon5Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon5Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Bon5Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vbon1Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon1Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon1Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vbon2Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon2Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon2Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vbon3Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon3Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon3Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vbon4Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon4Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon4Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_Vbon5Id", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon5Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_Vbon5Id", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_CourseBonId", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_CourseBonId", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_CourseBonId", new Type[] { }))),
                 Expression.Bind(typeof(CategoryDTO).GetMethod("set_VcourseBonId", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Category).GetMethod("get_VcourseBonId", new Type[] { })))), parameterExpression);
+                        typeof(global::quaridex.SyrotecModels.Models.Category).GetMethod("get_VcourseBonId", new Type[] { })))), parameterExpression);
 
         }
 

@@ -73,13 +73,13 @@ namespace quaridex.DAL.dtos.impl {
         }
         
 
-        private quaridex.DAL.dtos.impl.OrganizationDTO _Organization1;
+        private global::quaridex.DAL.dtos.impl.OrganizationDTO _Organization1;
         /// <summary>
         /// The getter throws unless "Organization1" was in includes, even after a value was
         /// assigned, because the setter never sets HasOr. With the flag set and no related row, it
         /// returns null.
         /// </summary>
-        public virtual quaridex.DAL.dtos.impl.OrganizationDTO Organization1 {
+        public virtual global::quaridex.DAL.dtos.impl.OrganizationDTO Organization1 {
             get {
                 if (!HasOr) {
                     throw new AmadeusClassNotEagerLoadedException();
@@ -92,8 +92,8 @@ namespace quaridex.DAL.dtos.impl {
             }
         }
 
-        private quaridex.DAL.dtos.impl.OrganizationDTO _Organization2;
-        public virtual quaridex.DAL.dtos.impl.OrganizationDTO Organization2 {
+        private global::quaridex.DAL.dtos.impl.OrganizationDTO _Organization2;
+        public virtual global::quaridex.DAL.dtos.impl.OrganizationDTO Organization2 {
             get {
                 if (!HasOrg) {
                     throw new AmadeusClassNotEagerLoadedException();
@@ -106,8 +106,8 @@ namespace quaridex.DAL.dtos.impl {
             }
         }
 
-        private quaridex.DAL.dtos.impl.SalesArticlePriceDTO _ArticlePrice;
-        public virtual quaridex.DAL.dtos.impl.SalesArticlePriceDTO ArticlePrice {
+        private global::quaridex.DAL.dtos.impl.SalesArticlePriceDTO _ArticlePrice;
+        public virtual global::quaridex.DAL.dtos.impl.SalesArticlePriceDTO ArticlePrice {
             get {
                 if (!HasAr) {
                     throw new AmadeusClassNotEagerLoadedException();
@@ -120,8 +120,8 @@ namespace quaridex.DAL.dtos.impl {
             }
         }
 
-        private quaridex.DAL.dtos.impl.SalesArticleDTO _ChainArticle;
-        public virtual quaridex.DAL.dtos.impl.SalesArticleDTO ChainArticle {
+        private global::quaridex.DAL.dtos.impl.SalesArticleDTO _ChainArticle;
+        public virtual global::quaridex.DAL.dtos.impl.SalesArticleDTO ChainArticle {
             get {
                 if (!HasCh) {
                     throw new AmadeusClassNotEagerLoadedException();

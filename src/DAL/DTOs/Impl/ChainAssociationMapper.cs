@@ -9,14 +9,14 @@ namespace quaridex.DAL.dtos.impl {
     /// Copies chain associations between the stored entity and ChainAssociationDTO. Related objects
     /// go only toward the DTO, and only on request.
     /// </summary>
-    public class ChainAssociationMapper : IMap<ChainAssociationDTO, quaridex.SyrotecModels.Models.Chainassociation> {
-        private Expression<Func<quaridex.SyrotecModels.Models.Chainassociation, ChainAssociationDTO>> expression;
+    public class ChainAssociationMapper : IMap<ChainAssociationDTO, global::quaridex.SyrotecModels.Models.Chainassociation> {
+        private Expression<Func<global::quaridex.SyrotecModels.Models.Chainassociation, ChainAssociationDTO>> expression;
         /// <summary>
         /// Only the version and the four key ids are copied, and related DTOs are dropped. dto must
         /// not be null.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.Chainassociation StatMapToEntity(ChainAssociationDTO dto) {
-            return new quaridex.SyrotecModels.Models.Chainassociation {
+        public static global::quaridex.SyrotecModels.Models.Chainassociation StatMapToEntity(ChainAssociationDTO dto) {
+            return new global::quaridex.SyrotecModels.Models.Chainassociation {
                 Version = dto.Version,
                 Organization1Id = dto.Organization1Id,
                 Organization2Id = dto.Organization2Id,
@@ -25,16 +25,16 @@ namespace quaridex.DAL.dtos.impl {
             };
         }
 
-        public quaridex.SyrotecModels.Models.Chainassociation MapToEntity(ChainAssociationDTO dto) { return StatMapToEntity(dto); }
+        public global::quaridex.SyrotecModels.Models.Chainassociation MapToEntity(ChainAssociationDTO dto) { return StatMapToEntity(dto); }
 
-        public Expression<Func<quaridex.SyrotecModels.Models.Chainassociation, ChainAssociationDTO>> SelectorDTO { get { return expression; } }
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Chainassociation, ChainAssociationDTO>> SelectorDTO { get { return expression; } }
         /// <summary>
         /// A relation is mapped only when its exact name is in includes and it is loaded on the
         /// entity. A missing one leaves the DTO property unset, and reading an unrequested one
         /// throws. Nested paths lose their first segment and dot, so "Organization1.A.B" goes down
         /// as "A.B".
         /// </summary>
-        public static ChainAssociationDTO StatMapToDTO(quaridex.SyrotecModels.Models.Chainassociation entity, List<string> includes) {
+        public static ChainAssociationDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Chainassociation entity, List<string> includes) {
             var dto = new ChainAssociationDTO(includes);
             dto.Version = entity.Version;
             dto.Organization1Id = entity.Organization1Id;
@@ -100,29 +100,29 @@ namespace quaridex.DAL.dtos.impl {
             return dto;
         }
 
-        public ChainAssociationDTO MapToDTO(quaridex.SyrotecModels.Models.Chainassociation entity, List<string> includes) { return StatMapToDTO(entity, includes); }
+        public ChainAssociationDTO MapToDTO(global::quaridex.SyrotecModels.Models.Chainassociation entity, List<string> includes) { return StatMapToDTO(entity, includes); }
 
         public ChainAssociationMapper() {
-            var parameterExpression = Expression.Parameter(typeof(quaridex.SyrotecModels.Models.Chainassociation), "e");
+            var parameterExpression = Expression.Parameter(typeof(global::quaridex.SyrotecModels.Models.Chainassociation), "e");
             // Accessors are looked up by name and type, so a rename or type change throws when the
             // mapper is constructed. The projection uses the parameterless constructor, which sets
             // every flag false. Reading any relation on a projected DTO therefore throws.
-            expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.Chainassociation, ChainAssociationDTO>>(Expression.MemberInit(Expression.New(typeof(ChainAssociationDTO)),
+            expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.Chainassociation, ChainAssociationDTO>>(Expression.MemberInit(Expression.New(typeof(ChainAssociationDTO)),
                 Expression.Bind(typeof(ChainAssociationDTO).GetMethod("set_Version", new[] { typeof(int?) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_Version", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_Version", new Type[] { }))),
                 Expression.Bind(typeof(ChainAssociationDTO).GetMethod("set_Organization1Id", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_Organization1Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_Organization1Id", new Type[] { }))),
                 Expression.Bind(typeof(ChainAssociationDTO).GetMethod("set_Organization2Id", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_Organization2Id", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_Organization2Id", new Type[] { }))),
                 Expression.Bind(typeof(ChainAssociationDTO).GetMethod("set_ArticlePriceId", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_ArticlePriceId", new Type[] { }))),
+                        typeof(global::quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_ArticlePriceId", new Type[] { }))),
                 Expression.Bind(typeof(ChainAssociationDTO).GetMethod("set_ChainArticleId", new[] { typeof(int) }),
                     Expression.Property(parameterExpression,
-                        typeof(quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_ChainArticleId", new Type[] { })))), parameterExpression);
+                        typeof(global::quaridex.SyrotecModels.Models.Chainassociation).GetMethod("get_ChainArticleId", new Type[] { })))), parameterExpression);
 
         }
 

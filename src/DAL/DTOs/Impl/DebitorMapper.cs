@@ -9,14 +9,14 @@ namespace quaridex.DAL.dtos.impl {
     /// DTO's include flags ask for them and, for single references, only when the entity has them
     /// loaded.
     /// </summary>
-    public class DebitorMapper : IMap<DebitorDTO, quaridex.SyrotecModels.Models.Debitor> {
-        private Expression<Func<quaridex.SyrotecModels.Models.Debitor, DebitorDTO>> expression;
+    public class DebitorMapper : IMap<DebitorDTO, global::quaridex.SyrotecModels.Models.Debitor> {
+        private Expression<Func<global::quaridex.SyrotecModels.Models.Debitor, DebitorDTO>> expression;
         /// <summary>
         /// Copies only the scalar columns and foreign keys; related DTOs are never carried back, so
         /// saving the result touches only the debitor row itself.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.Debitor StatMapToEntity(DebitorDTO dto) {
-            return new quaridex.SyrotecModels.Models.Debitor() {
+        public static global::quaridex.SyrotecModels.Models.Debitor StatMapToEntity(DebitorDTO dto) {
+            return new global::quaridex.SyrotecModels.Models.Debitor() {
                 Id = dto.Id,
                 Version = dto.Version,
                 OrganizationId = dto.OrganizationId,
@@ -36,7 +36,7 @@ namespace quaridex.DAL.dtos.impl {
             };
         }
 
-        public quaridex.SyrotecModels.Models.Debitor MapToEntity(DebitorDTO dto) {
+        public global::quaridex.SyrotecModels.Models.Debitor MapToEntity(DebitorDTO dto) {
             return StatMapToEntity(dto);
         }
 
@@ -44,7 +44,7 @@ namespace quaridex.DAL.dtos.impl {
         /// The expression is built once per mapper instance in the constructor; it sets only scalar
         /// columns, so a projection through it yields DTOs whose include flags are all false.
         /// </summary>
-        public Expression<Func<quaridex.SyrotecModels.Models.Debitor, DebitorDTO>> SelectorDTO {
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Debitor, DebitorDTO>> SelectorDTO {
             get { return expression; }
         }
 
@@ -53,7 +53,7 @@ namespace quaridex.DAL.dtos.impl {
         /// enumerate it. Only exact first-level names set a flag; dotted entries are passed down
         /// one level.
         /// </summary>
-        public static DebitorDTO StatMapToDTO(quaridex.SyrotecModels.Models.Debitor entity, List<string> includes) {
+        public static DebitorDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Debitor entity, List<string> includes) {
             DebitorDTO result = new DebitorDTO(includes);
             // fill the directly stored properties of entity
             // fill attributes
@@ -253,49 +253,49 @@ namespace quaridex.DAL.dtos.impl {
             return result;
         }
 
-        public DebitorDTO MapToDTO(quaridex.SyrotecModels.Models.Debitor entity, List<string> includes) {
+        public DebitorDTO MapToDTO(global::quaridex.SyrotecModels.Models.Debitor entity, List<string> includes) {
             return StatMapToDTO(entity, includes);
         }
 
         public DebitorMapper() {
             // Setters and getters are looked up by name and exact parameter type; a renamed
             // property or changed type makes GetMethod return null and the constructor throws.
-            var e = Expression.Parameter(typeof(quaridex.SyrotecModels.Models.Debitor), "e");
+            var e = Expression.Parameter(typeof(global::quaridex.SyrotecModels.Models.Debitor), "e");
 
-            expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.Debitor, DebitorDTO>>(
+            expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.Debitor, DebitorDTO>>(
                 Expression.MemberInit(Expression.New(typeof(DebitorDTO)),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Id",new Type[] { typeof(int) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Id",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Id",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Version",new Type[] { typeof(int?) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Version",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Version",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_OrganizationId",new Type[] { typeof(int) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_OrganizationId",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_OrganizationId",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_IsActive",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_IsActive",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_IsActive",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Number",new Type[] { typeof(int) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Number",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Number",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Name",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Name",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Name",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Description",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Description",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Description",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Image",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Image",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Image",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_NatpersonId",new Type[] { typeof(int?) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_NatpersonId",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_NatpersonId",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_JurpersonId",new Type[] { typeof(int?) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_JurpersonId",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_JurpersonId",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_PostaladdressId",new Type[] { typeof(int?) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_PostaladdressId",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_PostaladdressId",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_SourceSystem",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_SourceSystem",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_SourceSystem",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_SourceId",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_SourceId",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_SourceId",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Code",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Code",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Code",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_Taxidentification",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Taxidentification",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_Taxidentification",new Type[] { }))),
                     Expression.Bind(typeof(DebitorDTO).GetMethod("set_InhousecardgroupId",new Type[] { typeof(int?) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Debitor).GetMethod("get_InhousecardgroupId",new Type[] { })))
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Debitor).GetMethod("get_InhousecardgroupId",new Type[] { })))
                 ),
                 e);
         }

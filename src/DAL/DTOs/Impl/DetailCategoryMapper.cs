@@ -8,13 +8,13 @@ namespace quaridex.DAL.dtos.impl {
     /// Maps detail category records to and from DetailCategoryDTO; associations are filled only
     /// when the matching include is given.
     /// </summary>
-    public class DetailCategoryMapper : IMap<DetailCategoryDTO, quaridex.SyrotecModels.Models.Detailcategory> {
-        private Expression<Func<quaridex.SyrotecModels.Models.Detailcategory, DetailCategoryDTO>> expression;
+    public class DetailCategoryMapper : IMap<DetailCategoryDTO, global::quaridex.SyrotecModels.Models.Detailcategory> {
+        private Expression<Func<global::quaridex.SyrotecModels.Models.Detailcategory, DetailCategoryDTO>> expression;
         /// <summary>
         /// Copies scalar columns and foreign keys only; related DTOs are not mapped back.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.Detailcategory StatMapToEntity(DetailCategoryDTO dto) {
-            return new quaridex.SyrotecModels.Models.Detailcategory() {
+        public static global::quaridex.SyrotecModels.Models.Detailcategory StatMapToEntity(DetailCategoryDTO dto) {
+            return new global::quaridex.SyrotecModels.Models.Detailcategory() {
                 Id = dto.Id,
                 Version = dto.Version,
                 OrganizationId = dto.OrganizationId,
@@ -27,11 +27,11 @@ namespace quaridex.DAL.dtos.impl {
             };
         }
 
-        public quaridex.SyrotecModels.Models.Detailcategory MapToEntity(DetailCategoryDTO dto) {
+        public global::quaridex.SyrotecModels.Models.Detailcategory MapToEntity(DetailCategoryDTO dto) {
             return StatMapToEntity(dto);
         }
 
-        public Expression<Func<quaridex.SyrotecModels.Models.Detailcategory, DetailCategoryDTO>> SelectorDTO {
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Detailcategory, DetailCategoryDTO>> SelectorDTO {
             get { return expression; }
         }
 
@@ -40,7 +40,7 @@ namespace quaridex.DAL.dtos.impl {
         /// handed to the child mapper, e.g. "Category.Organization" gives the category mapper
         /// "Organization".
         /// </summary>
-        public static DetailCategoryDTO StatMapToDTO(quaridex.SyrotecModels.Models.Detailcategory entity, List<string> includes) {
+        public static DetailCategoryDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Detailcategory entity, List<string> includes) {
             DetailCategoryDTO result = new DetailCategoryDTO(includes);
             // fill the directly stored properties of entity
             // fill attributes
@@ -139,35 +139,35 @@ namespace quaridex.DAL.dtos.impl {
             return result;
         }
 
-        public DetailCategoryDTO MapToDTO(quaridex.SyrotecModels.Models.Detailcategory entity, List<string> includes) {
+        public DetailCategoryDTO MapToDTO(global::quaridex.SyrotecModels.Models.Detailcategory entity, List<string> includes) {
             return StatMapToDTO(entity, includes);
         }
 
         public DetailCategoryMapper() {
             // Every bound setter and getter must exist with the listed type, otherwise GetMethod
             // returns null and building the expression throws here.
-            var e = Expression.Parameter(typeof(quaridex.SyrotecModels.Models.Detailcategory), "e");
+            var e = Expression.Parameter(typeof(global::quaridex.SyrotecModels.Models.Detailcategory), "e");
 
-            expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.Detailcategory, DetailCategoryDTO>>(
+            expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.Detailcategory, DetailCategoryDTO>>(
                 Expression.MemberInit(Expression.New(typeof(DetailCategoryDTO)),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_Id",new Type[] { typeof(int) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Id",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Id",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_Version",new Type[] { typeof(int?) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Version",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Version",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_OrganizationId",new Type[] { typeof(int) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_OrganizationId",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_OrganizationId",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_IsActive",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_IsActive",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_IsActive",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_Number",new Type[] { typeof(int) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Number",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Number",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_Name",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Name",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Name",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_Description",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Description",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Description",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_Image",new Type[] { typeof(string) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Image",new Type[] { }))),
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_Image",new Type[] { }))),
                     Expression.Bind(typeof(DetailCategoryDTO).GetMethod("set_CategoryId",new Type[] { typeof(int) }), 
-                        Expression.Property(e, typeof(quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_CategoryId",new Type[] { })))
+                        Expression.Property(e, typeof(global::quaridex.SyrotecModels.Models.Detailcategory).GetMethod("get_CategoryId",new Type[] { })))
                 ),
                 e);
         }

@@ -68,7 +68,7 @@ namespace quaridex.DAL.dtos.impl
                 // prefix. For example, "Organization.Terminals" becomes "Terminals", while a bare
                 // "Organization" adds nothing.
                 List<string> o_includes = new List<string>(); foreach (string include in includes) { if (include.StartsWith("Organization.")) { string o_include = include.Substring("Organization".Length + 1); o_includes.Add(o_include); } };
-                dto.Organization = quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, o_includes);
+                dto.Organization = global::quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, o_includes);
             }
             return dto;
         }

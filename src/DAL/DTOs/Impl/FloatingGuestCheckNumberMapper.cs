@@ -19,7 +19,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public  static Floatingguestchecknumber StatMapToEntity( FloatingGuestCheckNumberDTO dto )
         {
-return new quaridex.SyrotecModels.Models.Floatingguestchecknumber()
+return new global::quaridex.SyrotecModels.Models.Floatingguestchecknumber()
 {
 Id = dto.Id ,
 Version = dto.Version ,

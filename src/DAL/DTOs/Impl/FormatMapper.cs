@@ -19,7 +19,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public  static Format StatMapToEntity( FormatDTO dto )
         {
-return new quaridex.SyrotecModels.Models.Format()
+return new global::quaridex.SyrotecModels.Models.Format()
 {
 Id = dto.Id ,
 Version = dto.Version ,

@@ -15,7 +15,7 @@ namespace quaridex.DAL.dtos.impl
         private Expression< Func< GeneralParam, GeneralParamDTO >> expression;
         public  static GeneralParam StatMapToEntity( GeneralParamDTO dto )
         {
-return new quaridex.SyrotecDatastoreModels.Models.GeneralParam()
+return new global::quaridex.SyrotecDatastoreModels.Models.GeneralParam()
 {
 Paramflag = dto.Paramflag ,
 Paramwert = dto.Paramwert 

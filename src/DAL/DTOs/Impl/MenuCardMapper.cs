@@ -8,19 +8,19 @@ namespace quaridex.DAL.dtos.impl
     /// Converts between the Menucard entity and MenuCardDTO, both by copying fields and through an
     /// expression tree usable as a query projection.
     /// </summary>
-    public class MenuCardMapper : IMap<MenuCardDTO, quaridex.SyrotecModels.Models.Menucard>
+    public class MenuCardMapper : IMap<MenuCardDTO, global::quaridex.SyrotecModels.Models.Menucard>
     {
 
-        private Expression<Func<quaridex.SyrotecModels.Models.Menucard, MenuCardDTO>> expression;
+        private Expression<Func<global::quaridex.SyrotecModels.Models.Menucard, MenuCardDTO>> expression;
 
         /// <summary>
         /// Copies scalar columns only and leaves navigation properties unset on the new entity. The
         /// DTO's guarded getters are never read, so this cannot throw
         /// AmadeusClassNotEagerLoadedException.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.Menucard StatMapToEntity(MenuCardDTO dto)
+        public static global::quaridex.SyrotecModels.Models.Menucard StatMapToEntity(MenuCardDTO dto)
         {
-            return new quaridex.SyrotecModels.Models.Menucard{
+            return new global::quaridex.SyrotecModels.Models.Menucard{
                 Id = dto.Id,
                 Version = dto.Version,
                 OrganizationId = dto.OrganizationId,
@@ -33,12 +33,12 @@ namespace quaridex.DAL.dtos.impl
             };
         }
 
-        public quaridex.SyrotecModels.Models.Menucard MapToEntity(MenuCardDTO dto)
+        public global::quaridex.SyrotecModels.Models.Menucard MapToEntity(MenuCardDTO dto)
         {
             return StatMapToEntity(dto);
         }
 
-        public Expression<Func<quaridex.SyrotecModels.Models.Menucard, MenuCardDTO>> SelectorDTO
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Menucard, MenuCardDTO>> SelectorDTO
         {
             get
             {
@@ -46,7 +46,7 @@ namespace quaridex.DAL.dtos.impl
             }
         }
 
-        public static MenuCardDTO StatMapToDTO(quaridex.SyrotecModels.Models.Menucard entity, List<string> includes)
+        public static MenuCardDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Menucard entity, List<string> includes)
         {
             // The include list sets the Has flags. This constructor skips the DTO defaults, but
             // every scalar is overwritten right after.
@@ -92,7 +92,7 @@ namespace quaridex.DAL.dtos.impl
                 }
                 // A new list is built, so the DTO never shares the entity's collection instance.
                 ICollection<TableDataArchiveDTO> collectionDTO = new List<TableDataArchiveDTO>();
-                foreach (quaridex.SyrotecModels.Models.Tabledataarchive element in entity.Tabledataarchives)
+                foreach (global::quaridex.SyrotecModels.Models.Tabledataarchive element in entity.Tabledataarchives)
                 {
                     collectionDTO.Add(TableDataArchiveMapper.StatMapToDTO(element, list));
                 }
@@ -110,7 +110,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 ICollection<StockArticleRecipeItemDTO> collectionDTO = new List<StockArticleRecipeItemDTO>();
-                foreach (quaridex.SyrotecModels.Models.Stockarticlerecipeitem element in entity.Stockarticlerecipeitems)
+                foreach (global::quaridex.SyrotecModels.Models.Stockarticlerecipeitem element in entity.Stockarticlerecipeitems)
                 {
                     collectionDTO.Add(StockArticleRecipeItemMapper.StatMapToDTO(element, list));
                 }
@@ -128,7 +128,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 ICollection<TableDataDTO> collectionDTO = new List<TableDataDTO>();
-                foreach (quaridex.SyrotecModels.Models.Tabledata element in entity.Tabledatas)
+                foreach (global::quaridex.SyrotecModels.Models.Tabledata element in entity.Tabledatas)
                 {
                     collectionDTO.Add(TableDataMapper.StatMapToDTO(element, list));
                 }
@@ -146,7 +146,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 ICollection<RecipeDTO> collectionDTO = new List<RecipeDTO>();
-                foreach (quaridex.SyrotecModels.Models.Recipe element in entity.Recipes)
+                foreach (global::quaridex.SyrotecModels.Models.Recipe element in entity.Recipes)
                 {
                     collectionDTO.Add(RecipeMapper.StatMapToDTO(element, list));
                 }
@@ -164,7 +164,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 ICollection<SalesArticleDdmodeDTO> collectionDTO = new List<SalesArticleDdmodeDTO>();
-                foreach (quaridex.SyrotecModels.Models.Salesarticleddmode element in entity.Salesarticleddmodes)
+                foreach (global::quaridex.SyrotecModels.Models.Salesarticleddmode element in entity.Salesarticleddmodes)
                 {
                     collectionDTO.Add(SalesArticleDdmodeMapper.StatMapToDTO(element, list));
                 }
@@ -182,7 +182,7 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 ICollection<SalesArticlePriceDTO> collectionDTO = new List<SalesArticlePriceDTO>();
-                foreach (quaridex.SyrotecModels.Models.Salesarticleprice element in entity.Salesarticleprices)
+                foreach (global::quaridex.SyrotecModels.Models.Salesarticleprice element in entity.Salesarticleprices)
                 {
                     collectionDTO.Add(SalesArticlePriceMapper.StatMapToDTO(element, list));
                 }
@@ -195,7 +195,7 @@ namespace quaridex.DAL.dtos.impl
         /// <summary>
         /// Instance wrapper so the static mapping can be used through IMap.
         /// </summary>
-        public MenuCardDTO MapToDTO(quaridex.SyrotecModels.Models.Menucard entity, List<string> includes)
+        public MenuCardDTO MapToDTO(global::quaridex.SyrotecModels.Models.Menucard entity, List<string> includes)
         {
             return StatMapToDTO(entity, includes);
         }
@@ -207,24 +207,24 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public MenuCardMapper()
         {
-                var menuCard = Expression.Parameter(typeof(quaridex.SyrotecModels.Models.Menucard), "e");
+                var menuCard = Expression.Parameter(typeof(global::quaridex.SyrotecModels.Models.Menucard), "e");
                 var memberBindingList = new List<MemberBinding>();
                 // Members are looked up by accessor name. If a property is renamed, GetMethod
                 // returns null and binding throws here in the constructor.
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Id"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Id"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Version"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Version"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_OrganizationId"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_OrganizationId"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_IsActive"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_IsActive"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Number"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Number"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Name"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Name"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Description"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Description"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Image"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Image"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_IsBankett"), Expression.Property(menuCard, typeof(quaridex.SyrotecModels.Models.Menucard).GetMethod("get_IsBankett"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Id"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Id"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Version"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Version"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_OrganizationId"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_OrganizationId"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_IsActive"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_IsActive"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Number"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Number"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Name"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Name"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Description"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Description"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_Image"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_Image"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardDTO).GetMethod("set_IsBankett"), Expression.Property(menuCard, typeof(global::quaridex.SyrotecModels.Models.Menucard).GetMethod("get_IsBankett"))));
                 // The parameterless constructor runs first, so its defaults are overwritten by the
                 // bindings. No Has flag is set, so every navigation getter on a projected DTO
                 // throws.
                 MemberInitExpression memberInitExpression = Expression.MemberInit(Expression.New(typeof(MenuCardDTO)), memberBindingList.ToArray());
-                expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.Menucard, MenuCardDTO>>(memberInitExpression, new ParameterExpression[] { menuCard });
+                expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.Menucard, MenuCardDTO>>(memberInitExpression, new ParameterExpression[] { menuCard });
         }
     }
 }

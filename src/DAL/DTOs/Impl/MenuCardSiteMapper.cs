@@ -7,17 +7,17 @@ namespace quaridex.DAL.dtos.impl
     /// <summary>
     /// Same pattern as MenuCardMapper for the link rows, with two organization navigations.
     /// </summary>
-    public class MenuCardSiteMapper : IMap<MenuCardSiteDTO, quaridex.SyrotecModels.Models.MenucardsSite>
+    public class MenuCardSiteMapper : IMap<MenuCardSiteDTO, global::quaridex.SyrotecModels.Models.MenucardsSite>
     {
 
-        private Expression<Func<quaridex.SyrotecModels.Models.MenucardsSite, MenuCardSiteDTO>> expression;
+        private Expression<Func<global::quaridex.SyrotecModels.Models.MenucardsSite, MenuCardSiteDTO>> expression;
 
         /// <summary>
         /// Copies the four ids only; neither organization is copied to the entity.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.MenucardsSite StatMapToEntity(MenuCardSiteDTO dto)
+        public static global::quaridex.SyrotecModels.Models.MenucardsSite StatMapToEntity(MenuCardSiteDTO dto)
         {
-            return new quaridex.SyrotecModels.Models.MenucardsSite{
+            return new global::quaridex.SyrotecModels.Models.MenucardsSite{
                 MenucardId = dto.MenucardId,
                 Organization1Id = dto.Organization1Id,
                 SiteId = dto.SiteId,
@@ -25,12 +25,12 @@ namespace quaridex.DAL.dtos.impl
             };
         }
 
-        public quaridex.SyrotecModels.Models.MenucardsSite MapToEntity(MenuCardSiteDTO dto)
+        public global::quaridex.SyrotecModels.Models.MenucardsSite MapToEntity(MenuCardSiteDTO dto)
         {
             return StatMapToEntity(dto);
         }
 
-        public Expression<Func<quaridex.SyrotecModels.Models.MenucardsSite, MenuCardSiteDTO>> SelectorDTO
+        public Expression<Func<global::quaridex.SyrotecModels.Models.MenucardsSite, MenuCardSiteDTO>> SelectorDTO
         {
             get
             {
@@ -38,7 +38,7 @@ namespace quaridex.DAL.dtos.impl
             }
         }
 
-        public static MenuCardSiteDTO StatMapToDTO(quaridex.SyrotecModels.Models.MenucardsSite entity, List<string> includes)
+        public static MenuCardSiteDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.MenucardsSite entity, List<string> includes)
         {
             MenuCardSiteDTO dto = new MenuCardSiteDTO(includes);
             dto.MenucardId = entity.MenucardId;
@@ -80,7 +80,7 @@ namespace quaridex.DAL.dtos.impl
             return dto;
         }
 
-        public MenuCardSiteDTO MapToDTO(quaridex.SyrotecModels.Models.MenucardsSite entity, List<string> includes)
+        public MenuCardSiteDTO MapToDTO(global::quaridex.SyrotecModels.Models.MenucardsSite entity, List<string> includes)
         {
             return StatMapToDTO(entity, includes);
         }
@@ -92,14 +92,14 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public MenuCardSiteMapper()
         {
-                var menuCardSite = Expression.Parameter(typeof(quaridex.SyrotecModels.Models.MenucardsSite), "e");
+                var menuCardSite = Expression.Parameter(typeof(global::quaridex.SyrotecModels.Models.MenucardsSite), "e");
                 var memberBindingList = new List<MemberBinding>();
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_MenucardId"), Expression.Property(menuCardSite, typeof(quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_MenucardId"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_Organization1Id"), Expression.Property(menuCardSite, typeof(quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_Organization1Id"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_SiteId"), Expression.Property(menuCardSite, typeof(quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_SiteId"))));
-                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_Organization2Id"), Expression.Property(menuCardSite, typeof(quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_Organization2Id"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_MenucardId"), Expression.Property(menuCardSite, typeof(global::quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_MenucardId"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_Organization1Id"), Expression.Property(menuCardSite, typeof(global::quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_Organization1Id"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_SiteId"), Expression.Property(menuCardSite, typeof(global::quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_SiteId"))));
+                memberBindingList.Add(Expression.Bind(typeof(MenuCardSiteDTO).GetMethod("set_Organization2Id"), Expression.Property(menuCardSite, typeof(global::quaridex.SyrotecModels.Models.MenucardsSite).GetMethod("get_Organization2Id"))));
                 MemberInitExpression memberInitExpression = Expression.MemberInit(Expression.New(typeof(MenuCardSiteDTO)), memberBindingList.ToArray());
-                expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.MenucardsSite, MenuCardSiteDTO>>(memberInitExpression, new ParameterExpression[] { menuCardSite });
+                expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.MenucardsSite, MenuCardSiteDTO>>(memberInitExpression, new ParameterExpression[] { menuCardSite });
         }
     }
 }

@@ -9,21 +9,21 @@ namespace quaridex.DAL.dtos.impl
 	/// Copies scalar columns between the Naturalperson entity and NaturalPersonDTO. Related records
 	/// are mapped only when the DTO's Has flags ask for them.
 	/// </summary>
-	public class NaturalPersonMapper : IMap<NaturalPersonDTO, quaridex.SyrotecModels.Models.Naturalperson>
+	public class NaturalPersonMapper : IMap<NaturalPersonDTO, global::quaridex.SyrotecModels.Models.Naturalperson>
 	{
 		/// <summary>
 		/// Built once per mapper instance in the constructor and reused. It holds only the scalar
 		/// member bindings.
 		/// </summary>
-		private Expression<Func<quaridex.SyrotecModels.Models.Naturalperson, NaturalPersonDTO>> expression;
+		private Expression<Func<global::quaridex.SyrotecModels.Models.Naturalperson, NaturalPersonDTO>> expression;
 
 		/// <summary>
 		/// Copies the twelve scalar fields only. Organization and the related collections are not
 		/// set here, so the result carries no related records.
 		/// </summary>
-		public static quaridex.SyrotecModels.Models.Naturalperson StatMapToEntity(NaturalPersonDTO dto)
+		public static global::quaridex.SyrotecModels.Models.Naturalperson StatMapToEntity(NaturalPersonDTO dto)
 		{
-			return new quaridex.SyrotecModels.Models.Naturalperson () {
+			return new global::quaridex.SyrotecModels.Models.Naturalperson () {
 				Id = dto.Id,
 				Version = dto.Version,
 				OrganizationId = dto.OrganizationId,
@@ -42,7 +42,7 @@ namespace quaridex.DAL.dtos.impl
 		/// <summary>
 		/// Instance form required by IMap; it does the same as the static method.
 		/// </summary>
-		public quaridex.SyrotecModels.Models.Naturalperson MapToEntity(NaturalPersonDTO dto)
+		public global::quaridex.SyrotecModels.Models.Naturalperson MapToEntity(NaturalPersonDTO dto)
 		{
 			return NaturalPersonMapper.StatMapToEntity(dto);
 		}
@@ -58,7 +58,7 @@ namespace quaridex.DAL.dtos.impl
 		/// Each branch hands its child mapper the same paths with its own prefix removed. Every
 		/// branch that runs enumerates includes, so it must not be null then.
 		/// </summary>
-		public static NaturalPersonDTO StatMapToDTO(quaridex.SyrotecModels.Models.Naturalperson entity, List<String> includes)
+		public static NaturalPersonDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Naturalperson entity, List<String> includes)
 		{
 			// Every branch below is chosen by a Has flag on this DTO, which is built from
 			// includes.
@@ -104,7 +104,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<CloseBusinesslogDTO> clList = new List<CloseBusinesslogDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Closebusinesslog item in entity.ClosebusinesslogNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Closebusinesslog item in entity.ClosebusinesslogNaturalpersons) {
 					clList.Add (CloseBusinesslogMapper.StatMapToDTO (item, clIncludes));
 				}
 				// Relations named ...Naturalpersons fill the ...Masterwaiterperson properties, and
@@ -122,7 +122,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<DocumentRunningNumberDTO> doList = new List<DocumentRunningNumberDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Documentrunningnumber item in entity.DocumentrunningnumberNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Documentrunningnumber item in entity.DocumentrunningnumberNaturalpersons) {
 					doList.Add (DocumentRunningNumberMapper.StatMapToDTO (item, doIncludes));
 				}
 				dto.DocumentrunningnumbersMasterwaiterperson = doList;
@@ -136,7 +136,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<MeccodesSalesArticleDTO> meList = new List<MeccodesSalesArticleDTO> ();
-				foreach (quaridex.SyrotecModels.Models.MeccodesSalesarticle item in entity.MeccodesSalesarticles) {
+				foreach (global::quaridex.SyrotecModels.Models.MeccodesSalesarticle item in entity.MeccodesSalesarticles) {
 					meList.Add (MeccodesSalesArticleMapper.StatMapToDTO (item, meIncludes));
 				}
 				dto.MeccodesSalesarticles = meList;
@@ -150,7 +150,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<WaiterTeamMemberShipDTO> waList = new List<WaiterTeamMemberShipDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Waiterteammembership item in entity.Waiterteammemberships) {
+				foreach (global::quaridex.SyrotecModels.Models.Waiterteammembership item in entity.Waiterteammemberships) {
 					waList.Add (WaiterTeamMemberShipMapper.StatMapToDTO (item, waIncludes));
 				}
 				dto.Waiterteammemberships = waList;
@@ -164,7 +164,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<DocumentRunningNumbersArchiveDTO> docList = new List<DocumentRunningNumbersArchiveDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Documentrunningnumbersarchive item in entity.DocumentrunningnumbersarchiveNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Documentrunningnumbersarchive item in entity.DocumentrunningnumbersarchiveNaturalpersonNavigations) {
 					docList.Add (DocumentRunningNumbersArchiveMapper.StatMapToDTO (item, docIncludes));
 				}
 				dto.DocumentrunningnumbersarchivesWaiterperson = docList;
@@ -178,7 +178,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<ElPaySlipDTO> elList = new List<ElPaySlipDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Elpayslip item in entity.ElpayslipNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Elpayslip item in entity.ElpayslipNaturalpersons) {
 					elList.Add (ElPaySlipMapper.StatMapToDTO (item, elIncludes));
 				}
 				dto.ElpayslipsMasterwaiterperson = elList;
@@ -192,7 +192,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<TableDataArchiveDTO> taList = new List<TableDataArchiveDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Tabledataarchive item in entity.TabledataarchiveNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Tabledataarchive item in entity.TabledataarchiveNaturalpersonNavigations) {
 					taList.Add (TableDataArchiveMapper.StatMapToDTO (item, taIncludes));
 				}
 				dto.TabledataarchivesWaiterperson = taList;
@@ -206,7 +206,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<DocumentRunningNumberDTO> docuList = new List<DocumentRunningNumberDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Documentrunningnumber item in entity.DocumentrunningnumberNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Documentrunningnumber item in entity.DocumentrunningnumberNaturalpersonNavigations) {
 					docuList.Add (DocumentRunningNumberMapper.StatMapToDTO (item, docuIncludes));
 				}
 				// Same child type and mapper as the DocumentrunningnumberNaturalpersons branch
@@ -222,7 +222,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<TableDataDTO> tabList = new List<TableDataDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Tabledata item in entity.TabledataNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Tabledata item in entity.TabledataNaturalpersonNavigations) {
 					tabList.Add (TableDataMapper.StatMapToDTO (item, tabIncludes));
 				}
 				dto.TabledatasWaiterperson = tabList;
@@ -236,7 +236,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<VatChangeJournalDTO> vaList = new List<VatChangeJournalDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Vatchangejournal item in entity.VatchangejournalNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Vatchangejournal item in entity.VatchangejournalNaturalpersons) {
 					vaList.Add (VatChangeJournalMapper.StatMapToDTO (item, vaIncludes));
 				}
 				dto.VatchangejournalsMasterwaiterperson = vaList;
@@ -250,7 +250,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<VatChangeJournalDTO> vatList = new List<VatChangeJournalDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Vatchangejournal item in entity.VatchangejournalNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Vatchangejournal item in entity.VatchangejournalNaturalpersonNavigations) {
 					vatList.Add (VatChangeJournalMapper.StatMapToDTO (item, vatIncludes));
 				}
 				dto.VatchangejournalsWaiterperson = vatList;
@@ -264,7 +264,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<SplitJournalDTO> spList = new List<SplitJournalDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Splitjournal item in entity.SplitjournalNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Splitjournal item in entity.SplitjournalNaturalpersons) {
 					spList.Add (SplitJournalMapper.StatMapToDTO (item, spIncludes));
 				}
 				dto.SplitjournalsMasterwaiterperson = spList;
@@ -278,7 +278,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<TimeReportingEntriesArchiveDTO> tiList = new List<TimeReportingEntriesArchiveDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Timereportingentriesarchive item in entity.Timereportingentriesarchives) {
+				foreach (global::quaridex.SyrotecModels.Models.Timereportingentriesarchive item in entity.Timereportingentriesarchives) {
 					tiList.Add (TimeReportingEntriesArchiveMapper.StatMapToDTO (item, tiIncludes));
 				}
 				dto.Timereportingentriesarchives = tiList;
@@ -292,7 +292,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<CloseBusinesslogDTO> cloList = new List<CloseBusinesslogDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Closebusinesslog item in entity.ClosebusinesslogNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Closebusinesslog item in entity.ClosebusinesslogNaturalpersonNavigations) {
 					cloList.Add (CloseBusinesslogMapper.StatMapToDTO (item, cloIncludes));
 				}
 				dto.ClosebusinesslogsWaiterperson = cloList;
@@ -306,7 +306,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<DocumentRunningNumbersArchiveDTO> documList = new List<DocumentRunningNumbersArchiveDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Documentrunningnumbersarchive item in entity.DocumentrunningnumbersarchiveNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Documentrunningnumbersarchive item in entity.DocumentrunningnumbersarchiveNaturalpersons) {
 					documList.Add (DocumentRunningNumbersArchiveMapper.StatMapToDTO (item, documIncludes));
 				}
 				dto.DocumentrunningnumbersarchivesMasterwaiterperson = documList;
@@ -320,7 +320,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<NaturalPersonPinDTO> naList = new List<NaturalPersonPinDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Naturalpersonpin item in entity.Naturalpersonpins) {
+				foreach (global::quaridex.SyrotecModels.Models.Naturalpersonpin item in entity.Naturalpersonpins) {
 					naList.Add (NaturalPersonPinMapper.StatMapToDTO (item, naIncludes));
 				}
 				dto.Naturalpersonpins = naList;
@@ -334,7 +334,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<TableDataArchiveDTO> tablList = new List<TableDataArchiveDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Tabledataarchive item in entity.TabledataarchiveNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Tabledataarchive item in entity.TabledataarchiveNaturalpersons) {
 					tablList.Add (TableDataArchiveMapper.StatMapToDTO (item, tablIncludes));
 				}
 				dto.TabledataarchivesMasterwaiterperson = tablList;
@@ -348,7 +348,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<TableDataDTO> tableList = new List<TableDataDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Tabledata item in entity.TabledataNaturalpersons) {
+				foreach (global::quaridex.SyrotecModels.Models.Tabledata item in entity.TabledataNaturalpersons) {
 					tableList.Add (TableDataMapper.StatMapToDTO (item, tableIncludes));
 				}
 				dto.TabledatasMasterwaiterperson = tableList;
@@ -362,7 +362,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<WaiterDTO> waiList = new List<WaiterDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Waiter item in entity.Waiters) {
+				foreach (global::quaridex.SyrotecModels.Models.Waiter item in entity.Waiters) {
 					waiList.Add (WaiterMapper.StatMapToDTO (item, waiIncludes));
 				}
 				dto.Waiters = waiList;
@@ -376,7 +376,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<SplitJournalDTO> splList = new List<SplitJournalDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Splitjournal item in entity.SplitjournalNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Splitjournal item in entity.SplitjournalNaturalpersonNavigations) {
 					splList.Add (SplitJournalMapper.StatMapToDTO (item, splIncludes));
 				}
 				dto.SplitjournalsWaiterperson = splList;
@@ -393,7 +393,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<TimeReportingEntryDTO> timList = new List<TimeReportingEntryDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Timereportingentry item in entity.Timereportingentries) {
+				foreach (global::quaridex.SyrotecModels.Models.Timereportingentry item in entity.Timereportingentries) {
 					timList.Add (TimeReportingEntryMapper.StatMapToDTO (item, timIncludes));
 				}
 				// The property name keeps its own spelling; only the include key is
@@ -409,7 +409,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<ElPaySlipDTO> elpList = new List<ElPaySlipDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Elpayslip item in entity.ElpayslipNaturalpersonNavigations) {
+				foreach (global::quaridex.SyrotecModels.Models.Elpayslip item in entity.ElpayslipNaturalpersonNavigations) {
 					elpList.Add (ElPaySlipMapper.StatMapToDTO (item, elpIncludes));
 				}
 				dto.ElpayslipsWaiterperson = elpList;
@@ -423,7 +423,7 @@ namespace quaridex.DAL.dtos.impl
 					}
 				}
 				List<DebitorDTO> deList = new List<DebitorDTO> ();
-				foreach (quaridex.SyrotecModels.Models.Debitor item in entity.Debitors) {
+				foreach (global::quaridex.SyrotecModels.Models.Debitor item in entity.Debitors) {
 					deList.Add (DebitorMapper.StatMapToDTO (item, deIncludes));
 				}
 				dto.Debitors = deList;
@@ -435,7 +435,7 @@ namespace quaridex.DAL.dtos.impl
 		/// <summary>
 		/// Instance form required by IMap; it does the same as the static method.
 		/// </summary>
-		public NaturalPersonDTO MapToDTO(quaridex.SyrotecModels.Models.Naturalperson entity, List<String> includes)
+		public NaturalPersonDTO MapToDTO(global::quaridex.SyrotecModels.Models.Naturalperson entity, List<String> includes)
 		{
 			return NaturalPersonMapper.StatMapToDTO (entity, includes);
 		}
@@ -448,23 +448,23 @@ namespace quaridex.DAL.dtos.impl
 		/// </summary>
 		public NaturalPersonMapper ()
 		{
-			var parameter = Expression.Parameter (typeof(quaridex.SyrotecModels.Models.Naturalperson), "e");
+			var parameter = Expression.Parameter (typeof(global::quaridex.SyrotecModels.Models.Naturalperson), "e");
 			// Only the twelve scalar members are bound. A field added to StatMapToDTO needs a
 			// matching Bind here as well, or projections leave it at its default.
-			expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.Naturalperson, NaturalPersonDTO>> (
+			expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.Naturalperson, NaturalPersonDTO>> (
 				Expression.MemberInit (Expression.New (typeof(NaturalPersonDTO)), 
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Id", new Type[]{ typeof(int) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Id", new Type[]{ }))), 
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Version", new Type[]{ typeof(int?) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Version", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_OrganizationId", new Type[]{ typeof(int) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_OrganizationId", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_IsActive", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_IsActive", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Number", new Type[]{ typeof(int) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Number", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Name", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Name", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Description", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Description", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Image", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Image", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_FirstName", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_FirstName", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_MiddleName", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_MiddleName", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_LastName", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_LastName", new Type[]{ }))),
-					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Sourcenumber", new Type[]{ typeof(int?) }), Expression.Property (parameter, typeof(quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Sourcenumber", new Type[]{ })))
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Id", new Type[]{ typeof(int) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Id", new Type[]{ }))), 
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Version", new Type[]{ typeof(int?) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Version", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_OrganizationId", new Type[]{ typeof(int) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_OrganizationId", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_IsActive", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_IsActive", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Number", new Type[]{ typeof(int) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Number", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Name", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Name", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Description", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Description", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Image", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Image", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_FirstName", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_FirstName", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_MiddleName", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_MiddleName", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_LastName", new Type[]{ typeof(string) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_LastName", new Type[]{ }))),
+					Expression.Bind (typeof(NaturalPersonDTO).GetMethod ("set_Sourcenumber", new Type[]{ typeof(int?) }), Expression.Property (parameter, typeof(global::quaridex.SyrotecModels.Models.Naturalperson).GetMethod ("get_Sourcenumber", new Type[]{ })))
 				), parameter);
 		}
 	}

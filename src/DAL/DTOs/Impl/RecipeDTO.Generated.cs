@@ -3,7 +3,7 @@ namespace quaridex.DAL.dtos.impl {
 	using System.Collections.Generic;
 	using System.Linq.Expressions;
 
-	using Models = quaridex.SyrotecModels.Models;
+	using Models = global::quaridex.SyrotecModels.Models;
 
 	public partial class RecipeDTO : IDTO {
 		public int Id { get; set; }

@@ -14,9 +14,9 @@ namespace quaridex.DAL.dtos.impl
         /// <summary>
         /// Copies scalar fields only. Timerules on the DTO are not carried back to the entity.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.Recurrence StatMapToEntity(RecurrenceDTO dto)
+        public static global::quaridex.SyrotecModels.Models.Recurrence StatMapToEntity(RecurrenceDTO dto)
         {
-            return new quaridex.SyrotecModels.Models.Recurrence()
+            return new global::quaridex.SyrotecModels.Models.Recurrence()
             {
                 Id = dto.Id,
             
@@ -41,7 +41,7 @@ namespace quaridex.DAL.dtos.impl
             };
         }
 
-        public quaridex.SyrotecModels.Models.Recurrence MapToEntity(RecurrenceDTO dto)
+        public global::quaridex.SyrotecModels.Models.Recurrence MapToEntity(RecurrenceDTO dto)
         {   
             return StatMapToEntity(dto);
         }
@@ -59,7 +59,7 @@ namespace quaridex.DAL.dtos.impl
         /// Builds the DTO and, when "Timerules" is included, maps every related time rule as well.
         /// Includes are compared by exact, case-sensitive string match.
         /// </summary>
-        public static RecurrenceDTO StatMapToDTO(quaridex.SyrotecModels.Models.Recurrence entity, List<string> includes)
+        public static RecurrenceDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Recurrence entity, List<string> includes)
         {
             RecurrenceDTO e = new RecurrenceDTO(includes);
             
@@ -102,7 +102,7 @@ namespace quaridex.DAL.dtos.impl
                     
                     List<TimeRuleDTO> set = new List<TimeRuleDTO>();
                     
-                    foreach (quaridex.SyrotecModels.Models.Timerule item in entity.Timerules)
+                    foreach (global::quaridex.SyrotecModels.Models.Timerule item in entity.Timerules)
                     {
                         set.Add(TimeRuleMapper.StatMapToDTO(item, thisincludes));
                     }

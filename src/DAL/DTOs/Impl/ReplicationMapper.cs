@@ -14,9 +14,9 @@ namespace quaridex.DAL.dtos.impl
         /// Only the key fields are copied back. Navigation DTOs are ignored, so relations are
         /// expressed through OrganizationId and PeripheralequipmentdeviceId.
         /// </summary>
-        public static quaridex.SyrotecModels.Models.Replication StatMapToEntity(ReplicationDTO dto)
+        public static global::quaridex.SyrotecModels.Models.Replication StatMapToEntity(ReplicationDTO dto)
         {
-            return new quaridex.SyrotecModels.Models.Replication()
+            return new global::quaridex.SyrotecModels.Models.Replication()
             {
                 Id = dto.Id,
             
@@ -33,7 +33,7 @@ namespace quaridex.DAL.dtos.impl
             };
         }
 
-        public quaridex.SyrotecModels.Models.Replication MapToEntity(ReplicationDTO dto)
+        public global::quaridex.SyrotecModels.Models.Replication MapToEntity(ReplicationDTO dto)
         {   
             return StatMapToEntity(dto);
         }
@@ -51,7 +51,7 @@ namespace quaridex.DAL.dtos.impl
         /// Maps scalar fields, then each requested reference, passing along only the include paths
         /// under that reference.
         /// </summary>
-        public static ReplicationDTO StatMapToDTO(quaridex.SyrotecModels.Models.Replication entity, List<string> includes)
+        public static ReplicationDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Replication entity, List<string> includes)
         {
             ReplicationDTO e = new ReplicationDTO(includes);
             

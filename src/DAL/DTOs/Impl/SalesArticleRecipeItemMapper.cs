@@ -71,7 +71,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Organization = quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subinludes);
+                    dto.Organization = global::quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subinludes);
 
                 }
 																if (dto.HasRe && entity.Recipe != null)
@@ -84,7 +84,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Recipe = quaridex.DAL.dtos.impl.RecipeMapper.StatMapToDTO(entity.Recipe, subinludes);
+                    dto.Recipe = global::quaridex.DAL.dtos.impl.RecipeMapper.StatMapToDTO(entity.Recipe, subinludes);
 
                 }
 																if (dto.HasSa && entity.Salesarticle != null)
@@ -97,7 +97,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Salesarticle = quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subinludes);
+                    dto.Salesarticle = global::quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subinludes);
 
                 }
 															

@@ -92,7 +92,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Organization = quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subinludes);
+                    dto.Organization = global::quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subinludes);
 
                 }
 																// The entity navigation Salesarticle fills the DTO
@@ -108,7 +108,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Article = quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subinludes);
+                    dto.Article = global::quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subinludes);
 
                 }
 																if (dto.HasDe && entity.Detailcategory != null)
@@ -121,7 +121,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Detailcategory = quaridex.DAL.dtos.impl.DetailCategoryMapper.StatMapToDTO(entity.Detailcategory, subinludes);
+                    dto.Detailcategory = global::quaridex.DAL.dtos.impl.DetailCategoryMapper.StatMapToDTO(entity.Detailcategory, subinludes);
 
                 }
 																if (dto.HasFi && entity.Financetype != null)
@@ -134,7 +134,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Financetype = quaridex.DAL.dtos.impl.FinanceTypeMapper.StatMapToDTO(entity.Financetype, subinludes);
+                    dto.Financetype = global::quaridex.DAL.dtos.impl.FinanceTypeMapper.StatMapToDTO(entity.Financetype, subinludes);
 
                 }
 																if (dto.HasMe && entity.Meccode != null)
@@ -147,7 +147,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Meccode = quaridex.DAL.dtos.impl.MeccodeMapper.StatMapToDTO(entity.Meccode, subinludes);
+                    dto.Meccode = global::quaridex.DAL.dtos.impl.MeccodeMapper.StatMapToDTO(entity.Meccode, subinludes);
 
                 }
 																if (dto.HasVa && entity.Vat != null)
@@ -162,7 +162,7 @@ namespace quaridex.DAL.dtos.impl
                             subinludes.Add(subinclude);
                         }
 
-                    dto.Vat = quaridex.DAL.dtos.impl.VatMapper.StatMapToDTO(entity.Vat, subinludes);
+                    dto.Vat = global::quaridex.DAL.dtos.impl.VatMapper.StatMapToDTO(entity.Vat, subinludes);
 
                 }
 															

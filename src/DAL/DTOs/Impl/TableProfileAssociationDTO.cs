@@ -136,14 +136,14 @@ namespace quaridex.DAL.dtos.impl
         }
     }
     
-    public class TableProfileAssociationMapper : IMap<TableProfileAssociationDTO, quaridex.SyrotecModels.Models.Tableprofileassociation>
+    public class TableProfileAssociationMapper : IMap<TableProfileAssociationDTO, global::quaridex.SyrotecModels.Models.Tableprofileassociation>
     {
     	/// <summary>
     	/// Copies scalar columns only. Organization and Profile are not carried over to the entity.
     	/// </summary>
-    	public static quaridex.SyrotecModels.Models.Tableprofileassociation StatMapToEntity(TableProfileAssociationDTO dto)
+    	public static global::quaridex.SyrotecModels.Models.Tableprofileassociation StatMapToEntity(TableProfileAssociationDTO dto)
         {
-            return new quaridex.SyrotecModels.Models.Tableprofileassociation {
+            return new global::quaridex.SyrotecModels.Models.Tableprofileassociation {
                 Id = dto.Id,
                 Version = dto.Version,
                 OrganizationId = dto.OrganizationId,
@@ -157,7 +157,7 @@ namespace quaridex.DAL.dtos.impl
             };
         }
         
-        public quaridex.SyrotecModels.Models.Tableprofileassociation MapToEntity(TableProfileAssociationDTO dto)
+        public global::quaridex.SyrotecModels.Models.Tableprofileassociation MapToEntity(TableProfileAssociationDTO dto)
         {
             return StatMapToEntity(dto);
         }
@@ -167,7 +167,7 @@ namespace quaridex.DAL.dtos.impl
         /// the parameterless constructor, so both relations throw on access in the DTOs it
         /// produces.
         /// </summary>
-        Expression<Func<quaridex.SyrotecModels.Models.Tableprofileassociation, TableProfileAssociationDTO>> expression = e => new TableProfileAssociationDTO() {
+        Expression<Func<global::quaridex.SyrotecModels.Models.Tableprofileassociation, TableProfileAssociationDTO>> expression = e => new TableProfileAssociationDTO() {
 			 Id = e.Id,
 			 Version = e.Version,
 			 OrganizationId = e.OrganizationId,
@@ -180,7 +180,7 @@ namespace quaridex.DAL.dtos.impl
 			 Tablenumbers = e.Tablenumbers,
 		};
         
-        public Expression<Func<quaridex.SyrotecModels.Models.Tableprofileassociation, TableProfileAssociationDTO>> SelectorDTO
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Tableprofileassociation, TableProfileAssociationDTO>> SelectorDTO
         {
             get
             {
@@ -188,7 +188,7 @@ namespace quaridex.DAL.dtos.impl
             }
         }
 
-        public static TableProfileAssociationDTO StatMapToDTO(quaridex.SyrotecModels.Models.Tableprofileassociation entity, List<string> includes)
+        public static TableProfileAssociationDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Tableprofileassociation entity, List<string> includes)
         {
 			var dto = new TableProfileAssociationDTO(includes) {
 				         Id = entity.Id,
@@ -236,7 +236,7 @@ namespace quaridex.DAL.dtos.impl
             return dto;
         }
         
-        public TableProfileAssociationDTO MapToDTO(quaridex.SyrotecModels.Models.Tableprofileassociation entity, List<string> includes)
+        public TableProfileAssociationDTO MapToDTO(global::quaridex.SyrotecModels.Models.Tableprofileassociation entity, List<string> includes)
         {
             return TableProfileAssociationMapper.StatMapToDTO(entity, includes);
         }

@@ -130,14 +130,14 @@ namespace quaridex.DAL.dtos.impl
         }
     }
     
-    public class TagCategoryMapper : IMap<TagCategoryDTO, quaridex.SyrotecModels.Models.Tagcategory>
+    public class TagCategoryMapper : IMap<TagCategoryDTO, global::quaridex.SyrotecModels.Models.Tagcategory>
     {
     	/// <summary>
     	/// Only scalar columns are mapped. Tags and Organization are dropped.
     	/// </summary>
-    	public static quaridex.SyrotecModels.Models.Tagcategory StatMapToEntity(TagCategoryDTO dto)
+    	public static global::quaridex.SyrotecModels.Models.Tagcategory StatMapToEntity(TagCategoryDTO dto)
         {
-            return new quaridex.SyrotecModels.Models.Tagcategory {
+            return new global::quaridex.SyrotecModels.Models.Tagcategory {
                 Id = dto.Id,
                 Version = dto.Version,
                 OrganizationId = dto.OrganizationId,
@@ -149,7 +149,7 @@ namespace quaridex.DAL.dtos.impl
             };
         }
         
-        public quaridex.SyrotecModels.Models.Tagcategory MapToEntity(TagCategoryDTO dto)
+        public global::quaridex.SyrotecModels.Models.Tagcategory MapToEntity(TagCategoryDTO dto)
         {
             return StatMapToEntity(dto);
         }
@@ -158,7 +158,7 @@ namespace quaridex.DAL.dtos.impl
         /// EF Core can translate this expression tree into the query. Every DTO built here has
         /// HasOr and HasTa false.
         /// </summary>
-        Expression<Func<quaridex.SyrotecModels.Models.Tagcategory, TagCategoryDTO>> expression = e => new TagCategoryDTO() {
+        Expression<Func<global::quaridex.SyrotecModels.Models.Tagcategory, TagCategoryDTO>> expression = e => new TagCategoryDTO() {
 			 Id = e.Id,
 			 Version = e.Version,
 			 OrganizationId = e.OrganizationId,
@@ -169,7 +169,7 @@ namespace quaridex.DAL.dtos.impl
 			 Image = e.Image,
 		};
         
-        public Expression<Func<quaridex.SyrotecModels.Models.Tagcategory, TagCategoryDTO>> SelectorDTO
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Tagcategory, TagCategoryDTO>> SelectorDTO
         {
             get
             {
@@ -177,7 +177,7 @@ namespace quaridex.DAL.dtos.impl
             }
         }
 
-        public static TagCategoryDTO StatMapToDTO(quaridex.SyrotecModels.Models.Tagcategory entity, List<string> includes)
+        public static TagCategoryDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Tagcategory entity, List<string> includes)
         {
 			var dto = new TagCategoryDTO(includes) {
 				         Id = entity.Id,
@@ -228,7 +228,7 @@ namespace quaridex.DAL.dtos.impl
             return dto;
         }
         
-        public TagCategoryDTO MapToDTO(quaridex.SyrotecModels.Models.Tagcategory entity, List<string> includes)
+        public TagCategoryDTO MapToDTO(global::quaridex.SyrotecModels.Models.Tagcategory entity, List<string> includes)
         {
             return TagCategoryMapper.StatMapToDTO(entity, includes);
         }

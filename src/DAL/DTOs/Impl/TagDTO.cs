@@ -130,14 +130,14 @@ namespace quaridex.DAL.dtos.impl
         }
     }
     
-    public class TagMapper : IMap<TagDTO, quaridex.SyrotecModels.Models.Tag>
+    public class TagMapper : IMap<TagDTO, global::quaridex.SyrotecModels.Models.Tag>
     {
     	/// <summary>
     	/// TagcategoryId is copied, but the Tagcategory and Organization objects are not.
     	/// </summary>
-    	public static quaridex.SyrotecModels.Models.Tag StatMapToEntity(TagDTO dto)
+    	public static global::quaridex.SyrotecModels.Models.Tag StatMapToEntity(TagDTO dto)
         {
-            return new quaridex.SyrotecModels.Models.Tag {
+            return new global::quaridex.SyrotecModels.Models.Tag {
                 Id = dto.Id,
                 Version = dto.Version,
                 OrganizationId = dto.OrganizationId,
@@ -150,7 +150,7 @@ namespace quaridex.DAL.dtos.impl
             };
         }
         
-        public quaridex.SyrotecModels.Models.Tag MapToEntity(TagDTO dto)
+        public global::quaridex.SyrotecModels.Models.Tag MapToEntity(TagDTO dto)
         {
             return StatMapToEntity(dto);
         }
@@ -159,7 +159,7 @@ namespace quaridex.DAL.dtos.impl
         /// A projection that EF Core can translate. Its DTOs come from the parameterless
         /// constructor, so both navigations throw on access.
         /// </summary>
-        Expression<Func<quaridex.SyrotecModels.Models.Tag, TagDTO>> expression = e => new TagDTO() {
+        Expression<Func<global::quaridex.SyrotecModels.Models.Tag, TagDTO>> expression = e => new TagDTO() {
 			 Id = e.Id,
 			 Version = e.Version,
 			 OrganizationId = e.OrganizationId,
@@ -171,7 +171,7 @@ namespace quaridex.DAL.dtos.impl
 			 TagcategoryId = e.TagcategoryId,
 		};
         
-        public Expression<Func<quaridex.SyrotecModels.Models.Tag, TagDTO>> SelectorDTO
+        public Expression<Func<global::quaridex.SyrotecModels.Models.Tag, TagDTO>> SelectorDTO
         {
             get
             {
@@ -179,7 +179,7 @@ namespace quaridex.DAL.dtos.impl
             }
         }
 
-        public static TagDTO StatMapToDTO(quaridex.SyrotecModels.Models.Tag entity, List<string> includes)
+        public static TagDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Tag entity, List<string> includes)
         {
 			var dto = new TagDTO(includes) {
 				         Id = entity.Id,
@@ -226,7 +226,7 @@ namespace quaridex.DAL.dtos.impl
             return dto;
         }
         
-        public TagDTO MapToDTO(quaridex.SyrotecModels.Models.Tag entity, List<string> includes)
+        public TagDTO MapToDTO(global::quaridex.SyrotecModels.Models.Tag entity, List<string> includes)
         {
             return TagMapper.StatMapToDTO(entity, includes);
         }

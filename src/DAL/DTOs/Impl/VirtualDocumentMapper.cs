@@ -11,20 +11,20 @@ namespace quaridex.DAL.dtos.impl
 	/// Converts virtual document records to DTOs and back; the navigations copied into a DTO are
 	/// chosen by the include paths passed in.
 	/// </summary>
-	public class VirtualDocumentMapper : IMap<VirtualDocumentDTO,quaridex.SyrotecModels.Models.Virtualdocument >
+	public class VirtualDocumentMapper : IMap<VirtualDocumentDTO,global::quaridex.SyrotecModels.Models.Virtualdocument >
 	{
 		/// <summary>
 		/// Scalar-only projection, built once in the constructor and handed out unchanged by
 		/// SelectorDTO.
 		/// </summary>
-		Expression<Func<quaridex.SyrotecModels.Models.Virtualdocument,VirtualDocumentDTO>> expression;
+		Expression<Func<global::quaridex.SyrotecModels.Models.Virtualdocument,VirtualDocumentDTO>> expression;
 		/// <summary>
 		/// Copies only the scalar columns; navigations on the DTO are never carried over to the new
 		/// entity.
 		/// </summary>
-		public static quaridex.SyrotecModels.Models.Virtualdocument StatMapToEntity(VirtualDocumentDTO dto)
+		public static global::quaridex.SyrotecModels.Models.Virtualdocument StatMapToEntity(VirtualDocumentDTO dto)
 		{
-			return new quaridex.SyrotecModels.Models.Virtualdocument 
+			return new global::quaridex.SyrotecModels.Models.Virtualdocument 
 			{
 				Id = dto.Id,
 				Version = dto.Version,
@@ -39,11 +39,11 @@ namespace quaridex.DAL.dtos.impl
 				Params = dto.Params
 			};
 		}
-		public quaridex.SyrotecModels.Models.Virtualdocument MapToEntity(VirtualDocumentDTO dto)
+		public global::quaridex.SyrotecModels.Models.Virtualdocument MapToEntity(VirtualDocumentDTO dto)
 		{
 			return StatMapToEntity(dto);
 		}
-		public Expression<Func<quaridex.SyrotecModels.Models.Virtualdocument,VirtualDocumentDTO>> SelectorDTO
+		public Expression<Func<global::quaridex.SyrotecModels.Models.Virtualdocument,VirtualDocumentDTO>> SelectorDTO
 		{
 		      get  
 			{  
@@ -54,7 +54,7 @@ namespace quaridex.DAL.dtos.impl
 		/// Each include path is split at the navigation it names. The part after "Name." is passed
 		/// to the child mapper, so every level sees paths relative to itself.
 		/// </summary>
-		public static VirtualDocumentDTO StatMapToDTO(quaridex.SyrotecModels.Models.Virtualdocument entity, List<string> includes)
+		public static VirtualDocumentDTO StatMapToDTO(global::quaridex.SyrotecModels.Models.Virtualdocument entity, List<string> includes)
 		{
 			VirtualDocumentDTO dto = new VirtualDocumentDTO(includes);
 			dto.Id = entity.Id;
@@ -295,7 +295,7 @@ namespace quaridex.DAL.dtos.impl
 		       }
              		return dto;
       		}
-      		public VirtualDocumentDTO MapToDTO(quaridex.SyrotecModels.Models.Virtualdocument entity, List<string> includes)
+      		public VirtualDocumentDTO MapToDTO(global::quaridex.SyrotecModels.Models.Virtualdocument entity, List<string> includes)
 		{
 			return StatMapToDTO(entity,includes);
 		}
@@ -306,23 +306,23 @@ namespace quaridex.DAL.dtos.impl
 		/// </summary>
 		public VirtualDocumentMapper()
 		{
-ParameterExpression entityParam = Expression.Parameter(typeof(quaridex.SyrotecModels.Models.Virtualdocument), "e");
+ParameterExpression entityParam = Expression.Parameter(typeof(global::quaridex.SyrotecModels.Models.Virtualdocument), "e");
 // The lambda contains only a constructor call and member bindings, so a LINQ provider can
 // translate it into a column projection. It uses the parameterless DTO constructor and sets no
 // navigations.
-expression = Expression.Lambda<Func<quaridex.SyrotecModels.Models.Virtualdocument,VirtualDocumentDTO>>(
+expression = Expression.Lambda<Func<global::quaridex.SyrotecModels.Models.Virtualdocument,VirtualDocumentDTO>>(
   Expression.MemberInit(Expression.New(typeof(VirtualDocumentDTO)),
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Id"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Id"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Version"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Version"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_OrganizationId"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_OrganizationId"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Number"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Number"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Name"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Name"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Description"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Description"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_IsActive"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_IsActive"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Image"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Image"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_DocumentType"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_DocumentType"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_MappingLocation"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_MappingLocation"))), 
-	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Params"), Expression.Property(entityParam, typeof(quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Params"))) 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Id"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Id"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Version"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Version"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_OrganizationId"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_OrganizationId"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Number"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Number"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Name"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Name"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Description"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Description"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_IsActive"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_IsActive"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Image"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Image"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_DocumentType"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_DocumentType"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_MappingLocation"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_MappingLocation"))), 
+	Expression.Bind(typeof(VirtualDocumentDTO).GetMethod("set_Params"), Expression.Property(entityParam, typeof(global::quaridex.SyrotecModels.Models.Virtualdocument).GetMethod("get_Params"))) 
 	)
 	,entityParam);
 		}
