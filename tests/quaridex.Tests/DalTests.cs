@@ -34,7 +34,7 @@ namespace quaridex.Tests
             Assert.Equal(sessionId, read.Id);
             Assert.Equal("a'b\\c", read.WaiterParameters);
             Assert.Equal(terminal.Number, read.Terminal.Number);
-            Assert.Throws<quaridex.DAL.AmadeusClassNotEagerLoadedException>(() => read.Waiter);
+            Assert.Throws<global::quaridex.DAL.AmadeusClassNotEagerLoadedException>(() => read.Waiter);
             SyrotecSessionDAO.GetInstance().Delete(read);
             TerminalDAO.GetInstance().Delete(read.Terminal);
             Assert.Null(SyrotecSessionDAO.GetInstance().ReadById(sessionId.Value));
