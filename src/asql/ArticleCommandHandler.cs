@@ -37,7 +37,7 @@ namespace quaridex.asql {
 
 			List<Result> resultList=new List<Result>();
 
-			AmadeusSessionDTO amaSession= AmadeusSessionManager.GetInstance().GetAmadeussession(command, new string[]{"Tableheader", "Tableheader.Tabledatas", "Tableheader.Tabledatas.Salesarticle", "WaiterNavigation", "Waiter", "Operationsprofile"});
+			AmadeusSessionDTO amaSession= AmadeusSessionManager.GetInstance().GetSyrotecsession(command, new string[]{"Tableheader", "Tableheader.Tabledatas", "Tableheader.Tabledatas.Salesarticle", "WaiterNavigation", "Waiter", "Operationsprofile"});
 
 			bool searching;
 
@@ -433,7 +433,7 @@ namespace quaridex.asql {
 							OrganizationId=amaSession.OrganizationId,
 							Bookdatetime=DateTime.Now,
 							Count=icount,
-							Amount=MathImpl.ConvertInAmadeusLong(icount),
+							Amount=MathImpl.ConvertInSyrotecLong(icount),
 							PricePerUnit=finalprice,
 							Balance=finalprice*icount*(-1),
 							ArticleId=article.Id,
@@ -874,7 +874,7 @@ namespace quaridex.asql {
 							OrganizationId=amaSession.OrganizationId,
 							Bookdatetime=DateTime.Now,
 							Count=icount,
-							Amount=MathImpl.ConvertInAmadeusLong(icount),
+							Amount=MathImpl.ConvertInSyrotecLong(icount),
 							PricePerUnit=finalprice,
 							Balance=finalprice*icount,
 							ArticleId=article.Id,

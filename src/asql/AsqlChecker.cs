@@ -1,12 +1,10 @@
 using Antlr.Runtime;
-using quaridex.Plattform;
 using System;
 using obvidor.jsonmodels;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using quaridex.AmadeusCode;
 using quaridex.DAL.dtos.impl;
-using quaridex.DAL.managerdtos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.manager;
 using System.Diagnostics;
@@ -133,10 +131,10 @@ public class AsqlChecker
                                 i++;
                             }
                         }
-                        // deviceId must be a decimal integer string, or Int32.Parse throws and
-                        // control passes to the catch below, leaving the reply without a JSON
-                        // document.
-                        SetResults(results,checkedResults, lasCommand, Int32.Parse(lasCommand.deviceId));
+                        // A command sent without a device (PING;) reads no terminal's session, as
+                        // terminal 0 does for a parse failure below.
+                        int.TryParse(lasCommand.deviceId, out int terminalnr);
+                        SetResults(results,checkedResults, lasCommand, terminalnr);
                     }
                 }
                 else

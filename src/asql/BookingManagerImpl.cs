@@ -283,6 +283,20 @@ namespace quaridex.asql
             return true;
         }
 
+        /// <summary>
+        /// Puts the already saved booking td onto the drawback table header; a header not yet in
+        /// the database is stored first, so td always points at a persisted header.
+        /// </summary>
+        public void StoreDrawBack(TableHeaderDTO table, TableDataDTO td)
+        {
+            if (table.Id == 0)
+            {
+                table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
+            }
+            td.TableheaderId = table.Id;
+            StoreBooking(td);
+        }
+
         private void FinalizeTable(AmadeusSessionDTO amaSession, TableHeaderDTO table, int terminalId, int waiterId, int commands, bool synchron, bool? allWaiters)
         {
             // Only open tables are finalised; bills and empty tables are skipped.

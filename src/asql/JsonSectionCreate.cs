@@ -45,7 +45,7 @@ namespace quaridex.asql
         /// by the compression manager, which is called with false, and each group is flattened back
         /// into one dataset per item. Null entries inside a group are skipped.
         /// </summary>
-        public static JsonSection TableDetail(TableHeaderDTO t, string name)
+        public static JsonSection TableDetail(TableHeaderDTO t, string name = "table.details")
         {
             var js = new JsonSection {name = name ?? "table.details"};
             var tableDatas = CompressionManagerImpl.GetInstance().GetCompressed(t.Tabledatas.ToList(), false);
@@ -377,7 +377,7 @@ namespace quaridex.asql
                             .ReadByNumber(financeTypeForJson.Number, "Financecategory", "Financialserviceproviderassociations",
                                 "Financialserviceproviderassociations.Financialserviceprovider");
 
-                    quaridex.interfaces.IServiceProvider service = FinanceCoordinator.GetInstance().GetServiceProvider(ft);
+                    global::quaridex.interfaces.IServiceProvider service = FinanceCoordinator.GetInstance().GetServiceProvider(ft);
 
                     // A Balance of "--" means no preset amount. In that case the command asks for
                     // the amount with "#AMOUNT", but only when OpenAmountAllowed is "Y", and it
