@@ -31,14 +31,14 @@ namespace quaridex.asql
         /// Reads the finance type with its provider associations and providers loaded, because the
         /// overload below walks them.
         /// </summary>
-        public quaridex.interfaces.IServiceProvider GetServiceProvider(int financetypeId)
+        public global::quaridex.interfaces.IServiceProvider GetServiceProvider(int financetypeId)
         {
             FinanceTypeDTO f = FinanceTypeDAO.GetInstance().ReadById(financetypeId,"Financialserviceproviderassociations","Financialserviceproviderassociations.Financialserviceprovider");
             return GetServiceProvider(f);
         }
-        public quaridex.interfaces.IServiceProvider GetServiceProvider(FinanceTypeDTO ft)
+        public global::quaridex.interfaces.IServiceProvider GetServiceProvider(FinanceTypeDTO ft)
         {
-            List<quaridex.interfaces.IServiceProvider> list = new List<quaridex.interfaces.IServiceProvider>();
+            List<global::quaridex.interfaces.IServiceProvider> list = new List<global::quaridex.interfaces.IServiceProvider>();
             foreach (FinancialServiceProviderAssociationDTO assoc in ft.Financialserviceproviderassociations)
             {
                 list.Add(GetServiceProvider(assoc.Financialserviceprovider));
@@ -48,9 +48,9 @@ namespace quaridex.asql
         }
 
         // One provider per device, set up on first use
-        private readonly Dictionary<int, quaridex.interfaces.IServiceProvider> _providers = new Dictionary<int, quaridex.interfaces.IServiceProvider>();
+        private readonly Dictionary<int, global::quaridex.interfaces.IServiceProvider> _providers = new Dictionary<int, global::quaridex.interfaces.IServiceProvider>();
 
-        private quaridex.interfaces.IServiceProvider Provider(PeripheralEquipmentDeviceDTO dev, Func<quaridex.interfaces.IServiceProvider> create)
+        private global::quaridex.interfaces.IServiceProvider Provider(PeripheralEquipmentDeviceDTO dev, Func<global::quaridex.interfaces.IServiceProvider> create)
         {
             lock (_providers)
             {
@@ -63,7 +63,7 @@ namespace quaridex.asql
         private static Dictionary<string, string> DeviceParams(PeripheralEquipmentDeviceDTO dev) => (dev.Parameters ?? "").Split(',')
             .Select(kv => kv.Split('=', 2)).Where(kv => kv.Length == 2).GroupBy(kv => kv[0].Trim()).ToDictionary(g => g.Key, g => g.Last()[1].Trim());
 
-        public quaridex.interfaces.IServiceProvider GetServiceProvider(FinancialServiceProviderDTO fsp)
+        public global::quaridex.interfaces.IServiceProvider GetServiceProvider(FinancialServiceProviderDTO fsp)
         {
             // HOTEL: the file interface of the hotel device whose finance type this provider serves
             // (device parameters "fintype=..,file=<settings naming bookingPath>,inhouse=<guest file>").

@@ -377,7 +377,7 @@ namespace quaridex.asql
                             .ReadByNumber(financeTypeForJson.Number, "Financecategory", "Financialserviceproviderassociations",
                                 "Financialserviceproviderassociations.Financialserviceprovider");
 
-                    quaridex.interfaces.IServiceProvider service = FinanceCoordinator.GetInstance().GetServiceProvider(ft);
+                    global::quaridex.interfaces.IServiceProvider service = FinanceCoordinator.GetInstance().GetServiceProvider(ft);
 
                     // A Balance of "--" means no preset amount. In that case the command asks for
                     // the amount with "#AMOUNT", but only when OpenAmountAllowed is "Y", and it

@@ -121,7 +121,7 @@ namespace quaridex.enums
             "2",
             0,
             null,
-            new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.TEMPORARY_LOGOFF.ToString() },
+            new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.TEMPORARY_LOGOFF.ToString() },
             AsqlInterpreter.command_handler.functions.impl.LogOffHandler.GetInstance());
         /// <summary>
         /// Uses the same handler as PAUSE but requires a different right.
@@ -130,7 +130,7 @@ namespace quaridex.enums
             "9",
             0,
             null,
-            new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.PERMANENT_LOGOFF.ToString() },
+            new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.PERMANENT_LOGOFF.ToString() },
             AsqlInterpreter.command_handler.functions.impl.LogOffHandler.GetInstance());
         public static readonly Function TEAMOPTIONSSHOW = new Function(
             "21",
@@ -142,25 +142,25 @@ namespace quaridex.enums
                 "22",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_ENTER_TEAM.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_ENTER_TEAM.ToString() },
                 AsqlInterpreter.command_handler.functions.WaiterTeamHandler.GetInstance());
         public static readonly Function TEAMLEAVE = new Function(
                 "23",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_LEAVE_TEAM.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_LEAVE_TEAM.ToString() },
                 AsqlInterpreter.command_handler.functions.WaiterTeamHandler.GetInstance());
         public static readonly Function TEAMMEMBERASSIGN = new Function(
                 "25",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_ASSIGN_TEAMMEMBER.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_ASSIGN_TEAMMEMBER.ToString() },
                 AsqlInterpreter.command_handler.functions.WaiterTeamHandler.GetInstance());
         public static readonly Function TEAMMEMBERRELEASE = new Function(
                 "26",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_RELEASE_TEAMMEMBER.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_RELEASE_TEAMMEMBER.ToString() },
                 AsqlInterpreter.command_handler.functions.WaiterTeamHandler.GetInstance());
         public static readonly Function PAGERASSIGN = new Function(
                 "27",
@@ -178,25 +178,25 @@ namespace quaridex.enums
                 "31",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
                 AsqlInterpreter.command_handler.functions.BonPrintDelayHandler.GetInstance());
         public static readonly Function PRINTSLIPTABLE = new Function(
                 "32",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
                 AsqlInterpreter.command_handler.functions.BonPrintDelayHandler.GetInstance());
         public static readonly Function PRINTSLIPCALC = new Function(
                 "33",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
                 AsqlInterpreter.command_handler.functions.BonPrintDelayHandler.GetInstance());
         public static readonly Function PRINTSLIPCOURSE = new Function(
                 "34",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString() },
                 AsqlInterpreter.command_handler.functions.BonPrintDelayHandler.GetInstance());
         public static readonly Function TEMPSWITCHSHOW = new Function(
                 "70",
@@ -208,7 +208,7 @@ namespace quaridex.enums
                 "71",
                 1,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_SITE.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_SITE.ToString() },
                 AsqlInterpreter.command_handler.functions.TemporarySettingsHandler.GetInstance());
         public static readonly Function JOURNALBOOKING = new Function(
                 "81",
@@ -226,25 +226,25 @@ namespace quaridex.enums
                 "201",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_HANDOVER_TABLE.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_HANDOVER_TABLE.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.TableHandler.GetInstance());
         public static readonly Function TABLETAKEOVER = new Function(
                 "202",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_HANDOVER_TABLE.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_HANDOVER_TABLE.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.TableHandler.GetInstance());
         public static readonly Function BILLLAST = new Function(
                 "210",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_VIEW_DOCUMENTS.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_VIEW_DOCUMENTS.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.DocumentStuffHandler.GetInstance());
         public static readonly Function BILLREPEAT = new Function(
                 "211",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_VIEW_DOCUMENTS.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_VIEW_DOCUMENTS.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.DocumentStuffHandler.GetInstance());
         /// <summary>
         /// The code is four digits, so it is distinct from "211" under exact matching, even though
@@ -254,7 +254,7 @@ namespace quaridex.enums
                 "2111",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_VIEW_DOCUMENTS.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_VIEW_DOCUMENTS.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.DocumentStuffHandler.GetInstance());
         /// <summary>
         /// The only entry whose right comes from WaiterRoleCancellation rather than
@@ -264,19 +264,19 @@ namespace quaridex.enums
                 "212",
                 1,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRoleCancellation.CANCELLATION_DOCUMENTS.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRoleCancellation.CANCELLATION_DOCUMENTS.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.DocumentStuffHandler.GetInstance());
         public static readonly Function BILLREOPEN = new Function(
                 "213",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_REOPEN_ARCHIVE_DOCUMENT.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_REOPEN_ARCHIVE_DOCUMENT.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.DocumentStuffHandler.GetInstance());
         public static readonly Function BILLREOPENNUMBER = new Function(
                 "214",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_REOPEN_ARCHIVE_DOCUMENT.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_REOPEN_ARCHIVE_DOCUMENT.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.DocumentStuffHandler.GetInstance());
         /// <summary>
         /// Has neither a right nor a handler, although the table must be open.
@@ -291,7 +291,7 @@ namespace quaridex.enums
                 "401",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.StockOrderHandler.GetInstance());
         /// <summary>
         /// Code 406 is declared between 401 and 402. Here and in Values, declaration order does not
@@ -301,49 +301,49 @@ namespace quaridex.enums
                 "406",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.StockOrderHandler.GetInstance());
         public static readonly Function STOCKPROPOSAL = new Function(
                 "402",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.StockOrderHandler.GetInstance());
         public static readonly Function STOCKSAMPLE = new Function(
                 "404",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.StockOrderHandler.GetInstance());
         public static readonly Function STOCKORDER = new Function(
                 "411",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.StockOrderHandler.GetInstance());
         public static readonly Function STOCKAUTO = new Function(
                 "412",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRoleStock.WR_SET_STOCKCONTROL.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.StockOrderHandler.GetInstance());
         public static readonly Function ARTICLELOCK = new Function(
                 "501",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_LOCK_ARTICLE.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_LOCK_ARTICLE.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.ArticleLockHandler.GetInstance());
         public static readonly Function ARTICLEUNLOCK = new Function(
                 "502",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_UNLOCK_ARTICLE.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_UNLOCK_ARTICLE.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.ArticleLockHandler.GetInstance());
         public static readonly Function ARTICLESETQUANTITY = new Function(
                 "503",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_SET_ARTICLE_QUANTITY.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_SET_ARTICLE_QUANTITY.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.QuantityControlHandler.GetInstance());
         public static readonly Function DEBITORSEARCH = new Function(
                 "610",
@@ -431,25 +431,25 @@ namespace quaridex.enums
                 "801",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_DAYENDCLOSING_ALLOWED.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_DAYENDCLOSING_ALLOWED.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.CloseBusinessHandler.GetInstance());
         public static readonly Function CHANGEPROFILE = new Function(
                 "904",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_PROFILE.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_PROFILE.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.PermanentSettingsHandler.GetInstance());
         public static readonly Function CHANGEPRICELEVEL = new Function(
                 "905",
                 1,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_PRICELEVEL.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_PRICELEVEL.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.PermanentSettingsHandler.GetInstance());
         public static readonly Function MONITORINGACTIVATE = new Function(
                 "909",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_ACTIVATE_MONITORING.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.WR_ACTIVATE_MONITORING.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.PermanentSettingsHandler.GetInstance());
         public static readonly Function MASTERWAITERLOGIN = new Function(
                 "915",
@@ -471,7 +471,7 @@ namespace quaridex.enums
                 "923",
                 0,
                 "923 #INPUT",
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_WAITER.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.CHANGE_WAITER.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.TempMasterWaiterHandler.GetInstance());
         /// <summary>
         /// No right is listed, so this entry is not gated by a permission string.
@@ -486,7 +486,7 @@ namespace quaridex.enums
                 "927",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.WaiterRolePermissions.RESET_SERVICE_END.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.WaiterRolePermissions.RESET_SERVICE_END.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.TimeReportHandler.GetInstance());
         /// <summary>
         /// Its right comes from TerminalWaiterPermissions, separate from the waiter role rights.
@@ -495,7 +495,7 @@ namespace quaridex.enums
                 "999",
                 0,
                 null,
-                new string[] { quaridex.asql.ParameterDefinition.TerminalWaiterPermissions.TERMINAL_APPCLOSE.ToString() },
+                new string[] { global::quaridex.asql.ParameterDefinition.TerminalWaiterPermissions.TERMINAL_APPCLOSE.ToString() },
                 AsqlInterpreter.command_handler.functions.impl.TerminalHandler.GetInstance());
 
 
