@@ -45,6 +45,9 @@ namespace quaridex
 
             DatabaseUpdate.Impl.DatabaseUpdater.Instance.UpdateDatabase();
 
+            // The push task: printers from their configuration, sessions for the active terminals.
+            ServerProvider.ServerPushTaksThread.GetInstance().Initialize();
+
             _updateTimer = new Timer((state) =>
             {
                 var cloud = new global::quaridex.interfaces.Synchro.Cloud();

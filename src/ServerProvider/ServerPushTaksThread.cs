@@ -68,7 +68,7 @@ namespace quaridex.ServerProvider
                 if ("Y".Equals(terminal.IsActive))
                 {
                     var session = AmadeusSessionManager.GetInstance().CreateNewSession(terminal, null);
-                    if(terminal.TerminalloginMode.Equals("AUTO"))
+                    if("AUTO".Equals(terminal.TerminalloginMode))
                     {
                         session.IsOpen = "Y";
                     }

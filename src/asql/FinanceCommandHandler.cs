@@ -104,10 +104,10 @@ namespace quaridex.asql
             global::quaridex.interfaces.IServiceProvider provider = FinanceCoordinator.GetInstance().GetServiceProvider(finance.Id);
             if (provider != null)
             {
-                // The providers take the payment as it is booked on the table (negative), as ZVT.BookAmount negates it.
-                if (!provider.IsAmountAvailable(account, -Math.Min(amount, balance) / 100.0, command.parameters))
+                // The providers take the payment in currency units as it is booked on the table (negative), as ZVT.BookAmount negates it.
+                if (!provider.IsAmountAvailable(account, -MathImpl.Convert(Math.Min(amount, balance)), command.parameters))
                     return Fail(command, CodeDefinition.FINANCE_OPEN_NOT_ENOUGH_DEPOSIT, Code.INVALID_FINANCE);
-                global::quaridex.interfaces.ServiceProviderResult booked = provider.BookAmount(account, -Math.Min(amount, balance) / 100.0, command.parameters);
+                global::quaridex.interfaces.ServiceProviderResult booked = provider.BookAmount(account, -MathImpl.Convert(Math.Min(amount, balance)), command.parameters);
                 if (booked == null || !booked.isSuccess())
                     return Fail(command, booked?.getResult() == global::quaridex.interfaces.ServiceProviderResult.TransactionResult.SERVER_NOT_REACHABLE
                         ? CodeDefinition.FINANCE_OPEN_SERVER_NOT_REACHABLE : CodeDefinition.FINANCE_OPEN_INVALID_INPUT, Code.INVALID_FINANCE);

@@ -18,13 +18,15 @@ namespace Stubs.ZvtTerminal
 
         /// <summary>Every APDU received, as hex ("06-01-07-..."), in order.</summary>
         public List<string> Received { get; } = new List<string>();
+        /// <summary>Told each APDU received (the console run prints them).</summary>
+        public Action<string> Log { get; set; }
         public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
 
         public ZvtTerminal(int port) { _listener = new TcpListener(IPAddress.Loopback, port); }
 
         public static void Main(string[] args)
         {
-            var terminal = new ZvtTerminal(args.Length > 0 ? int.Parse(args[0]) : 20007);
+            var terminal = new ZvtTerminal(args.Length > 0 ? int.Parse(args[0]) : 20007) { Log = apdu => Console.WriteLine("<-- " + apdu) };
             terminal.Start();
             Console.WriteLine("ZVT terminal stand-in on port " + terminal.Port + " (end of input stops it)");
             while (Console.ReadLine() != null) { }
@@ -53,6 +55,7 @@ namespace Stubs.ZvtTerminal
                     while ((apdu = ReadApdu(s)) != null)
                     {
                         lock (Received) Received.Add(BitConverter.ToString(apdu));
+                        Log?.Invoke(BitConverter.ToString(apdu));
                         switch ((apdu[0] << 8) | apdu[1])
                         {
                             case 0x0600: // registration: completion with status byte, TID, currency EUR

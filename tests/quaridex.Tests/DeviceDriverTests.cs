@@ -177,7 +177,7 @@ namespace quaridex.Tests
             }
         }
         // The joins: a table paid through the finance command with a provider behind its finance type.
-        private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device, long balance = 1250)
+        private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device)
         {
             var terminal = new TerminalDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", IsActive = "Y" };
             terminal.Id = (int)TerminalDAO.GetInstance().CreateUpdate(terminal).Value;
@@ -195,7 +195,8 @@ namespace quaridex.Tests
             var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "Menue", Type = "MAIN", IsActive = "Y" };
             article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
             BookingManagerImpl.GetInstance().StoreBooking(new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, TerminalId = terminal.Id, WaiterId = waiter.Id,
-                FinancetypeId = finance.Id, ArticleId = article.Id, Articlename = article.Name, Count = 1, Balance = balance, Bookdatetime = DateTime.Now });
+                FinancetypeId = finance.Id, ArticleId = article.Id, Articlename = article.Name, Count = 1, Balance = 12_500_000, // 12.50 (6 decimals)
+                Bookdatetime = DateTime.Now });
             var fsp = new FinancialServiceProviderDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = providerType, Type = providerType, IsActive = "Y" };
             fsp.Id = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(fsp).Value;
             using (var context = new SyrotecModels.Models.syrotec_xxx_context(orga.organization_number)) // a new key-only row: the DAO's CreateUpdate only updates
@@ -224,7 +225,7 @@ namespace quaridex.Tests
 
                 Assert.Equal(Code.SUCCESS, paid.Last().code);
                 Assert.Contains("06-01-07-04-00-00-00-00-12-50", terminal.Received);
-                Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => td.FinancetypeId == finance.Id && td.Balance == -1250);
+                Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => td.FinancetypeId == finance.Id && td.Balance == -12_500_000);
             }
             finally
             {
@@ -257,7 +258,7 @@ namespace quaridex.Tests
         public void BillOfAnOpenTableReachesThePrinterOnIp()
         {
             var printer = Printer.Value;
-            var (session, table, finance) = TableToPay("TEST", "KOST", "", out _, 12_500_000); // 12.50 in the internal 6 decimals
+            var (session, table, finance) = TableToPay("TEST", "KOST", "", out _);
 
             var printed = BillCommandHandler.GetInstance().Print(SyrotecSessionDAO.GetInstance().ReadById(session.Id), table, null, printer.device.Number, true,
                 new Command(Actions.PRINT, Subjects.BILL, null));
