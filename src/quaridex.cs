@@ -45,10 +45,8 @@ namespace quaridex
 
             DatabaseUpdate.Impl.DatabaseUpdater.Instance.UpdateDatabase();
 
-            // The push task: printers from their configuration, then sessions for the active terminals
-            // (a terminal whose session cannot be made is logged; the server still starts).
-            try { ServerProvider.ServerPushTaksThread.GetInstance().Initialize(); }
-            catch (Exception e) { logger.Log(LogLevel.Error, "Push task: " + e); }
+            // The push task: printers from their configuration, then sessions for the active terminals.
+            ServerProvider.ServerPushTaksThread.GetInstance().Initialize();
 
             _updateTimer = new Timer((state) =>
             {
