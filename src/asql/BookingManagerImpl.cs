@@ -330,6 +330,12 @@ namespace quaridex.asql
             bool monitoringActive = parameter != null && "Y".Equals(parameter);
             parameter = AmadeusSessionManager.GetInstance().GetParameter(amaSession, ParameterDefinition.OperationsProfileMonitoringSettings.OP_MONITORING_AND_PRINT.ToString());
             bool monitoringAndPrint = parameter != null && "Y".Equals(parameter);
+            // Monitoring alone keeps the bons off the printer; printing gives the bookings their
+            // event number and marks them printed.
+            if (unprintedData.Count != 0 && (!monitoringActive || monitoringAndPrint))
+            {
+                PrintersThread.GetInstance().PrintTableDatas(null, table, unprintedData);
+            }
         }
 
         private void SetSignature(List<ITableDataRef> unprintedData)

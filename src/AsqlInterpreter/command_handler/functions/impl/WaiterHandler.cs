@@ -30,7 +30,8 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
         }
 
         /// <summary>
-        /// Stores p1 as the PIN of the session waiter's person; a PIN already in use is refused.
+        /// Stores p1 as the PIN of the session waiter's person, as its MD5 hex digest the waiter
+        /// login compares; a PIN already in use is refused.
         /// </summary>
         public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
         {
@@ -39,6 +40,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             {
                 return FunctionReply.Fail(command, CodeDefinition.TERMINAL_NOPINGIVEN, Code.INVALID_INPUT, funcStr);
             }
+            pin = string.Concat(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(pin)).Select(b => b.ToString("x2")));
             if (NaturalPersonPinDAO.GetInstance().ReadByPin(pin) != null)
             {
                 return FunctionReply.Fail(command, CodeDefinition.TERMINAL_PINEXIST, Code.NOT_UNIQUE, funcStr);
