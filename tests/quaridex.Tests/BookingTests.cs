@@ -48,11 +48,11 @@ namespace quaridex.Tests
         }
 
         [Fact]
-        public void FinalizingVoidsAnEmptyTableAndKeepsOneWithBookings()
+        public void FinalizingVoidsAnEmptyTableAndPrintsTheBookingsOfAnother()
         {
             TableHeaderDTO empty = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);
             TableHeaderDTO booked = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);
-            Book(booked, 1, 500);
+            TableDataDTO row = Book(booked, 1, 500);
             session.SiteOverrideId = 3;
             session.TableheaderId = empty.Id;
 
@@ -63,6 +63,9 @@ namespace quaridex.Tests
             Assert.Equal("EMPTY", voided.AccountingType);
             Assert.True(voided.Document < 0);
             Assert.Equal("OPENTABLE", TableHeaderDAO.GetInstance().ReadById(booked.Id).AccountingType);
+            TableDataDTO printed = TableDataDAO.GetInstance().ReadById(row.Id);
+            Assert.Equal("Y", printed.Printed);
+            Assert.True(printed.EventNumber > 0);
             AmadeusSessionDTO stored = SyrotecSessionDAO.GetInstance().ReadById(session.Id);
             Assert.Null(stored.SiteOverrideId);
             Assert.Null(stored.TableheaderId);

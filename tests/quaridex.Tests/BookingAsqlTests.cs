@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using quaridex.AmadeusCode;
+using quaridex.asql;
+using quaridex.DAL.daos.impl;
+using quaridex.DAL.dtos.impl;
+using Xunit;
+
+namespace quaridex.Tests
+{
+    /// <summary>
+    /// A waiter at a terminal, as a client talks to /asql (AsqlChecker.Checker): tables, articles
+    /// and FUNCTION commands on the MariaDB that db/setup.sh prepares (organisation 7).
+    /// </summary>
+    [Collection("database")]
+    public class BookingAsqlTests
+    {
+        private static readonly Random Rnd = new Random();
+        private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF" };
+        private readonly int terminal, pin;
+        private readonly int[] articles = new int[2];
+
+        public BookingAsqlTests()
+        {
+            orga.organization_number = 7;
+            var role = new WaiterRoleDTO { OrganizationId = -7, IsActive = "Y", Number = N(), Name = "role", Parameters = string.Concat(Rights.Select(r => r + ",NONE,Y\\n")) };
+            var waiter = new WaiterDTO { OrganizationId = -7, Number = N(), Name = "Anna", IsActive = "Y", Master = "N", PersonId = N(), Parameters = "", WaiterroleId = (int)WaiterRoleDAO.GetInstance().CreateUpdate(role).Value };
+            WaiterDAO.GetInstance().CreateUpdate(waiter);
+            pin = N();
+            NaturalPersonPinDAO.GetInstance().CreateUpdate(new NaturalPersonPinDTO { OrganizationId = -7, PersonId = waiter.PersonId, Pin = string.Concat(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(pin.ToString())).Select(b => b.ToString("x2"))), Type = "PIN" });
+            var site = new SiteDTO { OrganizationId = -7, IsActive = "Y", Number = N(), Name = "site" };
+            site.Id = (int)SiteDAO.GetInstance().CreateUpdate(site).Value;
+            var card = new MenuCardDTO { OrganizationId = -7, IsActive = "Y", Number = N(), Name = "card" };
+            card.Id = (int)MenuCardDAO.GetInstance().CreateUpdate(card).Value;
+            for (int i = 0; i < 2; i++)
+            {
+                var article = new SalesArticleDTO { OrganizationId = -7, Number = N(), Name = "Article" + i, Type = "MAIN", IsActive = "Y", Locked = "N" };
+                article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
+                SalesArticlePriceDAO.GetInstance().CreateUpdate(new SalesArticlePriceDTO { OrganizationId = -7, IsActive = "Y", ArticleId = article.Id, MenucardId = card.Id, SiteId = site.Id, Price1 = 3500000, PricePerUnit = 3500000, OpenPrice = "N", WeightingArticle = "N" });
+                articles[i] = article.Number;
+            }
+            var t = new TerminalDTO { OrganizationId = -7, Number = N(), Name = "till", IsActive = "Y", WaiterloginMode = "PIN", TerminalloginMode = "OPEN", Parameters = "PERMITTED_WAITERS,NONE,*\\nMENUCARD,NONE," + card.Number };
+            terminal = t.Number;
+            SyrotecSessionDAO.GetInstance().CreateUpdate(new AmadeusSessionDTO { OrganizationId = -7, TerminalId = (int)TerminalDAO.GetInstance().CreateUpdate(t).Value, IsOpen = "Y", SiteId = site.Id });
+            Assert.Equal(CodeDefinition.TERMINAL_INIT_LOGIN.ToString(), Ask("INIT " + pin).amadeusCode);
+        }
+
+        private static int N() => Rnd.Next(100000, int.MaxValue);
+
+        /// <summary>The last result of the piece sent from the terminal.</summary>
+        private Result Ask(string piece) => AsqlChecker.GetInstance().Checker("DEVICE " + terminal + ": " + piece + ";", null).getResultList().Last();
+
+        private AmadeusSessionDTO Session() => SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(terminal);
+
+        private List<TableDataDTO> Rows(long tableId) => TableDataDAO.GetInstance().ReadAllFromTableHeader(tableId).OrderBy(td => td.Id).ToList();
+
+        [Fact]
+        public void ATableIsOpenedBookedFinalizedAndOneArticleTakenBack()
+        {
+            Assert.Equal(CodeDefinition.TABLE_OPEN_OK.ToString(), Ask("TABLE 12").amadeusCode);
+            long table = Session().TableheaderId.Value;
+            Ask("PLU PLU " + articles[0]);
+            Ask("PLU PLU 2x" + articles[1]);
+            Assert.Equal(new long?[] { 1, 2 }, Rows(table).Select(td => td.Count));
+            Assert.All(Rows(table), td => Assert.Equal(0, td.EventNumber));
+
+            Ask("TABLE 13");
+            Assert.All(Rows(table), td => Assert.Equal(("Y", 1), (td.Printed, td.EventNumber.Value)));
+
+            Ask("TABLE 12");
+            long second = Rows(table)[1].Id;
+            Assert.Equal(CodeDefinition.ARTICLE_CANCEL_OK.ToString(), Ask("CANCEL ID " + second).amadeusCode);
+            TableDataDTO back = Rows(table).Last();
+            Assert.Equal((11, 1L, second, -3500000L), (back.FinancetypeId, back.Count.Value, back.ReferenceId.Value, back.Balance.Value));
+            Assert.Equal(7000000L, Rows(table).Sum(td => td.Balance.Value));
+        }
+
+        [Theory]
+        [InlineData("FUNCTION 613 4", "FUNCTION_EXECUTED", "adults")]
+        [InlineData("FUNCTION 27 {n}", "FUNCTION_EXECUTED", "pager")]
+        [InlineData("FUNCTION 616 {n} Meier|FUNCTION 611 {n}", "DEBITOR_ASSIGN_OK", "debitor")]
+        [InlineData("FUNCTION 501 {a}", "FUNCTION_EXECUTED", "locked")]
+        [InlineData("FUNCTION 82", "FUNCTION_DETAILS_LISTED", "")]
+        [InlineData("FUNCTION 71", "FUNCTIONS_LISTED", "")]
+        [InlineData("FUNCTION 1700 100", "TABLE_GET_CHANGEBALANCE", "changemoney")]
+        [InlineData("FUNCTION 801", "CLOSE_BUSINESS_ACTIVE", "")]
+        [InlineData("FUNCTION 2", "TERMINAL_INIT_LOGOUT", "loggedoff")]
+        public void FunctionsChangeOrReportTheDatabase(string pieces, string code, string check)
+        {
+            Ask("TABLE " + N());
+            Ask("PLU PLU " + articles[0]);
+            AmadeusSessionDTO before = Session();
+            string n = N().ToString();
+            Result result = pieces.Replace("{n}", n).Replace("{a}", articles[0].ToString()).Split('|').Select(Ask).Last();
+
+            Assert.Equal(((CodeDefinition)typeof(CodeDefinition).GetField(code).GetValue(null)).ToString(), result.amadeusCode);
+            TableHeaderDTO table = TableHeaderDAO.GetInstance().ReadById(before.TableheaderId.Value);
+            switch (check)
+            {
+                case "adults": Assert.Equal(4, table.NumberAdults); break;
+                case "pager": Assert.Equal(int.Parse(n), table.PagerNumber); break;
+                case "debitor": Assert.Equal("Meier", table.DebitorText); break;
+                case "locked": Assert.Equal("Y", SalesArticleDAO.GetInstance().ReadByNumber(articles[0]).Locked); SalesArticleDAO.GetInstance().CreateUpdate(Unlocked()); break;
+                case "changemoney": Assert.Contains(WaiterBalanceDAO.GetInstance().ReadAll(), b => b.WaiterId == before.WaiterId && b.StartBalance == 100000000); break;
+                case "loggedoff": Assert.Null(Session().WaiterId); Assert.Equal("Y", Rows(table.Id).Single().Printed); break;
+            }
+        }
+
+        private SalesArticleDTO Unlocked()
+        {
+            SalesArticleDTO article = SalesArticleDAO.GetInstance().ReadByNumber(articles[0]);
+            article.Locked = "N";
+            return article;
+        }
+
+        [Fact]
+        public void AFunctionThatNeedsATableFailsWithoutOne()
+        {
+            Result result = Ask("FUNCTION 613 4");
+            Assert.Equal((Severity.FAIL, CodeDefinition.FUNCTION_INVALID_TABLE.ToString()), (result.severity, result.amadeusCode));
+        }
+    }
+}
