@@ -92,7 +92,7 @@ namespace quaridex.Tests
             Ask("PLU PLU " + articles[0]);
             AmadeusSessionDTO before = Session();
             string n = N().ToString();
-            Result result = pieces.Replace("{n}", n).Replace("{a}", articles[0].ToString()).Split('|').Select(Ask).Last();
+            Result result = pieces.Replace("{n}", n).Replace("{a}", articles[0].ToString()).Split('|').Select(Ask).ToList().Last();
 
             Assert.Equal(((CodeDefinition)typeof(CodeDefinition).GetField(code).GetValue(null)).ToString(), result.amadeusCode);
             TableHeaderDTO table = TableHeaderDAO.GetInstance().ReadById(before.TableheaderId.Value);
