@@ -183,13 +183,26 @@ namespace quaridex.Tests
         }
 
         [Fact]
-        public void ALocalVoucherIsCreatedAndReportsItsBalance()
+        public void ALocalVoucherIsCreatedLoadedAndPaysTheTable()
         {
             string number = Rnd.Next(100000, int.MaxValue).ToString();
             Assert.Equal(CodeDefinition.VOUCHER_CREATED.ToString(), Run(VoucherHandler.GetInstance(), "703", number, "25"));
             Assert.Equal(CodeDefinition.VOUCHER_CREATED_FAILED.ToString(), Run(VoucherHandler.GetInstance(), "703", number, "25"));
             Assert.Equal(CodeDefinition.VOUCHER_GETBALANCE.ToString(), Run(VoucherHandler.GetInstance(), "701", number, "5"));
             Assert.Equal(MathImpl.Convert((double?)30), VouchersLocalDAO.GetInstance().ReadByNumber(int.Parse(number)).StartAmount);
+
+            var provider = new FinancialServiceProviderDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(100000, int.MaxValue), Name = "local", Type = "VOUCHERLOCAL" };
+            var financeType = new FinanceTypeDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(100000, int.MaxValue), Name = "voucher" };
+            using (var context = new quaridex.SyrotecModels.Models.syrotec_xxx_context(7))
+            {
+                context.Add(new quaridex.SyrotecModels.Models.Financialserviceproviderassociation { Organization1Id = -7, Organization2Id = -7, FinancetypeId = (int)FinanceTypeDAO.GetInstance().CreateUpdate(financeType).Value, FinancialserviceproviderId = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(provider).Value });
+                context.SaveChanges();
+            }
+            Book(table, MathImpl.Convert((double?)10));
+            Assert.Equal(CodeDefinition.VOUCHER_GETBALANCE.ToString(), Run(VoucherHandler.GetInstance(), "700", number));
+            Assert.Equal(MathImpl.Convert((double?)10), VouchersLocalDAO.GetInstance().ReadByNumber(int.Parse(number)).NegativeAmount);
+            Assert.Equal(0L, TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id).Sum(td => td.Balance.Value));
+            Assert.Equal(CodeDefinition.VOUCHER_BALANCE_ZERO.ToString(), Run(VoucherHandler.GetInstance(), "700", number));
         }
 
         [Theory]

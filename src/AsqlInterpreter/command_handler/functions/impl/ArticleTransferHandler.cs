@@ -49,7 +49,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 return FunctionReply.Fail(command, CodeDefinition.FUNCTION_INVALID_PARAMETER, Code.INVALID_TABLE, funcStr);
             }
             long? mainId = FunctionReply.Param(command, "p2") == null ? (long?)null : long.TryParse(FunctionReply.Param(command, "p2"), out long id) ? id : -1L;
-            List<TableDataDTO> rows = source.Tabledatas.Where(td => mainId == null || td.Id == mainId || td.ReferenceId == mainId).ToList();
+            List<TableDataDTO> rows = TableDataDAO.GetInstance().ReadAllFromTableHeader(source.Id).Where(td => mainId == null || td.Id == mainId || td.ReferenceId == mainId).ToList();
             if (rows.Count == 0)
             {
                 return FunctionReply.Fail(command, CodeDefinition.NO_ARTICLES_FOR_NUMBER, Code.INVALID_ARTICLE, funcStr);

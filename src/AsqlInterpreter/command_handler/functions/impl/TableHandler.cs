@@ -61,7 +61,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             else
             {
                 string number = FunctionReply.Param(command, "p1");
-                table = number == null ? null : TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(AccountingType.OPENTABLE.ToString(), number, 0, null, "Tabledatas").FirstOrDefault(t => t.WaiterId != me.Id);
+                table = number == null ? null : TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(AccountingType.OPENTABLE.ToString(), number, 0, null).FirstOrDefault(t => t.WaiterId != me.Id);
                 if (table == null)
                 {
                     return FunctionReply.Fail(command, CodeDefinition.FUNCTION_INVALID_TABLE, Code.INVALID_TABLE, funcStr);
@@ -69,7 +69,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 from = WaiterDAO.GetInstance().ReadById(table.WaiterId.GetValueOrDefault()) ?? new WaiterDTO { Id = table.WaiterId.GetValueOrDefault() };
                 to = me;
             }
-            long balance = table.Tabledatas.Sum(td => td.Balance ?? 0);
+            long balance = TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id).Sum(td => td.Balance ?? 0);
             Move(amaSession, table, from, (int)FinanceTypes.FINANCE_TYPE_TABLE_HANDOVER, -balance);
             Move(amaSession, table, to, (int)FinanceTypes.FINANCE_TYPE_TABLE_TAKEOVER, balance);
             table.WaiterId = to.Id;
