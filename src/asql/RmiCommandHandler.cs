@@ -16,7 +16,7 @@ namespace quaridex.asql
 {
     /// <summary>
     /// INTERFACE commands on a peripheral device (number or name). SIP dev TYPE t FILE f XML x sets
-    /// its software type, configuration file and parameters (the XML's children as k=v,...);
+    /// its type (number or software type), configuration file and parameters (the XML's children as k=v,...);
     /// RMI dev XML x invokes its interface with the stored parameters and the XML's children and
     /// reports the interface's answer. Hotel devices are served by the file hotel interface.
     /// </summary>
@@ -49,7 +49,7 @@ namespace quaridex.asql
                 case Actions.SET:
                     string type = command.parameters != null && command.parameters.ContainsKey("type") ? (string)command.parameters["type"] : null;
                     PeripheralEquipmentTypeDTO ptype = PeripheralEquipmentTypeDAO.GetInstance().ReadAll()
-                        .FirstOrDefault(t => type != null && type.Equals(t.Swtype, StringComparison.OrdinalIgnoreCase));
+                        .FirstOrDefault(t => type != null && (type.Equals(t.Swtype, StringComparison.OrdinalIgnoreCase) || type == t.Number.ToString()));
                     if (ptype == null)
                         return Fail(command, Code.INVALID_INPUT, type);
                     device.PeripheralequipmentdevicetypeId = ptype.Id;
