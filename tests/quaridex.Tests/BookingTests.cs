@@ -85,6 +85,22 @@ namespace quaridex.Tests
             Assert.Empty(TableDataDAO.GetInstance().ReadAllFromTableHeader(source.Id));
         }
 
+        [Fact]
+        public void AClaimableCourseStaysOpenUntilItsArticleIsBooked()
+        {
+            int menu = Rnd.Next(100000, int.MaxValue);
+            var course = new CourseDefinitionDTO { OrganizationId = -7, SalesarticleId = menu, CourseName = "dessert", Acquire = "Y", Included = 1 };
+            course.Id = (int)CourseDefinitionDAO.GetInstance().CreateUpdate(course).Value;
+            var entry = new CourseDefinitionEntryDTO { OrganizationId = -7, DefinitionId = course.Id, IsActive = "Y" };
+            entry.Id = (int)CourseDefinitionEntryDAO.GetInstance().CreateUpdate(entry).Value;
+            var menuLine = new TableDataRefImpl(new TableDataDTO { ArticleId = menu, Count = 2 });
+            menuLine._refTableData.Add(new TableDataDTO { CoursedefentryId = entry.Id, Count = 1 });
+
+            Assert.Equal(course.Id, CourseRequrimentArticleHandler.GetInstance().GetArticles4Acquire(menuLine).Single().Id);
+            menuLine._refTableData.Add(new TableDataDTO { CoursedefentryId = entry.Id, Count = 1 });
+            Assert.Null(CourseRequrimentArticleHandler.GetInstance().GetArticles4Acquire(menuLine));
+        }
+
         [Theory]
         [InlineData(new int[0], 0)]
         [InlineData(new[] { 20, 11 }, 0)]
