@@ -6,15 +6,17 @@ using NLog;
 using quaridex.AmadeusCode;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
+using quaridex.enums;
 using quaridex.HelperClasses;
 
 namespace quaridex.asql
 {
     /// <summary>
     /// Payments on the session's open table. FINANCE lists the payable finance types; FINANCE n
-    /// [AMOUNT a] [ID account] [ADDINFO x] pays the balance (or a) with finance type n and closes
-    /// the table once nothing is left; SUBTOTAL reports the balance; TOTAL pays what is left in
-    /// cash and closes the table; ABORT FINANCE n reverses the table's payments of type n.
+    /// [AMOUNT a] [ID account] [ADDINFO x] pays the balance (or a, giving change back) with finance
+    /// type n and closes the table once nothing is left; SUBTOTAL marks the table and reports the
+    /// balance; TOTAL pays what is left in cash and closes the table; ABORT FINANCE n reverses the
+    /// table's payments of type n.
     /// Amounts are in the smallest currency unit, like the bookings' balances.
     /// </summary>
     public sealed class FinanceCommandHandler
@@ -45,8 +47,19 @@ namespace quaridex.asql
                 case Actions.CLOSE:
                     if (!validSession) return Fail(command, CodeDefinition.FINANCE_CLOSE_INVALID_SESSION, Code.INVALID_SESSION);
                     if (!validTable) return Fail(command, CodeDefinition.FINANCE_CLOSE_INVALID_TABLE, Code.INVALID_TABLE);
-                    if (!command.parameters.ContainsKey("subtotal"))
+                    // SUBTOTAL marks the table with a subtotal row (balance 0), which
+                    // WR_SUBTOTAL_REQUIRED asks for before a payment.
+                    if (command.parameters.ContainsKey("subtotal"))
                     {
+                        FinanceTypeDTO subtotal = FinanceTypeDAO.GetInstance().ReadById((int)FinanceTypes.FINANCE_TYPE_SUBTOTAL);
+                        if (subtotal == null)
+                            return Fail(command, CodeDefinition.FINANCE_CLOSE_NOT_ALLOWED, Code.INVALID_FINANCE);
+                        Book(session, table, subtotal, 0, null, null);
+                    }
+                    else
+                    {
+                        if (CheckRights.SubTotalNecessary(command, session, table) != null)
+                            return Fail(command, CodeDefinition.FINANCE_CLOSE_SUBTOTAL_NECESSARY, Code.NOT_ALLOWED);
                         if (SetTotal(session, table, null, null) == null)
                             return Fail(command, CodeDefinition.FINANCE_CLOSE_NOT_ALLOWED, Code.INVALID_FINANCE);
                         Close(session, table);
@@ -61,14 +74,13 @@ namespace quaridex.asql
         }
 
         /// <summary>
-        /// Pays what is left on the table with the finance type given, or with the first active
-        /// cash type when none is. Returns the amount booked (0 when nothing was left), or null
-        /// when there is no finance type to pay with.
+        /// Pays what is left on the table with the finance type given, or in cash when none is.
+        /// Returns the amount booked (0 when nothing was left), or null when there is no finance
+        /// type to pay with.
         /// </summary>
         public long? SetTotal(SyrotecSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance, string accountId)
         {
-            finance = finance ?? FinanceTypeDAO.GetInstance().ReadAllActiveInCat(true, "Financecategory")
-                .Where(f => "CASH".Equals(f.Category?.Cattype)).OrderBy(f => f.Number).FirstOrDefault();
+            finance = finance ?? FinanceTypeDAO.GetInstance().ReadById((int)FinanceTypes.FINANCE_TYPE_CASH);
             if (finance == null) return null;
             if (!table.HasTa) table = TableHeaderDAO.GetInstance().ReadById(table.Id, "Tabledatas");
             long balance = Balance(table);
@@ -90,52 +102,67 @@ namespace quaridex.asql
             FinanceTypeDTO finance = int.TryParse(command.id, out int number) ? FinanceTypeDAO.GetInstance().ReadByNumber(number, "Financecategory") : null;
             if (finance == null || !"Y".Equals(finance.IsActive))
                 return Fail(command, CodeDefinition.FINANCE_OPEN_INVALID_INPUT, Code.INVALID_FINANCE);
-            Result result = CheckRights.IsMixedFinanceAllowed(command, table, finance) ?? CheckRights.CheckAccountIdAndAddInfo(command, true, finance);
-            if (result != null) return new List<Result> { result };
             long balance = Balance(table);
+            // The parser names the flag "ignoreclaim"; the claim check looks for "IGNORECLAIM".
+            if (command.parameters.ContainsKey("ignoreclaim")) command.parameters["IGNORECLAIM"] = "Y";
+            Result result = CheckRights.IsMixedFinanceAllowed(command, table, finance) ?? CheckRights.SubTotalNecessary(command, session, table)
+                ?? CheckRights.CheckAccountIdAndAddInfo(command, true, finance)
+                ?? CheckRights.CheckIgnorClaim(command, table, finance, false, balance - (table.CoverCharge ?? 0));
+            if (result != null) return new List<Result> { result };
             if (balance == 0) return Fail(command, CodeDefinition.FINANCE_OPEN_BALANCE_ZERO, Code.NOTPOSSIBLE, Severity.INFO);
             long amount = balance;
             if (command.parameters.TryGetValue("amount", out object a) && a != null && !TryParseAmount(a.ToString(), out amount) || amount <= 0)
                 return Fail(command, CodeDefinition.FINANCE_OPEN_INVALID_INPUT, Code.INVALID_PRICE);
-            // Paying more than is left gives change back, which the finance type must allow.
-            if (amount > balance && !"Y".Equals(finance.CanDrawback))
-                return Fail(command, CodeDefinition.FINANCE_OPEN_NO_DRAWBACK, Code.INVALID_PRICE);
+            // Paying more than is left gives change back (a drawback row) when the finance type
+            // allows it; otherwise the balance goes negative, which the type must allow.
+            FinanceTypeDTO drawback = amount > balance && "Y".Equals(finance.CanDrawback) ? FinanceTypeDAO.GetInstance().ReadById((int)FinanceTypes.FINANCE_TYPE_DRAWBACK) : null;
+            if (amount > balance && drawback == null && (result = CheckRights.CheckNegativeBalance(command, finance, balance - amount)) != null)
+                return new List<Result> { result };
             string account = command.parameters.TryGetValue("accountid", out object acc) ? acc?.ToString() : null;
             global::quaridex.interfaces.IServiceProvider provider = FinanceCoordinator.GetInstance().GetServiceProvider(finance.Id);
             if (provider != null)
             {
-                if (!provider.IsAmountAvailable(account, Math.Min(amount, balance) / 100.0, command.parameters))
+                if (!provider.IsAmountAvailable(account, amount / 100.0, command.parameters))
                     return Fail(command, CodeDefinition.FINANCE_OPEN_NOT_ENOUGH_DEPOSIT, Code.INVALID_FINANCE);
-                global::quaridex.interfaces.ServiceProviderResult booked = provider.BookAmount(account, Math.Min(amount, balance) / 100.0, command.parameters);
+                global::quaridex.interfaces.ServiceProviderResult booked = provider.BookAmount(account, amount / 100.0, command.parameters);
                 if (booked == null || !booked.isSuccess())
                     return Fail(command, booked?.getResult() == global::quaridex.interfaces.ServiceProviderResult.TransactionResult.SERVER_NOT_REACHABLE
                         ? CodeDefinition.FINANCE_OPEN_SERVER_NOT_REACHABLE : CodeDefinition.FINANCE_OPEN_INVALID_INPUT, Code.INVALID_FINANCE);
             }
             string addinfo = command.parameters.TryGetValue("addinfo", out object ai) ? ai?.ToString() : null;
-            Book(session, table, finance, -Math.Min(amount, balance), account, addinfo);
+            long paid = Book(session, table, finance, -amount, account, addinfo);
+            long change = drawback == null ? 0 : amount - balance;
+            if (change > 0) Book(session, table, drawback, change, null, null, paid);
             long left = Balance(table);
             if (left == 0) Close(session, table);
-            Result ok = CheckRights.GetResult(command, CodeDefinition.FINANCE_OPEN_OK, Severity.INFO, Code.SUCCESS, null, new object[] { null, left, amount - Math.Min(amount, balance) });
-            ok.amadeusMessage = string.Format("{0} {1}: balance {2}, change {3}", finance.Number, finance.Name, left, amount - Math.Min(amount, balance));
+            Result ok = CheckRights.GetResult(command, CodeDefinition.FINANCE_OPEN_OK, Severity.INFO, Code.SUCCESS, null, new object[] { null, left, change });
+            ok.amadeusMessage = string.Format("{0} {1}: balance {2}, change {3}", finance.Number, finance.Name, left, change);
             return new List<Result> { ok };
         }
 
         private List<Result> Abort(Command command, SyrotecSessionDTO session, TableHeaderDTO table)
         {
             FinanceTypeDTO finance = int.TryParse(command.id, out int number) ? FinanceTypeDAO.GetInstance().ReadByNumber(number) : null;
-            // Payments of that type not reversed yet: a reversal points at its payment.
-            List<TableDataDTO> payments = finance == null || table == null ? new List<TableDataDTO>()
-                : table.Tabledatas.Where(t => t.ArticleId == 0 && t.FinancetypeId == finance.Id && t.ReferenceId == null
-                    && !table.Tabledatas.Any(r => r.ReferenceId == t.Id)).ToList();
+            // Payments of that type not reversed yet: a reversal and the change given for a payment
+            // point at it; the change is reversed with its payment.
+            List<TableDataDTO> rows = table?.Tabledatas.ToList() ?? new List<TableDataDTO>();
+            Func<TableDataDTO, bool> open = t => !rows.Any(r => r.ReferenceId == t.Id && r.FinancetypeId == t.FinancetypeId);
+            List<TableDataDTO> payments = finance == null ? new List<TableDataDTO>()
+                : rows.Where(t => t.ArticleId == 0 && t.FinancetypeId == finance.Id && t.ReferenceId == null && open(t)).ToList();
             if (payments.Count == 0)
                 return Fail(command, CodeDefinition.FINANCE_ABORT_INVALID_INPUT, Code.INVALID_FINANCE);
+            FinanceTypeDTO drawback = FinanceTypeDAO.GetInstance().ReadById((int)FinanceTypes.FINANCE_TYPE_DRAWBACK);
             foreach (TableDataDTO payment in payments)
+            {
                 Book(session, table, finance, -(payment.Balance ?? 0), null, payment.Addinfo, payment.Id);
+                foreach (TableDataDTO change in rows.Where(t => t.ReferenceId == payment.Id && t.FinancetypeId == drawback?.Id && open(t)))
+                    Book(session, table, drawback, -(change.Balance ?? 0), null, null, change.Id);
+            }
             return Ok(command, CodeDefinition.FINANCE_ABORT_OK, Balance(table));
         }
 
-        /// <summary>Stores one finance row of the given balance on the table and adds it to its rows.</summary>
-        private void Book(SyrotecSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance, long balance, string account, string addinfo, long? reference = null)
+        /// <summary>Stores one finance row of the given balance on the table, adds it to its rows and returns its id.</summary>
+        private long Book(SyrotecSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance, long balance, string account, string addinfo, long? reference = null)
         {
             TableDataDTO td = BookingManagerImpl.GetInstance().PrepareBooking(table, session);
             td.ReferenceId = reference;
@@ -151,7 +178,7 @@ namespace quaridex.asql
             td.Printed = td.PrintOnhold = td.PrintedProdbon = "N";
             td.Relevant4balance = td.Relevant4billing = "Y";
             table.Tabledatas.Add(td);
-            td.Id = BookingManagerImpl.GetInstance().StoreBooking(td) ?? 0;
+            return td.Id = BookingManagerImpl.GetInstance().StoreBooking(td) ?? 0;
         }
 
         private void Close(SyrotecSessionDTO session, TableHeaderDTO table)

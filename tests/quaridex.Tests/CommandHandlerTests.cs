@@ -32,7 +32,10 @@ namespace quaridex.Tests
             orga.organization_number = 7;
             using (var db = new syrotec_xxx_context(7))
                 db.Database.ExecuteSqlRaw("SET SESSION sql_mode='NO_AUTO_VALUE_ON_ZERO'; INSERT INTO Salesarticles (id, organization_id, number, detailcategory_id, priority, name, type) "
-                    + "VALUES (0, -7, 0, 0, 0, '', 'MAIN'), ({0}, -7, {0}, 0, 0, 'Cola', 'MAIN') ON DUPLICATE KEY UPDATE type = 'MAIN'", Article);
+                    + "VALUES (0, -7, 0, 0, 0, '', 'MAIN'), ({0}, -7, {0}, 0, 0, 'Cola', 'MAIN') ON DUPLICATE KEY UPDATE type = 'MAIN'; "
+                    // the finance types the code names by id (enums/FinanceTypes): cash, change given back, subtotal
+                    + "INSERT IGNORE INTO Financetypes (id, organization_id, is_active, number, name, category_id, exchange_rate, vat_id, use_mixed_allowed) "
+                    + "VALUES (20, -7, 'Y', 20, 'Bar', 0, 0, 1, 'Y'), (21, -7, 'Y', 21, 'Rueckgeld', 0, 0, 1, 'Y'), (26, -7, 'Y', 26, 'Zwischensumme', 0, 0, 1, 'Y')", Article);
             Sales = Finance("SALES", "Verkauf", null);
             Cash = Finance("CASH", "Bar", "Y");
             Card = Finance("PAYMENT", "Karte", "N");
@@ -170,20 +173,23 @@ namespace quaridex.Tests
         }
 
         [Fact]
-        public void FinancePaysPartlyReversesAndTotalPaysTheRestInCash()
+        public void FinancePaysPartlyReversesGivesChangeAndTotalPaysTheRestInCash()
         {
             var table = data.NewTable();
             Assert.Contains(data.Card + " Karte", Asql(Device("finance xml x")).amadeusMessage);
             Assert.Equal(data.Card + " Karte: balance 700, change 0", Asql(Device("finance " + data.Card + " amount 3.00 xml x")).amadeusMessage);
             Assert.Equal("1000", Asql(Device("abort finance " + data.Card)).amadeusMessage);
-            Assert.Equal(Code.SUCCESS, Asql(Device("total xml x")).code);
-            Assert.Equal(0, Balance(table.Id));
-            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -1000 && t.ArticleId == 0);
+            Assert.Equal("1000", Asql(Device("subtotal xml x")).amadeusMessage);
+            Assert.Equal(data.Cash + " Bar: balance 0, change 1000", Asql(Device("finance " + data.Cash + " amount 20.00 xml x")).amadeusMessage);
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == 1000 && t.FinancetypeId == 21);
+            table = data.NewTable();
+            Assert.Equal("0", Asql(Device("total xml x")).amadeusMessage);
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -1000 && t.FinancetypeId == 20);
         }
 
         [Theory]
         [InlineData("finance 1 xml x", "83600073")]                 // no such finance type
-        [InlineData("finance CARD amount 20.00 xml x", "83600076")] // more than the balance without change
+        [InlineData("finance CARD amount 20.00 xml x", "83600073")] // more than the balance: no change, no negative balance
         [InlineData("finance CARD amount none xml x", "83600073")]  // amount is no number
         [InlineData("abort finance CARD", "83600092")]              // nothing paid with it
         public void FinanceRejectsWhatItCannotBook(string command, string code)
