@@ -125,8 +125,9 @@ namespace quaridex.asql
                 if (!provider.IsAmountAvailable(account, amount / 100.0, command.parameters))
                     return Fail(command, CodeDefinition.FINANCE_OPEN_NOT_ENOUGH_DEPOSIT, Code.INVALID_FINANCE);
                 global::quaridex.interfaces.ServiceProviderResult booked = provider.BookAmount(account, amount / 100.0, command.parameters);
-                if (booked == null || !booked.isSuccess())
-                    return Fail(command, booked?.getResult() == global::quaridex.interfaces.ServiceProviderResult.TransactionResult.SERVER_NOT_REACHABLE
+                // A file interface answers nothing (null) once it has written the booking.
+                if (booked != null && !booked.isSuccess())
+                    return Fail(command, booked.getResult() == global::quaridex.interfaces.ServiceProviderResult.TransactionResult.SERVER_NOT_REACHABLE
                         ? CodeDefinition.FINANCE_OPEN_SERVER_NOT_REACHABLE : CodeDefinition.FINANCE_OPEN_INVALID_INPUT, Code.INVALID_FINANCE);
             }
             string addinfo = command.parameters.TryGetValue("addinfo", out object ai) ? ai?.ToString() : null;

@@ -16,7 +16,8 @@ namespace quaridex.asql
 {
     /// <summary>
     /// INTERFACE commands on a peripheral device (number or name). SIP dev TYPE t FILE f XML x sets
-    /// its type (number or software type), configuration file and parameters (the XML's children as k=v,...);
+    /// its type (number or software type) and parameters: the XML's children and file=f, as
+    /// k=v,... (the form FinanceCoordinator reads);
     /// RMI dev XML x invokes its interface with the stored parameters and the XML's children and
     /// reports the interface's answer. Hotel devices are served by the file hotel interface.
     /// </summary>
@@ -53,7 +54,7 @@ namespace quaridex.asql
                     if (ptype == null)
                         return Fail(command, Code.INVALID_INPUT, type);
                     device.PeripheralequipmentdevicetypeId = ptype.Id;
-                    device.InfrastructureConfig = command.parameters.ContainsKey("file") ? (string)command.parameters["file"] : device.InfrastructureConfig;
+                    if (command.parameters.ContainsKey("file")) param["file"] = command.parameters["file"];
                     device.Parameters = string.Join(",", param.Select(p => p.Key + "=" + p.Value));
                     PeripheralEquipmentDeviceDAO.GetInstance().CreateUpdate(device);
                     return Ok(command, device, device.Parameters);
@@ -66,7 +67,7 @@ namespace quaridex.asql
                         return Fail(command, Code.NOTPOSSIBLE, swtype);
                     foreach (string pair in (device.Parameters ?? "").Split(',').Where(p => p.Contains('=')))
                         if (!param.ContainsKey(pair.Split('=')[0])) param[pair.Split('=')[0]] = pair.Substring(pair.IndexOf('=') + 1);
-                    param["file"] = param["path"] = device.InfrastructureConfig;
+                    param["path"] = param.ContainsKey("file") ? param["file"] : "";
                     param["perId"] = (long)device.Id;
                     ServiceProviderResult answer;
                     try { answer = new HotelVelox().TestConnection(param); }

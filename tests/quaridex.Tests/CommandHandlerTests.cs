@@ -53,7 +53,7 @@ namespace quaridex.Tests
             type.Id = (int)PeripheralEquipmentTypeDAO.GetInstance().CreateUpdate(type).Value;
             File.WriteAllText(Config, "bookingPath=" + Config + ".booking\n");
             var hotel = new PeripheralEquipmentDeviceDTO { OrganizationId = -7, IsActive = "Y", Number = Hotel = N(), Name = "hotel" + Hotel,
-                PeripheralequipmentdevicetypeId = type.Id, Parameters = "fintype=" + Room, InfrastructureConfig = Config };
+                PeripheralequipmentdevicetypeId = type.Id, Parameters = "fintype=" + Room + ",file=" + Config };
             hotel.Id = (int)PeripheralEquipmentDeviceDAO.GetInstance().CreateUpdate(hotel).Value;
             var provider = new FinancialServiceProviderDTO { OrganizationId = -7, IsActive = "Y", Number = N(), Name = "velox", Type = "HOTEL" };
             provider.Id = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(provider).Value;
@@ -208,6 +208,7 @@ namespace quaridex.Tests
             Assert.Equal(Code.INVALID_INPUT, Asql(Device("room hotel " + data.Hotel + " 999")).code);
             Assert.Equal(Code.SUCCESS, Asql(Device("room hotel " + data.Hotel + " 101 " + data.Guest)).code);
             Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -1000 && t.Addinfo.StartsWith(data.Guest));
+            Assert.True(File.Exists(data.Config + ".booking")); // the hotel interface wrote the booking file
         }
 
         [Fact]
@@ -222,14 +223,13 @@ namespace quaridex.Tests
         public void InterfaceIsConfiguredAndInvokedAndAnUnknownTypeFails()
         {
             var xml = Base64("<p><fintype>" + data.Room + "</fintype></p>");
-            Assert.Equal("fintype=" + data.Room, Asql("sip " + data.Hotel + " type " + data.HotelType + " file cfg xml " + xml).amadeusMessage);
-            Assert.Equal("cfg", PeripheralEquipmentDeviceDAO.GetInstance().ReadByNumber(data.Hotel).InfrastructureConfig);
-            Assert.Equal(Code.NOTPOSSIBLE, Asql("rmi " + data.Hotel + " xml " + xml).code); // no file "cfg"
+            Assert.Equal("fintype=" + data.Room + ",file=cfg", Asql("sip " + data.Hotel + " type " + data.HotelType + " file cfg xml " + xml).amadeusMessage);
+            Assert.Equal(Code.NOTPOSSIBLE, Asql("rmi " + data.Hotel + " xml " + xml).code); // there is no file "cfg"
             Assert.Equal(Code.INVALID_INPUT, Asql("sip " + data.Hotel + " type 1 file cfg xml " + xml).code);
+            Assert.Equal("Okay", Asql("rmi " + data.Hotel + " xml " + Base64("<p><file>" + data.Config + "</file></p>")).amadeusMessage);
             var device = PeripheralEquipmentDeviceDAO.GetInstance().ReadByNumber(data.Hotel);
-            device.InfrastructureConfig = data.Config;
+            device.Parameters = "fintype=" + data.Room + ",file=" + data.Config;
             PeripheralEquipmentDeviceDAO.GetInstance().CreateUpdate(device);
-            Assert.Equal("Okay", Asql("rmi " + data.Hotel + " xml " + xml).amadeusMessage);
         }
 
         [Theory]
