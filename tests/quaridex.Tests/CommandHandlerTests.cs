@@ -176,7 +176,9 @@ namespace quaridex.Tests
         public void FinancePaysPartlyReversesGivesChangeAndTotalPaysTheRestInCash()
         {
             var table = data.NewTable();
-            Assert.Contains(data.Card + " Karte", Asql(Device("finance xml x")).amadeusMessage);
+            // the list itself (the reply's finance section asks every type's provider, so it is left out here)
+            var list = ASQLProcess.GetInstance().Process(new List<Command> { new Command(Actions.OPEN, Subjects.FINANCE, "", new Dictionary<string, object>(), data.Terminal.ToString()) });
+            Assert.Contains(data.Card + " Karte", list.Single().amadeusMessage);
             Assert.Equal(data.Card + " Karte: balance 700, change 0", Asql(Device("finance " + data.Card + " amount 3.00 xml x")).amadeusMessage);
             Assert.Equal("1000", Asql(Device("abort finance " + data.Card)).amadeusMessage);
             Assert.Equal("1000", Asql(Device("subtotal xml x")).amadeusMessage);
