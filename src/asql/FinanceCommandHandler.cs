@@ -17,7 +17,7 @@ namespace quaridex.asql
     /// type n and closes the table once nothing is left; SUBTOTAL marks the table and reports the
     /// balance; TOTAL pays what is left in cash and closes the table; ABORT FINANCE n reverses the
     /// table's payments of type n.
-    /// Amounts are in the smallest currency unit, like the bookings' balances.
+    /// Amounts are given in currency units; balances carry the decimals of MathImpl.
     /// </summary>
     public sealed class FinanceCommandHandler
     {
@@ -91,7 +91,7 @@ namespace quaridex.asql
         private List<Result> ListFinanceTypes(Command command, long? balance)
         {
             List<FinanceTypeForJson> list = FinanceTypeDAO.GetInstance().ReadAllActiveInCat(true).OrderBy(f => f.Number)
-                .Select(f => new FinanceTypeForJson("finance", f.Name, f.Number, balance?.ToString() ?? "", null, "Y".Equals(f.AddinfoRequired))).ToList();
+                .Select(f => new FinanceTypeForJson("finance", f.Name, f.Number, balance == null ? "" : Money(balance.Value), null, "Y".Equals(f.AddinfoRequired))).ToList();
             Result result = CheckRights.GetResult(command, CodeDefinition.FINANCE_LIST_OK, Severity.INFO, Code.SUCCESS, null, new object[] { list });
             result.amadeusMessage = string.Join("\n", list.Select(f => f.Number + " " + f.Name));
             return new List<Result> { result };
@@ -122,12 +122,12 @@ namespace quaridex.asql
             global::quaridex.interfaces.IServiceProvider provider = FinanceCoordinator.GetInstance().GetServiceProvider(finance.Id);
             if (provider != null)
             {
-                if (!provider.IsAmountAvailable(account, amount / 100.0, command.parameters))
+                // The providers take the payment in currency units as it is booked on the table (negative), as ZVT.BookAmount negates it.
+                if (!provider.IsAmountAvailable(account, -MathImpl.Convert(amount), command.parameters))
                     return Fail(command, CodeDefinition.FINANCE_OPEN_NOT_ENOUGH_DEPOSIT, Code.INVALID_FINANCE);
-                global::quaridex.interfaces.ServiceProviderResult booked = provider.BookAmount(account, amount / 100.0, command.parameters);
-                // A file interface answers nothing (null) once it has written the booking.
-                if (booked != null && !booked.isSuccess())
-                    return Fail(command, booked.getResult() == global::quaridex.interfaces.ServiceProviderResult.TransactionResult.SERVER_NOT_REACHABLE
+                global::quaridex.interfaces.ServiceProviderResult booked = provider.BookAmount(account, -MathImpl.Convert(amount), command.parameters);
+                if (booked == null || !booked.isSuccess())
+                    return Fail(command, booked?.getResult() == global::quaridex.interfaces.ServiceProviderResult.TransactionResult.SERVER_NOT_REACHABLE
                         ? CodeDefinition.FINANCE_OPEN_SERVER_NOT_REACHABLE : CodeDefinition.FINANCE_OPEN_INVALID_INPUT, Code.INVALID_FINANCE);
             }
             string addinfo = command.parameters.TryGetValue("addinfo", out object ai) ? ai?.ToString() : null;
@@ -137,7 +137,7 @@ namespace quaridex.asql
             long left = Balance(table);
             if (left == 0) Close(session, table);
             Result ok = CheckRights.GetResult(command, CodeDefinition.FINANCE_OPEN_OK, Severity.INFO, Code.SUCCESS, null, new object[] { null, left, change });
-            ok.amadeusMessage = string.Format("{0} {1}: balance {2}, change {3}", finance.Number, finance.Name, left, change);
+            ok.amadeusMessage = string.Format("{0} {1}: balance {2}, change {3}", finance.Number, finance.Name, Money(left), Money(change));
             return new List<Result> { ok };
         }
 
@@ -193,19 +193,24 @@ namespace quaridex.asql
             return table.Tabledatas.Sum(t => t.Balance ?? 0);
         }
 
-        /// <summary>"1250" is taken as is; "12.50" or "12,50" as currency with two decimals.</summary>
+        /// <summary>An amount in currency units ("12.50" or "12,50") in the balances' unit.</summary>
         private static bool TryParseAmount(string text, out long amount)
         {
             amount = 0;
-            if (!decimal.TryParse(text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal d)) return false;
-            amount = text.Contains('.') || text.Contains(',') ? (long)Math.Round(d * 100) : (long)d;
+            if (!double.TryParse(text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out double d)) return false;
+            amount = MathImpl.Convert((double?)d);
             return true;
+        }
+
+        private static string Money(long value)
+        {
+            return MathImpl.Convert(value).ToString("0.00", CultureInfo.InvariantCulture);
         }
 
         private static List<Result> Ok(Command command, CodeDefinition code, long balance)
         {
             Result result = CheckRights.GetResult(command, code, Severity.INFO, Code.SUCCESS, null, new object[] { balance });
-            result.amadeusMessage = balance.ToString();
+            result.amadeusMessage = Money(balance);
             return new List<Result> { result };
         }
 

@@ -72,13 +72,13 @@ namespace quaridex.Tests
             return finance.Number;
         }
 
-        /// <summary>A new open table with one article row of 2 x 5.00 becomes the session's table.</summary>
+        /// <summary>A new open table with one article row of 2 x 5.00 (balances carry 6 decimals) becomes the session's table.</summary>
         public TableHeaderDTO NewTable()
         {
             var table = new TableHeaderDTO { OrganizationId = -7, AccountingType = "OPENTABLE", TableNumber = N().ToString(), Document = 0, WaiterId = Session.WaiterId, Bookdate = DateTime.Now };
             table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
             TableDataDAO.GetInstance().CreateUpdate(new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, TerminalId = Session.TerminalId, WaiterId = Session.WaiterId.Value,
-                FinancetypeId = FinanceTypeDAO.GetInstance().ReadByNumber(Sales).Id, ArticleId = Article, Count = 2, Amount = 1000, PricePerUnit = 500, Balance = 1000,
+                FinancetypeId = FinanceTypeDAO.GetInstance().ReadByNumber(Sales).Id, ArticleId = Article, Count = 2, Amount = 10_000_000, PricePerUnit = 5_000_000, Balance = 10_000_000,
                 Articlename = "Cola", Bookdatetime = DateTime.Now, EventNumber = 1 });
             var session = SyrotecSessionDAO.GetInstance().ReadById(Session.Id);
             session.TableheaderId = table.Id;
@@ -179,14 +179,14 @@ namespace quaridex.Tests
             // the list itself (the reply's finance section asks every type's provider, so it is left out here)
             var list = ASQLProcess.GetInstance().Process(new List<Command> { new Command(Actions.OPEN, Subjects.FINANCE, "", new Dictionary<string, object>(), data.Terminal.ToString()) });
             Assert.Contains(data.Card + " Karte", list.Single().amadeusMessage);
-            Assert.Equal(data.Card + " Karte: balance 700, change 0", Asql(Device("finance " + data.Card + " amount 3.00 xml x")).amadeusMessage);
-            Assert.Equal("1000", Asql(Device("abort finance " + data.Card)).amadeusMessage);
-            Assert.Equal("1000", Asql(Device("subtotal xml x")).amadeusMessage);
-            Assert.Equal(data.Cash + " Bar: balance 0, change 1000", Asql(Device("finance " + data.Cash + " amount 20.00 xml x")).amadeusMessage);
-            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == 1000 && t.FinancetypeId == 21);
+            Assert.Equal(data.Card + " Karte: balance 7.00, change 0.00", Asql(Device("finance " + data.Card + " amount 3,00 xml x")).amadeusMessage);
+            Assert.Equal("10.00", Asql(Device("abort finance " + data.Card)).amadeusMessage);
+            Assert.Equal("10.00", Asql(Device("subtotal xml x")).amadeusMessage);
+            Assert.Equal(data.Cash + " Bar: balance 0.00, change 10.00", Asql(Device("finance " + data.Cash + " amount 20 xml x")).amadeusMessage);
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == 10_000_000 && t.FinancetypeId == 21);
             table = data.NewTable();
-            Assert.Equal("0", Asql(Device("total xml x")).amadeusMessage);
-            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -1000 && t.FinancetypeId == 20);
+            Assert.Equal("0.00", Asql(Device("total xml x")).amadeusMessage);
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.FinancetypeId == 20);
         }
 
         [Theory]
@@ -209,7 +209,7 @@ namespace quaridex.Tests
             Assert.Equal(data.Guest + " Huber", Asql(Device("room hotel " + data.Hotel + " 101")).amadeusMessage);
             Assert.Equal(Code.INVALID_INPUT, Asql(Device("room hotel " + data.Hotel + " 999")).code);
             Assert.Equal(Code.SUCCESS, Asql(Device("room hotel " + data.Hotel + " 101 " + data.Guest)).code);
-            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -1000 && t.Addinfo.StartsWith(data.Guest));
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.Addinfo.StartsWith(data.Guest));
             Assert.True(File.Exists(data.Config + ".booking")); // the hotel interface wrote the booking file
         }
 

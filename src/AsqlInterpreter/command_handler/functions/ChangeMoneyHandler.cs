@@ -29,7 +29,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
         /// <summary>
         /// Returns null here for every input, so callers must handle a null result.
         /// </summary>
-        public quaridex.asql.Result CheckifWaiterCanBook(Command command, SyrotecSessionDTO amaSession, bool dayend, string funcNbr, string tableNbr)
+        public global::quaridex.asql.Result CheckifWaiterCanBook(Command command, SyrotecSessionDTO amaSession, bool dayend, string funcNbr, string tableNbr)
         {
             return null;
         }

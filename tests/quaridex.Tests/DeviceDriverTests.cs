@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using MineNex.Printer;
+using MineNex.Printer.Device;
+using MineNex.Support.Constants;
+using quaridex.asql;
+using quaridex.DAL.daos.impl;
+using quaridex.DAL.dtos.impl;
+using quaridex.enums;
+using quaridex.interfaces;
+using quaridex.interfaces.elpays.impl;
+using quaridex.interfaces.hotels.file.impl;
+using quaridex.ServerProvider;
+using Stubs.PrinterOnIp;
+using Stubs.ZvtTerminal;
+using Xunit;
+
+namespace quaridex.Tests
+{
+    /// <summary>The device drivers against the stand-ins (printer on IP, ZVT terminal) and the hotel file.</summary>
+    [Collection("database")]
+    public class DeviceDriverTests
+    {
+        private static readonly Random Rnd = new Random();
+        public DeviceDriverTests() { orga.organization_number = 7; }
+
+        private static string TempDir() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "devdrv-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        private static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            var port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        // One printer stand-in for the run, known to the push task as an IP printer (its printers are read once).
+        private static readonly Lazy<(PrinterOnIp printer, string folder, PrinterDeviceDTO device)> Printer = new Lazy<(PrinterOnIp, string, PrinterDeviceDTO)>(() =>
+        {
+            orga.organization_number = 7;
+            var folder = TempDir();
+            var printer = new PrinterOnIp(0, folder);
+            printer.Start();
+            var dev = new PrinterDeviceDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device test", IsActive = "Y",
+                InfrastructureConfig = "<config><device type=\"IP\"><name>127.0.0.1</name><port>" + printer.Port + "</port></device></config>" };
+            dev.Id = (int)PrinterDeviceDAO.GetInstance().CreateUpdate(dev).Value;
+            typeof(ServerPushTaksThread).GetMethod("InitPrinter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ServerPushTaksThread.GetInstance(), null);
+            PrinterDeviceDAO.GetInstance().Delete(dev);
+            return (printer, folder, dev);
+        });
+
+        // The print job (as Latin-1 text) that holds the marker, once it is complete (cut).
+        private static string PrintedJob(string marker)
+        {
+            for (var i = 0; i < 100; i++, Thread.Sleep(50))
+                foreach (var job in Directory.GetFiles(Printer.Value.folder).Select(f => Encoding.Latin1.GetString(File.ReadAllBytes(f))))
+                    if (job.Contains(marker) && job.Contains("\x1dVA\x03"))
+                        return job;
+            return "";
+        }
+
+        [Fact]
+        public void BonOfATableReachesThePrinterOnIpAsEscPos()
+        {
+            _ = Printer.Value;
+            var table = new TableHeaderDTO { OrganizationId = -7, TableNumber = "T" + Rnd.Next(100000, 999999), Bookdate = DateTime.Today, LastUpdated = DateTime.Now };
+            table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
+            var datas = new[] { "Cola", "Pils" }.Select(n => new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, FinancetypeId = 1,
+                Articlename = n, Count = 1, Balance = 250, Bookdatetime = DateTime.Now, Printed = "N" }).ToList();
+
+            PrintersThread.GetInstance().PrintTableDatas(null, table, datas);
+
+            var printed = PrintedJob(table.TableNumber);
+            Assert.StartsWith("\x1b@\n\x1b!\x08\x1d!\x11" + "BON\n", printed);
+            Assert.Contains("\x1b!\x10" + "Tisch:", printed);
+            Assert.Contains("x \x1b!\x08" + "Cola", printed);
+            Assert.Contains("x \x1b!\x08" + "Pils", printed);
+            Assert.DoesNotContain("&", printed);
+            Assert.All(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => Assert.Equal("Y", td.Printed));
+        }
+
+        [Fact]
+        public void SlipToAPrinterThatDoesNotAnswerIsNotPrinted()
+            => Assert.False(new EpsonTM88(new IPDevice(PeripheralDeviceType.PRINTER, "127.0.0.1", FreePort())).PrintSlip("text=&INIT&x&NEWLINE&"));
+
+        [Fact]
+        public void CardPaymentIsAuthorisedByTheZvtTerminalAndCountedInTheDayEnd()
+        {
+            var terminal = new ZvtTerminal(0);
+            terminal.Start();
+            var zvt = ZVT.GetInstance();
+            try
+            {
+                Assert.True(zvt.StartUp(new Dictionary<string, object> { ["timeout"] = "5" }));
+                var dev = new PeripheralEquipmentDeviceDTO { Name = "card1", Parameters = "fintype=3,ip=127.0.0.1,port=" + terminal.Port + ",masterpin=123456,terminals=1;2" };
+                Assert.True(zvt.Initialize("card1", dev).isSuccess());
+                Assert.Equal(new List<string> { "card1" }, zvt.GetTerminalsByNumber(2));
+                var param = new Dictionary<string, object>();
+
+                var booked = zvt.BookAmount("card1", -12.5, param);
+
+                Assert.True(booked.isSuccess(), booked.getMessage());
+                Assert.Contains("06-00-04-12-34-56-08", terminal.Received); // registration with the master pin
+                Assert.Contains("06-01-07-04-00-00-00-00-12-50", terminal.Received); // authorisation of 12.50 in BCD
+                Assert.Equal(CardTypeMethods.CardType.girocard, param["cardtype"]);
+                Assert.Contains("KUNDENBELEG", (string)param["client"]);
+
+                var dayEnd = zvt.DayEnd()["card1"];
+                Assert.True(((ServiceProviderResult)dayEnd["result"]).isSuccess());
+                Assert.Equal(12.5, dayEnd["amount"]);
+                Assert.Contains("SUMME EUR 12.50", (string)dayEnd["admin"]);
+            }
+            finally
+            {
+                zvt.ShutDown();
+                terminal.Stop();
+            }
+        }
+
+        // Refused before anything is sent: an amount of 10000 or more, an account without a terminal.
+        [Theory]
+        [InlineData("card2", -10000.0, "Betrag zu hoch")]
+        [InlineData("nobody", -1.0, "Fehler bei Buchung")]
+        public void CardPaymentIsRefusedWithoutSending(string account, double balance, string message)
+        {
+            var terminal = new ZvtTerminal(0);
+            terminal.Start();
+            var zvt = ZVT.GetInstance();
+            try
+            {
+                zvt.StartUp(new Dictionary<string, object>());
+                zvt.Initialize("card2", new PeripheralEquipmentDeviceDTO { Parameters = "ip=127.0.0.1,port=" + terminal.Port });
+                var booked = zvt.BookAmount(account, balance, new Dictionary<string, object>());
+                Assert.Equal((ServiceProviderResult.TransactionResult.FAILURE, message), (booked.getResult(), booked.getMessage()));
+                Assert.DoesNotContain(terminal.Received, apdu => apdu.StartsWith("06-01"));
+            }
+            finally
+            {
+                zvt.ShutDown();
+                terminal.Stop();
+            }
+        }
+
+        [Fact]
+        public void RoomChargeWritesTheGuestsBookingAndPaymentToTheHotelFile()
+        {
+            var dir = TempDir();
+            var reservation = "R" + Rnd.Next(100000, 999999);
+            File.WriteAllLines(Path.Combine(dir, "inhouse.txt"), new[] { "G|" + reservation + "|101|Meier|20261201|20261231" });
+            File.WriteAllLines(Path.Combine(dir, "velox.ini"), new[] { "bookingPath=" + Path.Combine(dir, "booking.txt") });
+            var dev = new PeripheralEquipmentDeviceDTO { Id = Rnd.Next(100000, int.MaxValue) };
+            var hotel = new HotelVelox();
+            try
+            {
+                Assert.True(hotel.CheckParams(new Dictionary<string, object> { ["file"] = Path.Combine(dir, "velox.ini") }, false));
+                hotel.StartUp(new Dictionary<string, object> { ["perId"] = (long)dev.Id, ["inhousePath"] = Path.Combine(dir, "inhouse.txt") });
+                Assert.False(hotel.Initialize("R0", dev).isSuccess()); // not in the in-house file
+                Assert.True(hotel.Initialize(reservation, dev).isSuccess());
+
+                Assert.True(hotel.BookAmount(reservation, -12.5, new Dictionary<string, object>()).isSuccess());
+
+                var lines = File.ReadAllLines(Path.Combine(dir, "booking.txt"));
+                Assert.Equal("B|" + reservation + "|101|Meier|", lines[0]);
+                Assert.Matches(@"^P\|" + reservation + @"\|\d{12}\|12\.50$", lines[1]);
+            }
+            finally
+            {
+                GuestDAO.GetInstance().DeleteByPeri(dev.Id);
+            }
+        }
+        // The joins: a table paid through the finance command with a provider behind its finance type.
+        private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device)
+        {
+            var terminal = new TerminalDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", IsActive = "Y" };
+            terminal.Id = (int)TerminalDAO.GetInstance().CreateUpdate(terminal).Value;
+            var waiter = new WaiterDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", IsActive = "Y" };
+            waiter.Id = (int)WaiterDAO.GetInstance().CreateUpdate(waiter).Value;
+            var session = new AmadeusSessionDTO { OrganizationId = -7, TerminalId = terminal.Id, WaiterId = waiter.Id, IsOpen = "Y" };
+            session.Id = SyrotecSessionDAO.GetInstance().CreateUpdate(session).Value;
+            var table = BookingManagerImpl.GetInstance().OpenTable(Rnd.Next(100000, 999999).ToString(), session, true);
+            session.TableheaderId = table.Id;
+            SyrotecSessionDAO.GetInstance().CreateUpdate(session);
+            var category = new FinanceCategoryDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device join", Cattype = "NONCASH" };
+            category.Id = (int)FinanceCategoryDAO.GetInstance().CreateUpdate(category).Value;
+            var finance = new FinanceTypeDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = providerType, IsActive = "Y", CategoryId = category.Id, UseMixedAllowed = "Y" };
+            finance.Id = (int)FinanceTypeDAO.GetInstance().CreateUpdate(finance).Value;
+            var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "Menue", Type = "MAIN", IsActive = "Y" };
+            article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
+            BookingManagerImpl.GetInstance().StoreBooking(new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, TerminalId = terminal.Id, WaiterId = waiter.Id,
+                FinancetypeId = finance.Id, ArticleId = article.Id, Articlename = article.Name, Count = 1, Balance = 12_500_000, // 12.50 (6 decimals)
+                Bookdatetime = DateTime.Now });
+            var fsp = new FinancialServiceProviderDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = providerType, Type = providerType, IsActive = "Y" };
+            fsp.Id = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(fsp).Value;
+            using (var context = new SyrotecModels.Models.syrotec_xxx_context(orga.organization_number)) // a new key-only row: the DAO's CreateUpdate only updates
+            {
+                context.Add(new SyrotecModels.Models.Financialserviceproviderassociation { Organization1Id = -7, Organization2Id = -7, FinancetypeId = finance.Id, FinancialserviceproviderId = fsp.Id, Version = 1 });
+                context.SaveChanges();
+            }
+            var type = new PeripheralEquipmentTypeDTO { Number = Rnd.Next(100000, int.MaxValue), Name = swtype, IsActive = "Y", Swtype = swtype };
+            type.Id = (int)PeripheralEquipmentTypeDAO.GetInstance().CreateUpdate(type).Value;
+            device = new PeripheralEquipmentDeviceDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "dev" + Rnd.Next(100000, 999999), IsActive = "Y",
+                PeripheralequipmentdevicetypeId = type.Id, Parameters = "fintype=" + finance.Number + "," + deviceParams };
+            device.Id = (int)PeripheralEquipmentDeviceDAO.GetInstance().CreateUpdate(device).Value;
+            return (session, table, finance);
+        }
+
+        [Fact]
+        public void CardPaymentOnATableGoesThroughTheZvtTerminalAndBooksTheTender()
+        {
+            var terminal = new ZvtTerminal(0);
+            terminal.Start();
+            try
+            {
+                var (session, table, finance) = TableToPay("ELPAY", "ELPAY", "ip=127.0.0.1,port=" + terminal.Port, out var device);
+                var paid = FinanceCommandHandler.GetInstance().HandleCommand(new Command(Actions.OPEN, Subjects.FINANCE, finance.Number.ToString(),
+                    new Dictionary<string, object> { ["accountid"] = device.Name }, SyrotecSessionDAO.GetInstance().ReadById(session.Id, "Terminal").Terminal.Number.ToString()));
+
+                Assert.Equal(Code.SUCCESS, paid.Last().code);
+                Assert.Contains("06-01-07-04-00-00-00-00-12-50", terminal.Received);
+                Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => td.FinancetypeId == finance.Id && td.Balance == -12_500_000);
+            }
+            finally
+            {
+                ZVT.GetInstance().ShutDown();
+                terminal.Stop();
+            }
+        }
+
+        [Fact]
+        public void RoomChargeOfATableWritesTheHotelFile()
+        {
+            var dir = TempDir();
+            File.WriteAllLines(Path.Combine(dir, "velox.ini"), new[] { "bookingPath=" + Path.Combine(dir, "booking.txt") });
+            var (session, table, finance) = TableToPay("HOTEL", "HOTEL", "file=" + Path.Combine(dir, "velox.ini"), out var hotel);
+            var reservation = "R" + Rnd.Next(100000, 999999);
+            GuestDAO.GetInstance().CreateUpdate(new GuestDTO { OrganizationId = -7, PeripheralequipmentdeviceId = hotel.Id, Reservationnumber = reservation, Room = "204", Guestname = "Huber",
+                Reservationfrom = DateTime.Today, Reservationuntil = DateTime.Today.AddDays(2) });
+            var deviceId = SyrotecSessionDAO.GetInstance().ReadById(session.Id, "Terminal").Terminal.Number.ToString();
+
+            var charged = RoomCommandHandler.getInstance().handleCommand(new Command(Actions.OPEN, Subjects.ROOM, hotel.Number.ToString(),
+                new Dictionary<string, object> { ["room"] = "204", ["guest"] = reservation }, deviceId));
+
+            Assert.Equal(Code.SUCCESS, charged.Last().code);
+            var lines = File.ReadAllLines(Path.Combine(dir, "booking.txt"));
+            Assert.Equal("B|" + reservation + "|204|Huber|", lines[0]);
+            Assert.Matches(@"^P\|" + reservation + @"\|\d{12}\|12\.50$", lines[1]);
+            GuestDAO.GetInstance().DeleteByPeri(hotel.Id);
+        }
+        [Fact]
+        public void BillOfAnOpenTableReachesThePrinterOnIp()
+        {
+            var printer = Printer.Value;
+            var (session, table, finance) = TableToPay("TEST", "KOST", "", out _);
+
+            var printed = BillCommandHandler.GetInstance().Print(SyrotecSessionDAO.GetInstance().ReadById(session.Id), table, null, printer.device.Number, true,
+                new Command(Actions.PRINT, Subjects.BILL, null));
+
+            Assert.Equal(Code.SUCCESS, printed.Last().code);
+            var job = PrintedJob("Tisch: " + table.TableNumber);
+            Assert.Contains("RECHNUNG\n", job);
+            Assert.Contains("1 x Menue  12.50\n", job);
+            Assert.Contains("Summe: 12.50\n", job);
+        }
+    }
+}
