@@ -32,7 +32,10 @@ namespace quaridex.Tests
             orga.organization_number = 7;
             using (var db = new syrotec_xxx_context(7))
                 db.Database.ExecuteSqlRaw("SET SESSION sql_mode='NO_AUTO_VALUE_ON_ZERO'; INSERT INTO Salesarticles (id, organization_id, number, detailcategory_id, priority, name, type) "
-                    + "VALUES (0, -7, 0, 0, 0, '', 'MAIN'), ({0}, -7, {0}, 0, 0, 'Cola', 'MAIN') ON DUPLICATE KEY UPDATE type = 'MAIN'", Article);
+                    + "VALUES (0, -7, 0, 0, 0, '', 'MAIN'), ({0}, -7, {0}, 0, 0, 'Cola', 'MAIN') ON DUPLICATE KEY UPDATE type = 'MAIN'; "
+                    // the finance types the code names by id (enums/FinanceTypes): cash, change given back, subtotal
+                    + "INSERT IGNORE INTO Financetypes (id, organization_id, is_active, number, name, category_id, exchange_rate, vat_id, use_mixed_allowed) "
+                    + "VALUES (20, -7, 'Y', 20, 'Bar', 0, 0, 1, 'Y'), (21, -7, 'Y', 21, 'Rueckgeld', 0, 0, 1, 'Y'), (26, -7, 'Y', 26, 'Zwischensumme', 0, 0, 1, 'Y')", Article);
             Sales = Finance("SALES", "Verkauf", null);
             Cash = Finance("CASH", "Bar", "Y");
             Card = Finance("PAYMENT", "Karte", "N");
@@ -50,7 +53,7 @@ namespace quaridex.Tests
             type.Id = (int)PeripheralEquipmentTypeDAO.GetInstance().CreateUpdate(type).Value;
             File.WriteAllText(Config, "bookingPath=" + Config + ".booking\n");
             var hotel = new PeripheralEquipmentDeviceDTO { OrganizationId = -7, IsActive = "Y", Number = Hotel = N(), Name = "hotel" + Hotel,
-                PeripheralequipmentdevicetypeId = type.Id, Parameters = "fintype=" + Room, InfrastructureConfig = Config };
+                PeripheralequipmentdevicetypeId = type.Id, Parameters = "fintype=" + Room + ",file=" + Config };
             hotel.Id = (int)PeripheralEquipmentDeviceDAO.GetInstance().CreateUpdate(hotel).Value;
             var provider = new FinancialServiceProviderDTO { OrganizationId = -7, IsActive = "Y", Number = N(), Name = "velox", Type = "HOTEL" };
             provider.Id = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(provider).Value;
@@ -69,13 +72,13 @@ namespace quaridex.Tests
             return finance.Number;
         }
 
-        /// <summary>A new open table with one article row of 2 x 5.00 becomes the session's table.</summary>
+        /// <summary>A new open table with one article row of 2 x 5.00 (balances carry 6 decimals) becomes the session's table.</summary>
         public TableHeaderDTO NewTable()
         {
             var table = new TableHeaderDTO { OrganizationId = -7, AccountingType = "OPENTABLE", TableNumber = N().ToString(), Document = 0, WaiterId = Session.WaiterId, Bookdate = DateTime.Now };
             table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
             TableDataDAO.GetInstance().CreateUpdate(new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, TerminalId = Session.TerminalId, WaiterId = Session.WaiterId.Value,
-                FinancetypeId = FinanceTypeDAO.GetInstance().ReadByNumber(Sales).Id, ArticleId = Article, Count = 2, Amount = 1000, PricePerUnit = 500, Balance = 1000,
+                FinancetypeId = FinanceTypeDAO.GetInstance().ReadByNumber(Sales).Id, ArticleId = Article, Count = 2, Amount = 10_000_000, PricePerUnit = 5_000_000, Balance = 10_000_000,
                 Articlename = "Cola", Bookdatetime = DateTime.Now, EventNumber = 1 });
             var session = SyrotecSessionDAO.GetInstance().ReadById(Session.Id);
             session.TableheaderId = table.Id;
@@ -170,20 +173,25 @@ namespace quaridex.Tests
         }
 
         [Fact]
-        public void FinancePaysPartlyReversesAndTotalPaysTheRestInCash()
+        public void FinancePaysPartlyReversesGivesChangeAndTotalPaysTheRestInCash()
         {
             var table = data.NewTable();
-            Assert.Contains(data.Card + " Karte", Asql(Device("finance xml x")).amadeusMessage);
-            Assert.Equal(data.Card + " Karte: balance 700, change 0", Asql(Device("finance " + data.Card + " amount 3.00 xml x")).amadeusMessage);
-            Assert.Equal("1000", Asql(Device("abort finance " + data.Card)).amadeusMessage);
-            Assert.Equal(Code.SUCCESS, Asql(Device("total xml x")).code);
-            Assert.Equal(0, Balance(table.Id));
-            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -1000 && t.ArticleId == 0);
+            // the list itself (the reply's finance section asks every type's provider, so it is left out here)
+            var list = ASQLProcess.GetInstance().Process(new List<Command> { new Command(Actions.OPEN, Subjects.FINANCE, "", new Dictionary<string, object>(), data.Terminal.ToString()) });
+            Assert.Contains(data.Card + " Karte", list.Single().amadeusMessage);
+            Assert.Equal(data.Card + " Karte: balance 7.00, change 0.00", Asql(Device("finance " + data.Card + " amount 3,00 xml x")).amadeusMessage);
+            Assert.Equal("10.00", Asql(Device("abort finance " + data.Card)).amadeusMessage);
+            Assert.Equal("10.00", Asql(Device("subtotal xml x")).amadeusMessage);
+            Assert.Equal(data.Cash + " Bar: balance 0.00, change 10.00", Asql(Device("finance " + data.Cash + " amount 20 xml x")).amadeusMessage);
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == 10_000_000 && t.FinancetypeId == 21);
+            table = data.NewTable();
+            Assert.Equal("0.00", Asql(Device("total xml x")).amadeusMessage);
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.FinancetypeId == 20);
         }
 
         [Theory]
         [InlineData("finance 1 xml x", "83600073")]                 // no such finance type
-        [InlineData("finance CARD amount 20.00 xml x", "83600076")] // more than the balance without change
+        [InlineData("finance CARD amount 20.00 xml x", "83600073")] // more than the balance: no change, no negative balance
         [InlineData("finance CARD amount none xml x", "83600073")]  // amount is no number
         [InlineData("abort finance CARD", "83600092")]              // nothing paid with it
         public void FinanceRejectsWhatItCannotBook(string command, string code)
@@ -201,7 +209,8 @@ namespace quaridex.Tests
             Assert.Equal(data.Guest + " Huber", Asql(Device("room hotel " + data.Hotel + " 101")).amadeusMessage);
             Assert.Equal(Code.INVALID_INPUT, Asql(Device("room hotel " + data.Hotel + " 999")).code);
             Assert.Equal(Code.SUCCESS, Asql(Device("room hotel " + data.Hotel + " 101 " + data.Guest)).code);
-            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -1000 && t.Addinfo.StartsWith(data.Guest));
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.Addinfo.StartsWith(data.Guest));
+            Assert.True(File.Exists(data.Config + ".booking")); // the hotel interface wrote the booking file
         }
 
         [Fact]
@@ -216,14 +225,13 @@ namespace quaridex.Tests
         public void InterfaceIsConfiguredAndInvokedAndAnUnknownTypeFails()
         {
             var xml = Base64("<p><fintype>" + data.Room + "</fintype></p>");
-            Assert.Equal("fintype=" + data.Room, Asql("sip " + data.Hotel + " type " + data.HotelType + " file cfg xml " + xml).amadeusMessage);
-            Assert.Equal("cfg", PeripheralEquipmentDeviceDAO.GetInstance().ReadByNumber(data.Hotel).InfrastructureConfig);
-            Assert.Equal(Code.NOTPOSSIBLE, Asql("rmi " + data.Hotel + " xml " + xml).code); // no file "cfg"
+            Assert.Equal("fintype=" + data.Room + ",file=cfg", Asql("sip " + data.Hotel + " type " + data.HotelType + " file cfg xml " + xml).amadeusMessage);
+            Assert.Equal(Code.NOTPOSSIBLE, Asql("rmi " + data.Hotel + " xml " + xml).code); // there is no file "cfg"
             Assert.Equal(Code.INVALID_INPUT, Asql("sip " + data.Hotel + " type 1 file cfg xml " + xml).code);
+            Assert.Equal("Okay", Asql("rmi " + data.Hotel + " xml " + Base64("<p><file>" + data.Config + "</file></p>")).amadeusMessage);
             var device = PeripheralEquipmentDeviceDAO.GetInstance().ReadByNumber(data.Hotel);
-            device.InfrastructureConfig = data.Config;
+            device.Parameters = "fintype=" + data.Room + ",file=" + data.Config;
             PeripheralEquipmentDeviceDAO.GetInstance().CreateUpdate(device);
-            Assert.Equal("Okay", Asql("rmi " + data.Hotel + " xml " + xml).amadeusMessage);
         }
 
         [Theory]

@@ -31,17 +31,17 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
         /// <summary>
         /// These three setters return null for every command, so callers must accept a null array.
         /// </summary>
-        public quaridex.asql.Result[] SetNumberOfAdults(Command command, string functNbr)
+        public global::quaridex.asql.Result[] SetNumberOfAdults(Command command, string functNbr)
         {
             return null;    
         }
 
-        public quaridex.asql.Result[] SetNumberOfKids(Command command, string functNbr)
+        public global::quaridex.asql.Result[] SetNumberOfKids(Command command, string functNbr)
         {
             return null;
         }
 
-        public quaridex.asql.Result[] SetNumberOfInfants(Command command, string functNbr)
+        public global::quaridex.asql.Result[] SetNumberOfInfants(Command command, string functNbr)
         {
             return null;
         }

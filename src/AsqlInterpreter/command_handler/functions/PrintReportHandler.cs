@@ -26,7 +26,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
             return _instance;
         }
 
-        public List<quaridex.asql.Result> PrintReport(Command command, SyrotecSessionDTO amaSession, int funcNbr)
+        public List<global::quaridex.asql.Result> PrintReport(Command command, SyrotecSessionDTO amaSession, int funcNbr)
         {
             // p1 and p2 must be present and be strings, otherwise the cast or Trim throws. Blank
             // or all-space values are passed on as null.
@@ -42,7 +42,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
         /// Hands the function number on to PrintReport, which needs p1 (the day, blank for the
         /// business day) and p2 (the waiter number, blank for all waiters).
         /// </summary>
-        public List<quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
+        public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
         {
             if (!int.TryParse(funcStr, out int funcNbr) || FunctionReply.Param(command, "p1") == null || FunctionReply.Param(command, "p2") == null)
             {
@@ -56,7 +56,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
         /// numbered wnbr (null is every waiter): sales (articles) and payments (finance rows) with
         /// their counts; print sends the report to the printer as well.
         /// </summary>
-        private List<quaridex.asql.Result> PrintDocument(Command command, SyrotecSessionDTO amaSession, int funcNbr, string span, string wnbr, bool print)
+        private List<global::quaridex.asql.Result> PrintDocument(Command command, SyrotecSessionDTO amaSession, int funcNbr, string span, string wnbr, bool print)
         {
             string funcStr = funcNbr.ToString();
             DateTime day = (orga.businessdate ?? DateTime.Today).Date;
