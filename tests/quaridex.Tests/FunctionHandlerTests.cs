@@ -193,9 +193,9 @@ namespace quaridex.Tests
 
             var provider = new FinancialServiceProviderDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(100000, int.MaxValue), Name = "local", Type = "VOUCHERLOCAL" };
             var financeType = new FinanceTypeDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(100000, int.MaxValue), Name = "voucher" };
-            using (var context = new quaridex.SyrotecModels.Models.syrotec_xxx_context(7))
+            using (var context = new global::quaridex.SyrotecModels.Models.syrotec_xxx_context(7))
             {
-                context.Add(new quaridex.SyrotecModels.Models.Financialserviceproviderassociation { Organization1Id = -7, Organization2Id = -7, FinancetypeId = (int)FinanceTypeDAO.GetInstance().CreateUpdate(financeType).Value, FinancialserviceproviderId = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(provider).Value });
+                context.Add(new global::quaridex.SyrotecModels.Models.Financialserviceproviderassociation { Organization1Id = -7, Organization2Id = -7, FinancetypeId = (int)FinanceTypeDAO.GetInstance().CreateUpdate(financeType).Value, FinancialserviceproviderId = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(provider).Value });
                 context.SaveChanges();
             }
             Book(table, MathImpl.Convert((double?)10));
