@@ -48,11 +48,11 @@ namespace quaridex.Tests
         }
 
         [Fact]
-        public void FinalizingVoidsAnEmptyTableAndKeepsOneWithBookings()
+        public void FinalizingVoidsAnEmptyTableAndPrintsTheBookingsOfAnother()
         {
             TableHeaderDTO empty = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);
             TableHeaderDTO booked = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);
-            Book(booked, 1, 500);
+            TableDataDTO row = Book(booked, 1, 500);
             session.SiteOverrideId = 3;
             session.TableheaderId = empty.Id;
 
@@ -63,6 +63,9 @@ namespace quaridex.Tests
             Assert.Equal("EMPTY", voided.AccountingType);
             Assert.True(voided.Document < 0);
             Assert.Equal("OPENTABLE", TableHeaderDAO.GetInstance().ReadById(booked.Id).AccountingType);
+            TableDataDTO printed = TableDataDAO.GetInstance().ReadById(row.Id);
+            Assert.Equal("Y", printed.Printed);
+            Assert.True(printed.EventNumber > 0);
             AmadeusSessionDTO stored = SyrotecSessionDAO.GetInstance().ReadById(session.Id);
             Assert.Null(stored.SiteOverrideId);
             Assert.Null(stored.TableheaderId);
@@ -80,6 +83,22 @@ namespace quaridex.Tests
             Assert.NotEqual(0, drawback.Id);
             Assert.Equal(drawback.Id, TableDataDAO.GetInstance().ReadById(td.Id).TableheaderId);
             Assert.Empty(TableDataDAO.GetInstance().ReadAllFromTableHeader(source.Id));
+        }
+
+        [Fact]
+        public void AClaimableCourseStaysOpenUntilItsArticleIsBooked()
+        {
+            int menu = Rnd.Next(100000, int.MaxValue);
+            var course = new CourseDefinitionDTO { OrganizationId = -7, SalesarticleId = menu, CourseName = "dessert", Acquire = "Y", Included = 1 };
+            course.Id = (int)CourseDefinitionDAO.GetInstance().CreateUpdate(course).Value;
+            var entry = new CourseDefinitionEntryDTO { OrganizationId = -7, DefinitionId = course.Id, IsActive = "Y" };
+            entry.Id = (int)CourseDefinitionEntryDAO.GetInstance().CreateUpdate(entry).Value;
+            var menuLine = new TableDataRefImpl(new TableDataDTO { ArticleId = menu, Count = 2 });
+            menuLine._refTableData.Add(new TableDataDTO { CoursedefentryId = entry.Id, Count = 1 });
+
+            Assert.Equal(course.Id, CourseRequrimentArticleHandler.GetInstance().GetArticles4Acquire(menuLine).Single().Id);
+            menuLine._refTableData.Add(new TableDataDTO { CoursedefentryId = entry.Id, Count = 1 });
+            Assert.Null(CourseRequrimentArticleHandler.GetInstance().GetArticles4Acquire(menuLine));
         }
 
         [Theory]
