@@ -13,20 +13,22 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation
 
         public static Dictionary<string, AbstractSyrotecSocketIOOperation> GetAllOperations()
         {
-            // The map is built once and then reused; two threads filling it at the same time could
-            // both add keys and throw on duplicates.
-            if (Map.Count != 0)
+            // The map is built once and then reused; the lock keeps two threads from filling it at
+            // the same time (Dictionary.Add throws on a repeated key).
+            lock (Map)
             {
+                if (Map.Count != 0)
+                {
+                    return Map;
+                }
+
+                Map.Add("SetValue", new SyrotecSocketIOSetValueOperation());
+                Map.Add("GetValues", new SyrotecSocketIOGetValuesOperation());
+                Map.Add("GetConfig", new SyrotecSocketIOGetConfigOperation());
+                Map.Add("SetConfig", new SyrotecSocketIOSetConfigOperation());
+                Map.Add("StartStammdatenSynchro", new SyrotecSocketIOStartStammOperation());
                 return Map;
             }
-
-            // Dictionary.Add throws on a repeated key, so each event name may appear only once.
-            Map.Add("SetValue", new SyrotecSocketIOSetValueOperation());
-            Map.Add("GetValues", new SyrotecSocketIOGetValuesOperation());
-            Map.Add("GetConfig", new SyrotecSocketIOGetConfigOperation());
-            Map.Add("SetConfig", new SyrotecSocketIOSetConfigOperation());
-            Map.Add("StartStammdatenSynchro", new SyrotecSocketIOStartStammOperation());
-            return Map;
         }
     }
 }
