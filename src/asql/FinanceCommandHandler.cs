@@ -83,6 +83,11 @@ namespace quaridex.asql
             finance = finance ?? FinanceTypeDAO.GetInstance().ReadById((int)FinanceTypes.FINANCE_TYPE_CASH);
             if (finance == null) return null;
             if (!table.HasTa) table = TableHeaderDAO.GetInstance().ReadById(table.Id, "Tabledatas");
+            // CLOSETABLES hands a session whose waiter is set per table but not loaded: book as that waiter.
+            if (!session.HasWa && session.WaiterId != null)
+                session = new SyrotecSessionDTO(new List<string> { "WaiterNavigation" }) { Id = session.Id, TerminalId = session.TerminalId, WaiterId = session.WaiterId,
+                    SiteId = session.SiteId, TableProfile = session.TableProfile ?? (session.HasTe ? session.Terminal?.ProfileId : null),
+                    Waiter = WaiterDAO.GetInstance().ReadById(session.WaiterId.Value) };
             long balance = Balance(table);
             if (balance != 0) Book(session, table, finance, -balance, accountId, null);
             return balance;
@@ -175,7 +180,7 @@ namespace quaridex.asql
             td.Articlename = finance.Name;
             td.Addinfo = account == null ? addinfo : account + (addinfo == null ? "" : " " + addinfo);
             td.SiteId = session.SiteId ?? 0;
-            td.OperationsprofileId = session.TableProfile ?? session.Terminal?.ProfileId ?? 0;
+            td.OperationsprofileId = session.TableProfile ?? (session.HasTe ? session.Terminal?.ProfileId : null) ?? 0;
             td.Printed = td.PrintOnhold = td.PrintedProdbon = "N";
             td.Relevant4balance = td.Relevant4billing = "Y";
             table.Tabledatas.Add(td);

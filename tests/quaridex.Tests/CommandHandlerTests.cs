@@ -187,6 +187,9 @@ namespace quaridex.Tests
             table = data.NewTable();
             Assert.Equal("0.00", Asql(Device("total xml x")).amadeusMessage);
             Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.FinancetypeId == 20);
+            table = data.NewTable(); // closing tables pays them in cash through SetTotal, as the table's waiter
+            Assert.Equal(Code.SUCCESS, Asql(Device("closetables table " + table.TableNumber + " print 1")).code);
+            Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.FinancetypeId == 20 && t.WaiterpersonId == 1);
         }
 
         [Theory]
