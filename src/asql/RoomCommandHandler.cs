@@ -55,9 +55,12 @@ namespace quaridex.asql
             Result last = paid.Last();
             if (last.code != Code.SUCCESS)
             {
-                CodeDefinition code = last.code == Code.INVALID_SESSION ? CodeDefinition.ROOM_OPEN_INVALID_SESSION
-                    : last.code == Code.INVALID_TABLE ? CodeDefinition.ROOM_OPEN_INVALID_TABLE : CodeDefinition.ROOM_FIDELIO_NO_POST;
-                return Fail(command, code, last.code);
+                string code = last.amadeusCode;
+                return Fail(command, code == CodeDefinition.FINANCE_OPEN_INVALID_SESSION.ToString() ? CodeDefinition.ROOM_OPEN_INVALID_SESSION
+                    : code == CodeDefinition.FINANCE_OPEN_INVALID_TABLE.ToString() ? CodeDefinition.ROOM_OPEN_INVALID_TABLE
+                    : code == CodeDefinition.FINANCE_OPEN_NOT_ENOUGH_DEPOSIT.ToString() ? CodeDefinition.ROOM_OPEN_NOT_ENOUGH_DEPOSIT
+                    : code == CodeDefinition.FINANCE_OPEN_SERVER_NOT_REACHABLE.ToString() ? CodeDefinition.ROOM_OPEN_SERVER_NOT_REACHABLE
+                    : CodeDefinition.ROOM_FIDELIO_NO_POST, last.code);
             }
             Result result = CheckRights.GetResult(command, CodeDefinition.ROOM_OPEN_FIDELIO_REQUEST, Severity.INFO, Code.SUCCESS, null, new object[] { guest, last.parameters });
             result.amadeusMessage = guest.Room + " " + guest.Guestname + ": " + last.amadeusMessage;
