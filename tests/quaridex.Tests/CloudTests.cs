@@ -41,7 +41,7 @@ namespace quaridex.Tests
             var outDir = Path.Combine(Path.GetTempPath(), "cloud-" + Guid.NewGuid().ToString("N"));
             node = Process.Start(new ProcessStartInfo("node", $"server.js --port {port} --out {outDir} --user {User} --pass {Password}") { WorkingDirectory = StandIn, RedirectStandardOutput = true });
             node.BeginOutputReadLine();
-            for (var t = 0; t < 100; t++) { try { new TcpClient("localhost", port).Dispose(); break; } catch (SocketException) { System.Threading.Thread.Sleep(100); } }
+            for (var t = 0; t < 300; t++) { try { new TcpClient("localhost", port).Dispose(); break; } catch (SocketException) { System.Threading.Thread.Sleep(100); } }
             Admin = new HttpClient { BaseAddress = new Uri("http://localhost:" + port) };
             var config = Cloud.GetConfig();
             config.AppSettings.Settings["base_url"].Value = "http://localhost:" + port;
