@@ -43,4 +43,18 @@ INSERT IGNORE INTO Organizations (id, organization_id, is_active, number, name, 
 INSERT IGNORE INTO Serversettings (id, value) VALUES ('DATABASE_VERSION', '01.04.08');
 SQL
 mysql -uroot "$ORG_DB" -e "INSERT IGNORE INTO Organizations (id) VALUES ($ORG_ID);"
+# Rows the code names by fixed id: payment rows carry article id 0 and the table reads join the sales
+# articles (name: routine 01.04.08 makes it NOT NULL); the default price level 1 a booking reads; the
+# finance types it books by id (src/enums/FinanceTypes.cs), cash payable as FINANCE 20.
+mysql -uroot "$ORG_DB" <<SQL
+SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_AUTO_VALUE_ON_ZERO');
+INSERT IGNORE INTO Salesarticles (id, organization_id, number, detailcategory_id, priority, name, type) VALUES (0, $ORG_ID, 0, 0, 0, '', 'MAIN');
+INSERT IGNORE INTO Pricelevels (id, organization_id, number) VALUES (1, $ORG_ID, 1);
+INSERT IGNORE INTO Financecategories (id, organization_id, number, cattype) VALUES (1, $ORG_ID, 1, 'CASH');
+INSERT IGNORE INTO Financetypes (id, organization_id, number, name, category_id, exchange_rate, vat_id, is_active, can_drawback, use_mixed_allowed) VALUES
+    (1, $ORG_ID, 1, 'Sales', 0, 1000000, 0, NULL, NULL, NULL), (10, $ORG_ID, 10, 'Direct cancellation', 0, 1000000, 0, NULL, NULL, NULL),
+    (11, $ORG_ID, 11, 'Cancellation', 0, 1000000, 0, NULL, NULL, NULL), (20, $ORG_ID, 20, 'Cash', 1, 1000000, 0, 'Y', 'Y', 'Y'),
+    (21, $ORG_ID, 21, 'Change', 0, 1000000, 0, NULL, NULL, NULL), (22, $ORG_ID, 22, 'Table handover', 0, 1000000, 0, NULL, NULL, NULL),
+    (23, $ORG_ID, 23, 'Table takeover', 0, 1000000, 0, NULL, NULL, NULL), (26, $ORG_ID, 26, 'Subtotal', 0, 1000000, 0, NULL, NULL, NULL);
+SQL
 echo "db/setup.sh: databases amadeus, $ORG_DB, datastore ready (user $DB_USER)"

@@ -278,9 +278,27 @@ namespace quaridex.asql
             return null;
         }
 
+        /// <summary>
+        /// Closes a paid table into its document: the next document number (one above the highest
+        /// given so far, live or archived, starting at 1), the document date, billing data and
+        /// signature; an open table becomes a BILL, a credit note stays one. A table that already
+        /// has a document number (closed or voided) is left as it is and gives false.
+        /// </summary>
         public bool CloseTable(TableHeaderDTO table)
         {
-            return true;
+            if (table == null || table.Document != 0)
+            {
+                return false;
+            }
+            if (!AccountingType.CREDITNOTE.ToString().Equals(table.AccountingType))
+            {
+                table.AccountingType = AccountingType.BILL.ToString();
+            }
+            table.Document = Math.Max(TableHeaderDAO.GetInstance().GetMaxDocumentNumber() ?? 0, TableHeaderArchiveDAO.GetInstance().GetMaxDocumentNumber() ?? 0) + 1;
+            table.Documentdate = DateTime.Now;
+            table.Billingdata = GenerateBillingData(table);
+            table.Signature = SHA256(table.Billingdata);
+            return TableHeaderDAO.GetInstance().CreateUpdate(table) != null;
         }
 
         /// <summary>
@@ -413,7 +431,7 @@ namespace quaridex.asql
             {
                 table.Billingdata = GenerateBillingData(table);
                 int? minDocument = TableHeaderDAO.GetInstance().GetMinDocumentNumber();
-                table.Document = minDocument.HasValue ? minDocument.Value - 1 : -1;
+                table.Document = minDocument.HasValue && minDocument.Value < 0 ? minDocument.Value - 1 : -1;
                 table.Documentdate = default(DateTime);
                 // With no rows the table becomes EMPTY with guest counts and reservation cleared;
                 // otherwise it is stored as a BILL.

@@ -144,6 +144,7 @@ namespace quaridex.asql
                 tableheaders.Add(table);
 
                 BookingManagerImpl.GetInstance().FinalizeBookings(amaSession, tableheaders, true, false);
+                BookingManagerImpl.GetInstance().CloseTable(table);
                 int printerType;
                 // A missing or non-numeric "printer" parameter makes TryParse fail and leaves
                 // printerType at 0; the "what?" fallback only avoids passing null.

@@ -35,7 +35,7 @@ namespace quaridex.Tests
             card.Id = (int)MenuCardDAO.GetInstance().CreateUpdate(card).Value;
             for (int i = 0; i < 2; i++)
             {
-                var article = new SalesArticleDTO { OrganizationId = -7, Number = N(), Name = "Article" + i, Type = "MAIN", IsActive = "Y", Locked = "N" };
+                var article = new SalesArticleDTO { OrganizationId = -7, Number = N(), Name = "Article" + i, Type = "MAIN", IsActive = "Y", Locked = "N", FinancetypeId = 1 };
                 article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
                 SalesArticlePriceDAO.GetInstance().CreateUpdate(new SalesArticlePriceDTO { OrganizationId = -7, IsActive = "Y", ArticleId = article.Id, MenucardId = card.Id, SiteId = site.Id, Price1 = 3500000, PricePerUnit = 3500000, OpenPrice = "N", WeightingArticle = "N" });
                 articles[i] = article.Number;
@@ -74,6 +74,23 @@ namespace quaridex.Tests
             TableDataDTO back = Rows(table).Last();
             Assert.Equal((11, 1L, second, -3500000L), (back.FinancetypeId, back.Count.Value, back.ReferenceId.Value, back.Balance.Value));
             Assert.Equal(7000000L, Rows(table).Sum(td => td.Balance.Value));
+        }
+
+        [Fact]
+        public void AWaiterPaysTheTableInCashWithChangeAndItIsClosedIntoTheNextDocument()
+        {
+            Ask("TABLE " + N());
+            long table = Session().TableheaderId.Value;
+            Ask("PLU PLU " + articles[0]);
+            Ask("PLU PLU " + articles[1]);
+
+            Assert.Equal(CodeDefinition.FINANCE_OPEN_OK.ToString(), Ask("FINANCE 20 AMOUNT 10 XML X").amadeusCode);
+
+            Assert.Equal(new[] { (1, 3500000L), (1, 3500000L), (20, -10000000L), (21, 3000000L) }, Rows(table).Select(td => (td.FinancetypeId, td.Balance.Value)));
+            TableHeaderDTO closed = TableHeaderDAO.GetInstance().ReadById(table);
+            Assert.Equal(("BILL", TableHeaderDAO.GetInstance().GetMaxDocumentNumber()), (closed.AccountingType, closed.Document));
+            Assert.Equal(DateTime.Today, closed.Documentdate.Value.Date);
+            Assert.Equal(CodeDefinition.FINANCE_OPEN_INVALID_TABLE.ToString(), Ask("FINANCE 20 XML X").amadeusCode);
         }
 
         [Theory]

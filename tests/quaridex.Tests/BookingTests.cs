@@ -72,6 +72,27 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void ClosingGivesTheNextDocumentNumberOnceAndAVoidedTableKeepsItsNegativeNumber()
+        {
+            TableHeaderDTO bill = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);
+            Book(bill, 1, 500);
+            Assert.True(BookingManagerImpl.GetInstance().CloseTable(bill));
+            TableHeaderDTO closed = TableHeaderDAO.GetInstance().ReadById(bill.Id);
+            Assert.Equal(("BILL", TableHeaderDAO.GetInstance().GetMaxDocumentNumber()), (closed.AccountingType, closed.Document));
+            Assert.False(BookingManagerImpl.GetInstance().CloseTable(closed));
+
+            TableHeaderDTO empty = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);
+            BookingManagerImpl.GetInstance().FinalizeBookings(session, new List<TableHeaderDTO> { empty }, true, true);
+            Assert.True(TableHeaderDAO.GetInstance().ReadById(empty.Id).Document < 0);
+
+            TableHeaderDTO credit = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);
+            credit.AccountingType = "CREDITNOTE";
+            Assert.True(BookingManagerImpl.GetInstance().CloseTable(credit));
+            TableHeaderDTO note = TableHeaderDAO.GetInstance().ReadById(credit.Id);
+            Assert.Equal(("CREDITNOTE", closed.Document + 1), (note.AccountingType, note.Document)); // the voided table took no number
+        }
+
+        [Fact]
         public void DrawBackPutsTheSavedBookingOnTheDrawbackTableStoredFirst()
         {
             TableHeaderDTO source = BookingManagerImpl.GetInstance().OpenTable(NewTableNumber(), session, true);

@@ -31,11 +31,7 @@ namespace quaridex.Tests
         {
             orga.organization_number = 7;
             using (var db = new syrotec_xxx_context(7))
-                db.Database.ExecuteSqlRaw("SET SESSION sql_mode='NO_AUTO_VALUE_ON_ZERO'; INSERT INTO Salesarticles (id, organization_id, number, detailcategory_id, priority, name, type) "
-                    + "VALUES (0, -7, 0, 0, 0, '', 'MAIN'), ({0}, -7, {0}, 0, 0, 'Cola', 'MAIN') ON DUPLICATE KEY UPDATE type = 'MAIN'; "
-                    // the finance types the code names by id (enums/FinanceTypes): cash, change given back, subtotal
-                    + "INSERT IGNORE INTO Financetypes (id, organization_id, is_active, number, name, category_id, exchange_rate, vat_id, use_mixed_allowed) "
-                    + "VALUES (20, -7, 'Y', 20, 'Bar', 0, 0, 1, 'Y'), (21, -7, 'Y', 21, 'Rueckgeld', 0, 0, 1, 'Y'), (26, -7, 'Y', 26, 'Zwischensumme', 0, 0, 1, 'Y')", Article);
+                db.Database.ExecuteSqlRaw("INSERT INTO Salesarticles (id, organization_id, number, detailcategory_id, priority, name, type) VALUES ({0}, -7, {0}, 0, 0, 'Cola', 'MAIN')", Article);
             Sales = Finance("SALES", "Verkauf", null);
             Cash = Finance("CASH", "Bar", "Y");
             Card = Finance("PAYMENT", "Karte", "N");
@@ -187,9 +183,20 @@ namespace quaridex.Tests
             table = data.NewTable();
             Assert.Equal("0.00", Asql(Device("total xml x")).amadeusMessage);
             Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.FinancetypeId == 20);
-            table = data.NewTable(); // closing tables pays them in cash through SetTotal, as the table's waiter
-            Assert.Equal(Code.SUCCESS, Asql(Device("closetables table " + table.TableNumber + " print 1")).code);
+        }
+
+        [Fact]
+        public void CloseTablesPaysEachTableInCashClosesItAndPrintsTheBill()
+        {
+            var table = data.NewTable();
+            Assert.Equal(Code.SUCCESS, Asql(Device("closetables table " + table.TableNumber + " print " + DeviceDriverTests.Printer.Value.device.Number)).code);
+            // paid as the table's waiter, closed into the next document, its bill printed
             Assert.Contains(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), t => t.Balance == -10_000_000 && t.FinancetypeId == 20 && t.WaiterpersonId == 1);
+            var closed = TableHeaderDAO.GetInstance().ReadById(table.Id);
+            Assert.Equal(("BILL", TableHeaderDAO.GetInstance().GetMaxDocumentNumber(), "Y"), (closed.AccountingType, closed.Document, closed.Printed));
+            var bill = DeviceDriverTests.PrintedJob("Tisch: " + table.TableNumber);
+            Assert.Contains("RECHNUNG\n", bill);
+            Assert.Contains("Summe: 0.00\n", bill);
         }
 
         [Theory]

@@ -43,7 +43,7 @@ namespace quaridex.Tests
         }
 
         // One printer stand-in for the run, known to the push task as an IP printer (its printers are read once).
-        private static readonly Lazy<(PrinterOnIp printer, string folder, PrinterDeviceDTO device)> Printer = new Lazy<(PrinterOnIp, string, PrinterDeviceDTO)>(() =>
+        internal static readonly Lazy<(PrinterOnIp printer, string folder, PrinterDeviceDTO device)> Printer = new Lazy<(PrinterOnIp, string, PrinterDeviceDTO)>(() =>
         {
             orga.organization_number = 7;
             var folder = TempDir();
@@ -58,7 +58,7 @@ namespace quaridex.Tests
         });
 
         // The print job (as Latin-1 text) that holds the marker, once it is complete (cut).
-        private static string PrintedJob(string marker)
+        internal static string PrintedJob(string marker)
         {
             for (var i = 0; i < 100; i++, Thread.Sleep(50))
                 foreach (var job in Directory.GetFiles(Printer.Value.folder).Select(f => Encoding.Latin1.GetString(File.ReadAllBytes(f))))

@@ -47,6 +47,8 @@ namespace quaridex.DAL.daos.impl
             return ReadFirst(d => d.Id == id, includes.ToList());
         }
 
+        public int? GetMaxDocumentNumber() => GetMaxInt(null, t => t.Document);
+
         public long? CreateUpdate(TableHeaderArchiveDTO dto)
         {
             // A missing version starts at 1, otherwise it is raised by one, so the first save

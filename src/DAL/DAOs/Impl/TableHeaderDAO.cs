@@ -171,6 +171,8 @@ namespace quaridex.DAL.daos.impl
             );
         }
 
+        public int? GetMaxDocumentNumber() => GetMaxInt(null, td => td.Document);
+
         public int? GetMinDocumentNumber()
         {
             return GetMin(
