@@ -339,7 +339,8 @@ namespace quaridex.asql
                 unprintedData = TableDataDAO.GetInstance().ReadAllFromTableHeaderWithEvent(table.Id, 0L, waiterId, terminalId, new string[] { "Salesarticle" });
             }
 
-            List<ITableDataRef> compressed = CompressionManagerImpl.GetInstance().GetCompressed(unprintedData, true);
+            // Compression sums equal lines into the first one's DTO: it works on copies, as the rows are stored below.
+            List<ITableDataRef> compressed = CompressionManagerImpl.GetInstance().GetCompressed(unprintedData.Select(td => td.Copy()).ToList(), true);
             SetSignature(compressed);
             CompressionManagerImpl.GetInstance().GetPrintTableDataRef(unprintedData);
 

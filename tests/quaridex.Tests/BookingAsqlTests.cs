@@ -83,10 +83,13 @@ namespace quaridex.Tests
             long table = Session().TableheaderId.Value;
             Ask("PLU PLU " + articles[0]);
             Ask("PLU PLU " + articles[1]);
+            Ask("PLU PLU " + articles[0]);
 
-            Assert.Equal(CodeDefinition.FINANCE_OPEN_OK.ToString(), Ask("FINANCE 20 AMOUNT 10 XML X").amadeusCode);
+            Assert.Equal(CodeDefinition.FINANCE_OPEN_OK.ToString(), Ask("FINANCE 20 AMOUNT 20 XML X").amadeusCode);
 
-            Assert.Equal(new[] { (1, 3500000L), (1, 3500000L), (20, -10000000L), (21, 3000000L) }, Rows(table).Select(td => (td.FinancetypeId, td.Balance.Value)));
+            // finalizing prints the bookings as they are (the bon's compression leaves the rows alone), pays, gives change
+            Assert.Equal(new[] { (1, 1L, 3500000L), (1, 1, 3500000), (1, 1, 3500000), (20, 1, -20000000), (21, 1, 9500000) },
+                Rows(table).Select(td => (td.FinancetypeId, td.Count.Value, td.Balance.Value)));
             TableHeaderDTO closed = TableHeaderDAO.GetInstance().ReadById(table);
             Assert.Equal(("BILL", TableHeaderDAO.GetInstance().GetMaxDocumentNumber()), (closed.AccountingType, closed.Document));
             Assert.Equal(DateTime.Today, closed.Documentdate.Value.Date);
