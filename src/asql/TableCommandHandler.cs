@@ -144,6 +144,7 @@ namespace quaridex.asql
                 tableheaders.Add(table);
 
                 BookingManagerImpl.GetInstance().FinalizeBookings(amaSession, tableheaders, true, false);
+                // Paid and finalized, the table is closed into its bill before the bill is printed.
                 BookingManagerImpl.GetInstance().CloseTable(table);
                 int printerType;
                 // A missing or non-numeric "printer" parameter makes TryParse fail and leaves

@@ -458,11 +458,11 @@ namespace quaridex.DAL.dtos.impl
         /// Only the id identifies this record when comparing. GetNameOrNullForCompare and
         /// GetNumberOrNullForCompare always return null.
         /// </summary>
+        /// <summary>A shallow copy (same linked records), to be changed without changing this row.</summary>
+        public TableDataDTO Copy() => (TableDataDTO)MemberwiseClone();
         /// <summary>
         /// A payment is a row without article whose finance type (loaded) is in a payment category.
         /// </summary>
-        /// <summary>A shallow copy (same linked records), to be changed without changing this row.</summary>
-        public TableDataDTO Copy() => (TableDataDTO)MemberwiseClone();
         public bool IsPayment() {
             return ArticleId == 0 && _Financetype != null && _Financetype.Category != null && "PAYMENT".Equals(_Financetype.Category.Cattype);
         }
