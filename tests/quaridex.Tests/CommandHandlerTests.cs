@@ -226,8 +226,8 @@ namespace quaridex.Tests
         [Fact]
         public void ReplicationImportsAndExportsTheDevicePropertiesAndAnUnknownDeviceIsRefused()
         {
-            Assert.Equal("24951001", Asql("replication " + data.Hotel + " xml " + Base64("<p><ip>10.0.0.5</ip><port>5010</port></p>")).amadeusCode);
-            Assert.Equal("<p><ip>10.0.0.5</ip><port>5010</port></p>", Asql("replication " + data.Hotel + " xml " + Base64("<p/>")).amadeusMessage);
+            Assert.Equal("24951001", Asql("replication " + data.Hotel + " xml " + Base64("<p><ip>127.0.0.1</ip><port>5010</port></p>")).amadeusCode);
+            Assert.Equal("<p><ip>127.0.0.1</ip><port>5010</port></p>", Asql("replication " + data.Hotel + " xml " + Base64("<p/>")).amadeusMessage);
             Assert.Equal("84950002", Asql("replication 1 xml " + Base64("<p/>")).amadeusCode);
         }
 
