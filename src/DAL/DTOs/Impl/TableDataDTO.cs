@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using quaridex.DAL.manager;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -454,18 +455,18 @@ namespace quaridex.DAL.dtos.impl
                 }
             }
         }
-        /// <summary>
-        /// Only the id identifies this record when comparing. GetNameOrNullForCompare and
-        /// GetNumberOrNullForCompare always return null.
-        /// </summary>
         /// <summary>A shallow copy (same linked records), to be changed without changing this row.</summary>
         public TableDataDTO Copy() => (TableDataDTO)MemberwiseClone();
         /// <summary>
         /// A payment is a row without article whose finance type (loaded) is in a payment category.
         /// </summary>
         public bool IsPayment() {
-            return ArticleId == 0 && _Financetype != null && _Financetype.Category != null && "PAYMENT".Equals(_Financetype.Category.Cattype);
+            return ArticleId == 0 && _Financetype != null && FinanceTypeManager.GetInstance().IsPaymentCat(_Financetype);
         }
+        /// <summary>
+        /// Only the id identifies this record when comparing. GetNameOrNullForCompare and
+        /// GetNumberOrNullForCompare always return null.
+        /// </summary>
         public long? GetIdOrNullForCompare() {
             return Id;
         }
