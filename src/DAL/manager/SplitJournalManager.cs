@@ -22,7 +22,7 @@ namespace quaridex.DAL.manager{
 		/// </summary>
 		public Dictionary<int, int> IsFromOriginTable(TableHeaderDTO table, List<TableDataDTO> datas, bool sameZcount){
 			Dictionary<int, int> origins = new Dictionary<int, int>();
-			foreach (SplitJournalDTO entry in Moves(table, sameZcount ? table.Zcount : null, true)){
+			foreach (SplitJournalDTO entry in SplitJournalDAO.GetInstance().ReadByTable(table.Id, sameZcount ? table.Zcount : null, true)){
 				if (datas == null || datas.Any(td => td.Id == entry.TabledataId)){
 					origins[entry.TabledataId] = entry.Source;
 				}
@@ -34,7 +34,7 @@ namespace quaridex.DAL.manager{
 		/// True when a master waiter made the splits onto the table in that z-count.
 		/// </summary>
 		public bool SplitFromMasterWaiter(TableHeaderDTO table, int zcount){
-			List<SplitJournalDTO> moves = Moves(table, zcount, false);
+			List<SplitJournalDTO> moves = SplitJournalDAO.GetInstance().ReadByTable(table.Id, zcount, false);
 			return moves.Count != 0 && moves.All(m => m.MasterwaiterId.GetValueOrDefault() != 0);
 		}
 
@@ -43,17 +43,13 @@ namespace quaridex.DAL.manager{
 		/// be split (AllowedSplitAlways "Y"); with allArticles a move of all articles counts too.
 		/// </summary>
 		public bool SplitOnlyAllowedArticles(TableHeaderDTO table, int zcount, bool allArticles){
-			foreach (SplitJournalDTO move in Moves(table, zcount, false)){
+			foreach (SplitJournalDTO move in SplitJournalDAO.GetInstance().ReadByTable(table.Id, zcount, false)){
 				TableDataDTO td = TableDataDAO.GetInstance().ReadById(move.TabledataId, "Salesarticle");
 				if (!(allArticles && "Y".Equals(move.Allarticles)) && (td == null || td.ArticleId == 0 || !"Y".Equals(td.Article.AllowedSplitAlways))){
 					return false;
 				}
 			}
 			return true;
-		}
-
-		private List<SplitJournalDTO> Moves(TableHeaderDTO table, int? zcount, bool fromToo){
-			return SplitJournalDAO.GetInstance().ReadAll().Where(m => (m.Target == table.Id || (fromToo && m.Source == table.Id)) && (zcount == null || m.Zcount == zcount)).ToList();
 		}
 
 

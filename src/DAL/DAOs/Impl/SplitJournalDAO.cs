@@ -30,6 +30,14 @@ namespace quaridex.DAL.daos.impl
             return (List<SplitJournalDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
         }
 
+        /// <summary>
+        /// The moves onto the table (and from it when fromToo), of that z-count when given, in id order.
+        /// </summary>
+        public List<SplitJournalDTO> ReadByTable(long tableId, int? zcount, bool fromToo)
+        {
+            return this.Read(m => (m.Target == tableId || (fromToo && m.Source == tableId)) && (zcount == null || m.Zcount == zcount), new List<string>(), m => m.Id);
+        }
+
         public void DeleteAll(List<SplitJournalDTO> dtos)
         {
             base.DeleteAll(dtos);
