@@ -293,7 +293,7 @@ namespace quaridex.interfaces.elpays.impl
                 }
                 finally
                 {
-                    _terminals[accountid] = t; // still there: Add would throw
+                    _terminals[accountid] = t;
                 }
             }
             var pin_master = GetMasterPin(masterpin);
