@@ -17,6 +17,7 @@ namespace quaridex.interfaces.elpays.impl
         private static String OK = "800000";
         private static String NAK = "848300";
         private static byte[] OK_BYTE = new byte[] { (byte)0x80, (byte)0x00, (byte)0x00 };
+        private const double MAX_AMOUNT = 10000; // Autorization refuses this amount and above
         private static Dictionary<String, Terminal> _terminals;
 
         private ZVT()
@@ -121,7 +122,7 @@ namespace quaridex.interfaces.elpays.impl
 
         public bool IsAmountAvailable(String accountId, double balance, Dictionary<String, Object> param)
         {
-            return accountId != null && _terminals.ContainsKey(accountId) && balance * -1 < 10000;
+            return accountId != null && _terminals.ContainsKey(accountId) && balance * -1 < MAX_AMOUNT;
         }
 
         public bool StartUp(Dictionary<String, Object> param)
@@ -487,7 +488,7 @@ namespace quaridex.interfaces.elpays.impl
                 t.GetSocket().SendTimeout = 60000;
             }
             catch (System.Net.Sockets.SocketException e) { }
-            if (amount >= 10000)
+            if (amount >= MAX_AMOUNT)
             {
                 return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Betrag zu hoch");
             }
