@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
+using quaridex.HelperClasses;
 
 namespace quaridex.interfaces.hotels.impl
 {
@@ -108,10 +109,11 @@ namespace quaridex.interfaces.hotels.impl
         {
             string path = _param["bookingPath"];
             // The guest of the reservation (accountId) on this device, and the amount charged to the
-            // room: the payment's balance is negative on the table (as ZVT.BookAmount takes it).
+            // room: the payment's balance is negative on the table (as ZVT.BookAmount takes it), in
+            // the internal format.
             GuestDTO guest = GuestDAO.GetInstance().ReadByReservationPeri(accountId, _perId) ?? new GuestDTO { Reservationnumber = accountId };
             List<string> content = CreateBookingLine(guest, null);
-            List<string> payments = CreatePaymentLine(new List<TableDataDTO> { new TableDataDTO { Addinfo = accountId, Bookdatetime = DateTime.Now, Balance = (long)Math.Round(-balance * 100) } });
+            List<string> payments = CreatePaymentLine(new List<TableDataDTO> { new TableDataDTO { Addinfo = accountId, Bookdatetime = DateTime.Now, Balance = MathImpl.Convert(-balance) } });
             // Both line sets are appended under one lock so concurrent bookings do not interleave
             // in the file.
             lock (_lock)

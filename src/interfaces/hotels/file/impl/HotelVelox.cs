@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using quaridex.DAL.dtos.impl;
+using quaridex.HelperClasses;
 using quaridex.interfaces.hotels.impl;
 
 namespace quaridex.interfaces.hotels.file.impl
@@ -27,7 +28,7 @@ namespace quaridex.interfaces.hotels.file.impl
             if (payments == null)
                 return new List<string>();
             return payments.Select(p => string.Join("|", "P", p.Addinfo, p.Bookdatetime.ToString("yyyyMMddHHmm"),
-                ((p.Balance ?? 0) / 100.0).ToString("0.00", CultureInfo.InvariantCulture))).ToList();
+                MathImpl.Convert(p.Balance).ToString("0.00", CultureInfo.InvariantCulture))).ToList();
         }
 
         /// <summary>
