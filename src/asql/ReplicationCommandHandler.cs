@@ -26,9 +26,7 @@ namespace quaridex.asql
         public List<Result> handleCommand(Command command)
         {
             DebugUtil.Debug_Command("ReplicationCommandHandler()", command);
-            List<PeripheralEquipmentDeviceDTO> devices = PeripheralEquipmentDeviceDAO.GetInstance().ReadAllWithoutZero();
-            PeripheralEquipmentDeviceDTO device = string.IsNullOrEmpty(command.id) ? null
-                : devices.FirstOrDefault(d => command.id.Equals(d.Number.ToString()) || command.id.Equals(d.Name));
+            PeripheralEquipmentDeviceDTO device = Device(command.id);
             if (device == null)
                 return Fail(command, CodeDefinition.REPLICATION_INVALID_AUTH, Code.NOTALLOWED);
             if (!"Y".Equals(device.IsActive))
@@ -66,8 +64,15 @@ namespace quaridex.asql
             return new List<Result> { result };
         }
 
+        /// <summary>The peripheral device with that number or name, or null.</summary>
+        internal static PeripheralEquipmentDeviceDTO Device(string id)
+        {
+            return string.IsNullOrEmpty(id) ? null
+                : PeripheralEquipmentDeviceDAO.GetInstance().ReadAllWithoutZero().FirstOrDefault(d => id.Equals(d.Number.ToString()) || id.Equals(d.Name));
+        }
+
         /// <summary>The payload is one word of the command: XML sent as Base64, or plain text.</summary>
-        private static string Decode(string text)
+        internal static string Decode(string text)
         {
             try { return Encoding.UTF8.GetString(Convert.FromBase64String(text)); }
             catch (FormatException) { return text; }

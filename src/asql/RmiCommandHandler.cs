@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Xml.Linq;
 using NLog;
 using quaridex.AmadeusCode;
@@ -31,15 +30,14 @@ namespace quaridex.asql
         public List<Result> handleCommand(Command command)
         {
             DebugUtil.Debug_Command("RmiCommandHandler()", command);
-            PeripheralEquipmentDeviceDTO device = string.IsNullOrEmpty(command.id) ? null : PeripheralEquipmentDeviceDAO.GetInstance().ReadAllWithoutZero()
-                .FirstOrDefault(d => command.id.Equals(d.Number.ToString()) || command.id.Equals(d.Name));
+            PeripheralEquipmentDeviceDTO device = ReplicationCommandHandler.Device(command.id);
             if (device == null)
                 return Fail(command, Code.INVALID_INPUT, command.id);
             Dictionary<string, object> param;
             try
             {
                 param = string.IsNullOrEmpty(command.xmlData) ? new Dictionary<string, object>()
-                    : XElement.Parse(Decode(command.xmlData)).Elements().ToDictionary(e => e.Name.LocalName, e => (object)e.Value);
+                    : XElement.Parse(ReplicationCommandHandler.Decode(command.xmlData)).Elements().ToDictionary(e => e.Name.LocalName, e => (object)e.Value);
             }
             catch (Exception e)
             {
@@ -85,13 +83,6 @@ namespace quaridex.asql
             Result result = CheckRights.GetResult(command, CodeDefinition.OKAY, Severity.INFO, Code.SUCCESS, null, new object[] { data });
             result.amadeusMessage = message;
             return new List<Result> { result };
-        }
-
-        /// <summary>The payload is one word of the command: XML sent as Base64, or plain text.</summary>
-        private static string Decode(string text)
-        {
-            try { return Encoding.UTF8.GetString(Convert.FromBase64String(text)); }
-            catch (FormatException) { return text; }
         }
 
         private static List<Result> Fail(Command command, Code c, string message)
