@@ -55,7 +55,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
             {
                 return FunctionReply.Fail(command, start ? CodeDefinition.TABLE_GET_CHANGEBALANCE_SETALREADY : CodeDefinition.TABLE_GET_CHANGEENDBALANCE_SETALREADY, Code.NOTPOSSIBLE, funcStr);
             }
-            if (!double.TryParse(amount.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value) || value < 0)
+            if (!(FunctionReply.DoubleParam(command, "p1") is double value) || value < 0)
             {
                 return FunctionReply.Fail(command, CodeDefinition.FUNCTION_INVALID_PARAMETER, Code.INVALID_PRICE, funcStr);
             }

@@ -42,6 +42,14 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
         }
 
         /// <summary>
+        /// A decimal parameter written with a point or a comma, or null when missing or not a number.
+        /// </summary>
+        internal static double? DoubleParam(Command command, string name)
+        {
+            return double.TryParse((Param(command, name) ?? "").Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value) ? value : (double?)null;
+        }
+
+        /// <summary>
         /// The session's table read with its rows and their articles, or null without one.
         /// </summary>
         internal static TableHeaderDTO Table(AmadeusSessionDTO amaSession)

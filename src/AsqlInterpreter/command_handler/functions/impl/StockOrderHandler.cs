@@ -74,12 +74,12 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             else
             {
                 StockArticleDTO article = FunctionReply.IntParam(command, "p1") is int nbr ? StockArticleDAO.GetInstance().ReadByNumber(nbr) : null;
-                bool parsed = double.TryParse((FunctionReply.Param(command, "p2") ?? "").Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double quantity);
-                if (article == null || !parsed || quantity < 0)
+                double? quantity = FunctionReply.DoubleParam(command, "p2");
+                if (article == null || quantity == null || quantity < 0)
                 {
                     return FunctionReply.Fail(command, CodeDefinition.FUNCTION_INVALID_PARAMETER, Code.INVALID_INPUT, funcStr);
                 }
-                bookings.Add(new KeyValuePair<StockArticleDTO, long>(article, MathImpl.Convert((double?)quantity)));
+                bookings.Add(new KeyValuePair<StockArticleDTO, long>(article, MathImpl.Convert(quantity)));
             }
             bool sample = funcStr.Equals(Function.STOCKSAMPLE.Number);
             foreach (KeyValuePair<StockArticleDTO, long> booking in bookings)

@@ -37,7 +37,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
         public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
         {
             int? number = FunctionReply.IntParam(command, "p1");
-            long? amount = double.TryParse((FunctionReply.Param(command, "p2") ?? "").Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value) && value > 0 ? MathImpl.Convert((double?)value) : (long?)null;
+            long? amount = FunctionReply.DoubleParam(command, "p2") is double value && value > 0 ? MathImpl.Convert((double?)value) : (long?)null;
             VouchersLocalDTO voucher = number == null ? null : VouchersLocalDAO.GetInstance().ReadByNumber(number.Value);
             if (funcStr.Equals(Function.VOUCHERCREATE.Number))
             {
