@@ -172,22 +172,7 @@ namespace quaridex.asql
             {
                 td.TableheaderId = dest.Id;
                 TableDataDAO.GetInstance().CreateUpdate(td);
-                SplitJournalDAO.GetInstance().CreateUpdate(new SplitJournalDTO
-                {
-                    OrganizationId = orga.GetOrgNumberNegative(),
-                    Businessdate = (orga.businessdate ?? DateTime.Today).Date,
-                    Zcount = source.Zcount ?? orga.zcount,
-                    Timestamp = DateTime.Now,
-                    Source = (int)source.Id,
-                    Target = (int)dest.Id,
-                    TabledataId = (int)td.Id,
-                    WaiterId = waiter.Id,
-                    WaiterteamId = waiter.Waiterteam1Id,
-                    WaiterpersonId = waiter.PersonId,
-                    MasterwaiterId = amaSession.MasterwaiterId,
-                    Targetname = dest.TableNumber,
-                    Allarticles = all ? "Y" : "N"
-                });
+                JournalMove(amaSession, waiter, source, dest, td, all);
             }
             amaSession.SplittableIds = null;
             amaSession.TableheaderId = dest.Id;
@@ -195,6 +180,29 @@ namespace quaridex.asql
             AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
             results.Add(CheckRights.GetResult(command, CodeDefinition.TABLE_SPLIT_OK, Severity.INFO, Code.SUCCESS, null, source.TableNumber, dest.TableNumber, rows.Count));
             return results;
+        }
+
+        /// <summary>
+        /// Writes the move of booking td from table source to table dest by the waiter to the split journal.
+        /// </summary>
+        internal static void JournalMove(AmadeusSessionDTO amaSession, WaiterDTO waiter, TableHeaderDTO source, TableHeaderDTO dest, TableDataDTO td, bool all)
+        {
+            SplitJournalDAO.GetInstance().CreateUpdate(new SplitJournalDTO
+            {
+                OrganizationId = orga.GetOrgNumberNegative(),
+                Businessdate = (orga.businessdate ?? DateTime.Today).Date,
+                Zcount = source.Zcount ?? orga.zcount,
+                Timestamp = DateTime.Now,
+                Source = (int)source.Id,
+                Target = (int)dest.Id,
+                TabledataId = (int)td.Id,
+                WaiterId = waiter.Id,
+                WaiterteamId = waiter.Waiterteam1Id,
+                WaiterpersonId = waiter.PersonId,
+                MasterwaiterId = amaSession.MasterwaiterId,
+                Targetname = dest.TableNumber,
+                Allarticles = all ? "Y" : "N"
+            });
         }
     }
 }

@@ -55,24 +55,11 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 return FunctionReply.Fail(command, CodeDefinition.NO_ARTICLES_FOR_NUMBER, Code.INVALID_ARTICLE, funcStr);
             }
             TableHeaderDTO target = BookingManagerImpl.GetInstance().OpenTable(targetNumber, amaSession, true);
+            WaiterDTO waiter = WaiterDAO.GetInstance().ReadById(amaSession.WaiterId.GetValueOrDefault());
             foreach (TableDataDTO td in rows)
             {
                 BookingManagerImpl.GetInstance().StoreDrawBack(target, td);
-                SplitJournalDAO.GetInstance().CreateUpdate(new SplitJournalDTO
-                {
-                    OrganizationId = orga.GetOrgNumberNegative(),
-                    Businessdate = orga.businessdate ?? DateTime.Today,
-                    Zcount = orga.zcount,
-                    Timestamp = DateTime.Now,
-                    Source = (int)source.Id,
-                    Target = (int)target.Id,
-                    TabledataId = (int)td.Id,
-                    WaiterId = amaSession.WaiterId.GetValueOrDefault(),
-                    WaiterpersonId = amaSession.WaiterId.GetValueOrDefault(),
-                    MasterwaiterId = amaSession.MasterwaiterId,
-                    Targetname = target.TableNumber,
-                    Allarticles = mainId == null ? "Y" : "N"
-                });
+                TableCommandHandler.JournalMove(amaSession, waiter, source, target, td, mainId == null);
             }
             return FunctionReply.One(command, CodeDefinition.FUNCTION_EXECUTED, Severity.INFO, Code.SUCCESS, funcStr, null, new object[] { rows.Count, target.TableNumber });
         }
