@@ -337,7 +337,7 @@ namespace quaridex.asql
             return null;
         }
 
-        private string MD5Hash(string input)
+        internal static string MD5Hash(string input)
         {
             if (string.IsNullOrEmpty(input))
             {

@@ -40,7 +40,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             {
                 return FunctionReply.Fail(command, CodeDefinition.TERMINAL_NOPINGIVEN, Code.INVALID_INPUT, funcStr);
             }
-            pin = string.Concat(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(pin)).Select(b => b.ToString("x2")));
+            pin = WaiterCommandHandler.MD5Hash(pin);
             if (NaturalPersonPinDAO.GetInstance().ReadByPin(pin) != null)
             {
                 return FunctionReply.Fail(command, CodeDefinition.TERMINAL_PINEXIST, Code.NOT_UNIQUE, funcStr);
