@@ -58,6 +58,18 @@ namespace quaridex.AsqlInterpreter.command_handler.functions
         }
 
         /// <summary>
+        /// Finalizes the bookings of the session's table, when it holds one, before the session leaves it.
+        /// </summary>
+        internal static void FinalizeTable(AmadeusSessionDTO amaSession)
+        {
+            TableHeaderDTO table = Table(amaSession);
+            if (table != null)
+            {
+                BookingManagerImpl.GetInstance().FinalizeBookings(amaSession, new List<TableHeaderDTO> { table }, true, true);
+            }
+        }
+
+        /// <summary>
         /// Lists the given functions for the client to choose from.
         /// </summary>
         internal static List<global::quaridex.asql.Result> Functions(Command command, string funcStr, List<Function> functions)

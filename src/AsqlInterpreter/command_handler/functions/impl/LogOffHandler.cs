@@ -37,11 +37,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
         public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
         {
             WaiterDTO waiter = WaiterDAO.GetInstance().ReadById(amaSession.WaiterId.GetValueOrDefault());
-            TableHeaderDTO table = FunctionReply.Table(amaSession);
-            if (table != null)
-            {
-                BookingManagerImpl.GetInstance().FinalizeBookings(amaSession, new List<TableHeaderDTO> { table }, true, true);
-            }
+            FunctionReply.FinalizeTable(amaSession);
             BookingManagerImpl.GetInstance().FinalizeBookingsAllTablesWaitersTerminals(amaSession, true, true);
             if (funcStr.Equals(Function.ENDOFSERVICE.Number) && waiter != null && TimeReportingManager.GetInstance().IsLoggedIn(waiter.PersonId))
             {

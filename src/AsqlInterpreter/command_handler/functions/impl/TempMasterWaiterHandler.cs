@@ -53,11 +53,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             {
                 return FunctionReply.Fail(command, CodeDefinition.TERMINAL_INIT_UNKNOWN_WAITER, Code.INVALID_WAITER, funcStr);
             }
-            TableHeaderDTO table = FunctionReply.Table(amaSession);
-            if (table != null)
-            {
-                BookingManagerImpl.GetInstance().FinalizeBookings(amaSession, new List<TableHeaderDTO> { table }, true, true);
-            }
+            FunctionReply.FinalizeTable(amaSession);
             amaSession.WaiterId = other.Id;
             amaSession.TableheaderId = null;
             amaSession.WaiterParameters = other.Parameters;

@@ -34,11 +34,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
         /// </summary>
         public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
         {
-            TableHeaderDTO table = FunctionReply.Table(amaSession);
-            if (table != null)
-            {
-                BookingManagerImpl.GetInstance().FinalizeBookings(amaSession, new List<TableHeaderDTO> { table }, true, true);
-            }
+            FunctionReply.FinalizeTable(amaSession);
             amaSession.WaiterId = null;
             amaSession.MasterwaiterId = null;
             amaSession.TableheaderId = null;
