@@ -45,7 +45,7 @@ namespace quaridex.asql
         /// by the compression manager, which is called with false, and each group is flattened back
         /// into one dataset per item. Null entries inside a group are skipped.
         /// </summary>
-        public static JsonSection TableDetail(TableHeaderDTO t, string name = "table.details")
+        public static JsonSection TableDetail(TableHeaderDTO t, string name)
         {
             var js = new JsonSection {name = name ?? "table.details"};
             var tableDatas = CompressionManagerImpl.GetInstance().GetCompressed(t.Tabledatas.ToList(), false);
