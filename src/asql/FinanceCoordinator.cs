@@ -60,7 +60,8 @@ namespace quaridex.asql
             }
         }
 
-        private static Dictionary<string, string> DeviceParams(PeripheralEquipmentDeviceDTO dev) => (dev.Parameters ?? "").Split(',')
+        /// <summary>A device's parameters "k=v,k=v" (the form SIP stores) by key.</summary>
+        internal static Dictionary<string, string> DeviceParams(PeripheralEquipmentDeviceDTO dev) => (dev.Parameters ?? "").Split(',')
             .Select(kv => kv.Split('=', 2)).Where(kv => kv.Length == 2).GroupBy(kv => kv[0].Trim()).ToDictionary(g => g.Key, g => g.Last()[1].Trim());
 
         public global::quaridex.interfaces.IServiceProvider GetServiceProvider(FinancialServiceProviderDTO fsp)

@@ -63,8 +63,8 @@ namespace quaridex.asql
                     // Only the hotel interface has an implementation here.
                     if (!SoftwareInterfaceType.HOTEL.ToString().Equals(swtype))
                         return Fail(command, Code.NOTPOSSIBLE, swtype);
-                    foreach (string pair in (device.Parameters ?? "").Split(',').Where(p => p.Contains('=')))
-                        if (!param.ContainsKey(pair.Split('=')[0])) param[pair.Split('=')[0]] = pair.Substring(pair.IndexOf('=') + 1);
+                    foreach (KeyValuePair<string, string> stored in FinanceCoordinator.DeviceParams(device))
+                        if (!param.ContainsKey(stored.Key)) param[stored.Key] = stored.Value;
                     param["path"] = param.ContainsKey("file") ? param["file"] : "";
                     param["perId"] = (long)device.Id;
                     ServiceProviderResult answer;
