@@ -72,7 +72,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 {
                     return FunctionReply.Fail(command, table == null ? CodeDefinition.FUNCTION_INVALID_TABLE : CodeDefinition.VOUCHER_NOTAVAILABLE, Code.INVALID_TABLE, funcStr);
                 }
-                long pay = Math.Min(voucher.StartAmount - voucher.NegativeAmount, TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id).Sum(td => td.Balance ?? 0));
+                long pay = Math.Min(voucher.StartAmount - voucher.NegativeAmount, table.Tabledatas.Sum(td => td.Balance ?? 0));
                 if (pay <= 0)
                 {
                     return FunctionReply.Fail(command, CodeDefinition.VOUCHER_BALANCE_ZERO, Code.INVALID_FINANCE, funcStr);
