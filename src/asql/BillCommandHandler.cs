@@ -107,16 +107,9 @@ namespace quaridex.asql
                 logger.Info("bill table " + table.TableNumber + " printer " + printer + ": " + td.Count + " x " + td.Articlename + " " + MathImpl.Convert(td.Balance));
             }
             logger.Info("bill table " + table.TableNumber + " printer " + printer + ": total " + MathImpl.Convert(total) + (final ? "" : " (interim)"));
-            // The bill goes to the printer with that number as a slip (0: the first printer that answers).
-            ServerProvider.ServerPushTaksThread.GetInstance().PrintBon(new PushMessageDTO
-            {
-                Id = printer, Action = "PRINT", Subject = "BON", Object = "1", GlobalAcf = 2,
-                Params = "text=&INIT&&FONT2&&DOUBLE&" + (final ? "RECHNUNG" : "ZWISCHENRECHNUNG") + "&NEWLINE&&FONT1&Tisch: " + table.TableNumber + "&NEWLINE&"
-                    + string.Concat(rows.Select(td => td.Count + " x " + td.Articlename + "  " + MathImpl.Convert(td.Balance).ToString("0.00") + "&NEWLINE&"))
-                    + "&FONT2&Summe: " + MathImpl.Convert(total).ToString("0.00") + "&NEWLINE&&FULLCUT&",
-                Pushdatetime = System.DateTimeOffset.Now.ToUnixTimeMilliseconds(),
-                OrganizationId = orga.GetOrgNumberNegative()
-            });
+            PrintText(printer, "&INIT&&FONT2&&DOUBLE&" + (final ? "RECHNUNG" : "ZWISCHENRECHNUNG") + "&NEWLINE&&FONT1&Tisch: " + table.TableNumber + "&NEWLINE&"
+                + string.Concat(rows.Select(td => td.Count + " x " + td.Articlename + "  " + MathImpl.Convert(td.Balance).ToString("0.00") + "&NEWLINE&"))
+                + "&FONT2&Summe: " + MathImpl.Convert(total).ToString("0.00") + "&NEWLINE&&FULLCUT&");
             if (final)
             {
                 table.Printed = "Y";
@@ -124,6 +117,19 @@ namespace quaridex.asql
                 TableHeaderDAO.GetInstance().CreateUpdate(table);
             }
             return new List<Result> { CheckRights.GetResult(command, CodeDefinition.BILL_PRINT_OK, Severity.INFO, Code.SUCCESS, null, table.TableNumber, MathImpl.Convert(total)) };
+        }
+
+        /// <summary>
+        /// Sends the text to the printer with that number as a slip (0: the first printer that answers).
+        /// </summary>
+        internal static void PrintText(int printer, string text)
+        {
+            ServerProvider.ServerPushTaksThread.GetInstance().PrintBon(new PushMessageDTO
+            {
+                Id = printer, Action = "PRINT", Subject = "BON", Object = "1", GlobalAcf = 2, Params = "text=" + text,
+                Pushdatetime = System.DateTimeOffset.Now.ToUnixTimeMilliseconds(),
+                OrganizationId = orga.GetOrgNumberNegative()
+            });
         }
     }
 }

@@ -47,18 +47,8 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             {
                 return FunctionReply.Fail(command, CodeDefinition.TABLE_NO_ARTICLES, Code.NOTPOSSIBLE, funcStr);
             }
-            string text = "&INIT&&NEWLINE&&FONT2&&DOUBLE&KOPIE&NEWLINE&&FONT1&" + table.TableNumber + "&NEWLINE&"
-                + string.Concat(bon.Select(td => td.Count + " x " + td.Articlename + "&NEWLINE&")) + "&FULLCUT&";
-            ServerProvider.ServerPushTaksThread.GetInstance().PrintBon(new PushMessageDTO
-            {
-                Action = "PRINT",
-                Subject = "BON",
-                Object = "1",
-                Params = "text=" + text,
-                GlobalAcf = 2,
-                Pushdatetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
-                OrganizationId = orga.GetOrgNumberNegative()
-            });
+            BillCommandHandler.PrintText(0, "&INIT&&NEWLINE&&FONT2&&DOUBLE&KOPIE&NEWLINE&&FONT1&" + table.TableNumber + "&NEWLINE&"
+                + string.Concat(bon.Select(td => td.Count + " x " + td.Articlename + "&NEWLINE&")) + "&FULLCUT&");
             return FunctionReply.One(command, CodeDefinition.FUNCTION_EXECUTED, Severity.INFO, Code.SUCCESS, funcStr, JsonSectionCreate.TableDetailDelta(table, bon));
         }
     }
