@@ -37,7 +37,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
         public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
         {
             int? number = FunctionReply.IntParam(command, "p1");
-            long? amount = double.TryParse((FunctionReply.Param(command, "p2") ?? "").Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double value) && value > 0 ? MathImpl.Convert((double?)value) : (long?)null;
+            long? amount = FunctionReply.DoubleParam(command, "p2") is double value && value > 0 ? MathImpl.Convert((double?)value) : (long?)null;
             VouchersLocalDTO voucher = number == null ? null : VouchersLocalDAO.GetInstance().ReadByNumber(number.Value);
             if (funcStr.Equals(Function.VOUCHERCREATE.Number))
             {
@@ -72,7 +72,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 {
                     return FunctionReply.Fail(command, table == null ? CodeDefinition.FUNCTION_INVALID_TABLE : CodeDefinition.VOUCHER_NOTAVAILABLE, Code.INVALID_TABLE, funcStr);
                 }
-                long pay = Math.Min(voucher.StartAmount - voucher.NegativeAmount, TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id).Sum(td => td.Balance ?? 0));
+                long pay = Math.Min(voucher.StartAmount - voucher.NegativeAmount, table.Tabledatas.Sum(td => td.Balance ?? 0));
                 if (pay <= 0)
                 {
                     return FunctionReply.Fail(command, CodeDefinition.VOUCHER_BALANCE_ZERO, Code.INVALID_FINANCE, funcStr);
