@@ -16,8 +16,9 @@ namespace Stubs.ZvtTerminal
         long _totalCents, _trace;
         readonly Dictionary<long, long> _receipts = new Dictionary<long, long>();
 
-        /// <summary>Every APDU received, as hex ("06-01-07-..."), in order.</summary>
-        public List<string> Received { get; } = new List<string>();
+        private readonly List<string> received = new List<string>();
+        /// <summary>The APDUs received so far (a copy: the listener goes on adding while a caller reads).</summary>
+        public List<string> Received { get { lock (received) return new List<string>(received); } }
         /// <summary>Told each APDU received (the console run prints them).</summary>
         public Action<string> Log { get; set; }
         public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
@@ -54,7 +55,7 @@ namespace Stubs.ZvtTerminal
                     byte[] apdu;
                     while ((apdu = ReadApdu(s)) != null)
                     {
-                        lock (Received) Received.Add(BitConverter.ToString(apdu));
+                        lock (received) received.Add(BitConverter.ToString(apdu));
                         Log?.Invoke(BitConverter.ToString(apdu));
                         switch ((apdu[0] << 8) | apdu[1])
                         {
@@ -101,7 +102,7 @@ namespace Stubs.ZvtTerminal
             var data = apdu.Skip(2).ToArray();
             Send(s, new[] { apdu[0], apdu[1] }.Concat(data.Length < 0xFF ? new[] { (byte)data.Length } : new byte[] { 0xFF, (byte)data.Length, (byte)(data.Length >> 8) }).Concat(data).ToArray());
             var ack = ReadApdu(s);
-            if (ack != null) lock (Received) Received.Add(BitConverter.ToString(ack));
+            if (ack != null) lock (received) received.Add(BitConverter.ToString(ack));
         }
 
         void PrintLine(NetworkStream s, string text) => Reply(s, new byte[] { 0x06, 0xD1, 0x00 }.Concat(text.Select(c => (byte)c)).ToArray());
