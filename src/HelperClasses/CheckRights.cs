@@ -207,9 +207,10 @@ namespace quaridex.HelperClasses
 
         public static asql.Result CheckIgnorClaim(asql.Command command, TableHeaderDTO table, FinanceTypeDTO financeType, bool useCoverInhouse, long sessionBalance)
         {
-            // A command already carrying IGNORECLAIM skips every claim check. The functions
-            // offered below resend finance with that flag, so the second attempt passes.
-            if (!command.parameters.ContainsKey(CheckRights.IGNORCLAIM))
+            // A command already carrying IGNORECLAIM (the parser stores it as "ignoreclaim") skips
+            // every claim check. The functions offered below resend finance with that flag, so the
+            // second attempt passes.
+            if (!command.parameters.ContainsKey(CheckRights.IGNORCLAIM.ToLowerInvariant()))
             {
                 // && binds tighter than ||, so useCoverInhouse alone triggers the prompt. A
                 // negative balance triggers it only when the table has a cover charge.

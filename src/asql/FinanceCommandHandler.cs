@@ -108,8 +108,6 @@ namespace quaridex.asql
             if (finance == null || !"Y".Equals(finance.IsActive))
                 return Fail(command, CodeDefinition.FINANCE_OPEN_INVALID_INPUT, Code.INVALID_FINANCE);
             long balance = Balance(table);
-            // The parser names the flag "ignoreclaim"; the claim check looks for "IGNORECLAIM".
-            if (command.parameters.ContainsKey("ignoreclaim")) command.parameters["IGNORECLAIM"] = "Y";
             Result result = CheckRights.IsMixedFinanceAllowed(command, table, finance) ?? CheckRights.SubTotalNecessary(command, session, table)
                 ?? CheckRights.CheckAccountIdAndAddInfo(command, true, finance)
                 ?? CheckRights.CheckIgnorClaim(command, table, finance, false, balance - (table.CoverCharge ?? 0));
