@@ -186,6 +186,16 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void FinanceAsksForTheCoverChargeUntilTheClaimIsIgnored()
+        {
+            var table = data.NewTable();
+            table.CoverCharge = 20_000_000; // more than the 10.00 booked
+            TableHeaderDAO.GetInstance().CreateUpdate(table);
+            Assert.Equal(global::quaridex.AmadeusCode.CodeDefinition.FINANCE_COVER_CHARGE_IGNORE.ToString(), Asql(Device("finance " + data.Cash + " amount 20 xml x")).amadeusCode);
+            Assert.Equal(data.Cash + " Bar: balance 0.00, change 10.00", Asql(Device("finance " + data.Cash + " amount 20 ignoreclaim xml x")).amadeusMessage);
+        }
+
+        [Fact]
         public void CloseTablesPaysEachTableInCashClosesItAndPrintsTheBill()
         {
             var table = data.NewTable();
