@@ -106,10 +106,10 @@ namespace quaridex.HelperClasses
                     if (p.StartsWith(SpecificFunctionPermission.MASTERWAITER.ToString()))
                     {
                         // A permission starting with MASTERWAITER needs a waiter flagged Master
-                        // "Y". For "masterWaiterLogout" a master waiter must already be logged in
-                        // (MasterwaiterId set). For any other master-waiter permission none may be
-                        // logged in yet.
-                        if (amaSession.Waiter == null || !"Y".Equals(amaSession.Waiter.Master) || (p.Equals("masterWaiterLogout") ? !(amaSession.MasterwaiterId != null) : (amaSession.MasterwaiterId != null)))
+                        // "Y". For the master-waiter logout (916) a master waiter must already be
+                        // logged in (MasterwaiterId set). For any other master-waiter function none
+                        // may be logged in yet.
+                        if (amaSession.Waiter == null || !"Y".Equals(amaSession.Waiter.Master) || (func == Function.MASTERWAITERLOGUT ? !(amaSession.MasterwaiterId != null) : (amaSession.MasterwaiterId != null)))
                         {
                             doesNotPass = true;
                             break;
