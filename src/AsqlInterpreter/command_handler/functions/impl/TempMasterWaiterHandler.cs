@@ -48,7 +48,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
                 return FunctionReply.One(command, CodeDefinition.FUNCTION_EXECUTED, Severity.INFO, Code.SUCCESS, funcStr);
             }
-            WaiterDTO other = FunctionReply.IntParam(command, "p1") is int nbr ? WaiterDAO.GetInstance().ReadByNumber(nbr) : null;
+            WaiterDTO other = FunctionReply.IntParam(command, "p1") is int nbr ? WaiterDAO.GetInstance().ReadByNumber(nbr, "Operationsprofile", "Waiterrole") : null;
             if (other == null || other.Id == 0 || !"Y".Equals(other.IsActive))
             {
                 return FunctionReply.Fail(command, CodeDefinition.TERMINAL_INIT_UNKNOWN_WAITER, Code.INVALID_WAITER, funcStr);
@@ -56,7 +56,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             FunctionReply.FinalizeTable(amaSession);
             amaSession.WaiterId = other.Id;
             amaSession.TableheaderId = null;
-            amaSession.WaiterParameters = other.Parameters;
+            AmadeusSessionManager.GetInstance().RefreshWaiterParameters(amaSession, other);
             AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
             return FunctionReply.One(command, CodeDefinition.TERMINAL_INIT_LOGIN, Severity.INFO, Code.SUCCESS, funcStr, null, new object[] { other.Name });
         }
