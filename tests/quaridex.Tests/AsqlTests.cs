@@ -21,6 +21,11 @@ namespace quaridex.Tests
             "REPLACE INTO naturalpersons (id, organization_id, number) VALUES (7000001, -7, 912)",
             "REPLACE INTO naturalpersonpins (id, organization_id, person_id, pin) VALUES (7000001, -7, 7000001, MD5('4711'))",
             "REPLACE INTO waiters (id, organization_id, is_active, number, name, master, person_id, waiterrole_id, parameters, provision_percent) VALUES (7000001, -7, 'Y', 912, 'Anna', 'N', 7000001, 7000001, '', 0)",
+            "REPLACE INTO waiterroles (id, organization_id, is_active, number, name, parameters) VALUES (7300001, -7, 'Y', 7301, 'Chef', 'MASTERWAITER,NONE,Y\\nCHANGE_WAITER,NONE,Y')",
+            "REPLACE INTO naturalpersons (id, organization_id, number) VALUES (7300001, -7, 7301)",
+            "REPLACE INTO naturalpersonpins (id, organization_id, person_id, pin) VALUES (7300001, -7, 7300001, MD5('7300001'))",
+            "REPLACE INTO waiters (id, organization_id, is_active, number, name, master, person_id, waiterrole_id, parameters, provision_percent) VALUES (7300001, -7, 'Y', 7301, 'Max', 'Y', 7300001, 7300001, '', 0), " +
+                "(7300002, -7, 'Y', 7302, 'Ben', 'N', 7300002, 7300001, '', 0)",
             "REPLACE INTO pricelevels (id, organization_id, is_active, number, name) VALUES (7000001, -7, 'Y', 1, 'Normal')",
             "REPLACE INTO sites (id, organization_id, is_active, number, name, pricelevel_id, vat_level) VALUES (7000001, -7, 'Y', 901, 'Saal', 7000001, 1)",
             "REPLACE INTO menucards (id, organization_id, is_active, number, name) VALUES (7000001, -7, 'Y', 901, 'Karte')",
@@ -90,6 +95,25 @@ namespace quaridex.Tests
             JsonDataset line = shown.GetJsonBase().document.section.Single(s => s.name == "table.details").dataset.Single();
             Assert.Equal((9401, 2, 7.0), (line.ArticleNumber.Value, line.ArticleCount, line.ArticleBalance));
             Assert.Equal(1, Rows());
+        }
+
+        [Fact]
+        public void AMasterWaiterLogsInAndOut()
+        {
+            Asql("INIT TERMINAL 903; DEVICE 903: INITIALIZE 7300001;");
+            Assert.Equal(23203001, Status(Asql("DEVICE 903: FUNCTION 915;")).ExecutionCode); // FUNCTION_EXECUTED
+            Assert.Equal(7300001, SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(903).MasterwaiterId);
+            Assert.Equal(23203001, Status(Asql("DEVICE 903: FUNCTION 916;")).ExecutionCode);
+            Assert.Null(SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(903).MasterwaiterId);
+        }
+
+        [Fact]
+        public void TheChangedWaiterHoldsTheRightsOfHisRole()
+        {
+            Asql("INIT TERMINAL 903; DEVICE 903: INITIALIZE 7300001;");
+            Assert.Equal(23202000, Status(Asql("DEVICE 903: FUNCTION 923 7302;")).ExecutionCode); // TERMINAL_INIT_LOGIN
+            Assert.Equal(7300002, SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(903).WaiterId);
+            Assert.Equal(23202000, Status(Asql("DEVICE 903: FUNCTION 923 7301;")).ExecutionCode); // Ben's role gives him CHANGE_WAITER
         }
 
         [Theory]
