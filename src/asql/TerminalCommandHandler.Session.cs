@@ -56,11 +56,13 @@ namespace quaridex.asql
         }
 
         /// <summary>
-        /// The opposite of INITIALIZE: books what the session holds and removes the session.
+        /// The opposite of INITIALIZE: books what the session holds and removes the session. The
+        /// terminal is the command's device, or its id when sent without one (SHUTDOWN TERMINAL t).
         /// </summary>
         private List<Result> ShutdownTerminal(Command command, AmadeusSessionDTO amaSession)
         {
             List<Result> results = new List<Result>();
+            amaSession = amaSession ?? (int.TryParse(command.id, out int number) ? AmadeusSessionDAO.GetInstance().ReadByTerminalNumber(number) : null);
             Result result = CheckRights.IsNull(command, amaSession, CodeDefinition.TERMINAL_NOT_STARTED);
             if (result == null)
             {

@@ -76,9 +76,8 @@ namespace quaridex.asql
         private List<Result> OpenTerminal(Command command, AmadeusSessionDTO amaSession)
         {
             List<Result> results = new List<Result>();
-            // The extra false argument is passed to the session check; the session must pass it
-            // before the terminal's login mode is looked at.
-            Result result = CheckRights.IsInvalidSession(command, amaSession, false);
+            // The terminal must have a session (open or closed) before its login mode is looked at.
+            Result result = CheckRights.IsNull(command, amaSession, CodeDefinition.TERMINAL_NOT_STARTED);
             if (result != null)
             {
                 results.Add(result);

@@ -92,6 +92,32 @@ namespace quaridex.Tests
             Assert.Equal(1, Rows());
         }
 
+        // Terminal 7400001 logs in by PIN (INIT leaves its session closed); its serial number is QX7400001.
+        private static void SeedPinTerminal()
+        {
+            using (var context = new syrotec_xxx_context(7))
+            {
+                context.Database.ExecuteSqlRaw("REPLACE INTO terminals (id, organization_id, is_active, number, name, terminaltype_id, acf_id, terminallogin_mode, waiterlogin_mode, tapster_mode_active, serial_number, parameters) " +
+                    "VALUES (7400001, -7, 'Y', 7400001, 'Kasse', 0, 0, 'PIN', 'PIN', 'N', 'QX7400001', 'PERMITTED_WAITERS,NONE,*\\nSITE,NONE,7000001\\nMENUCARD,NONE,901')");
+                context.Database.ExecuteSqlRaw("DELETE FROM amadeussessions WHERE terminal_id = 7400001");
+            }
+        }
+
+        [Fact]
+        public void OpenOpensAClosedOrPinTerminalAndShutdownFindsTheTerminalByItsNumber()
+        {
+            SeedPinTerminal();
+            Asql("INIT TERMINAL 903; INIT TERMINAL 7400001;");
+            Assert.Equal(23201010, Status(Asql("DEVICE 903: CLOSE;")).ExecutionCode); // TERMINAL_OPEN_CLOSE
+            Assert.Equal(23201000, Status(Asql("DEVICE 903: OPEN;")).ExecutionCode); // TERMINAL_OPEN_OPEN
+            Assert.Equal(23201000, Status(Asql("DEVICE 7400001: OPEN 1234;")).ExecutionCode);
+            Assert.Equal(("Y", "Y"), (SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(903).IsOpen, SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(7400001).IsOpen));
+
+            Assert.Equal(23204102, Status(Asql("SHUTDOWN TERMINAL 903;")).ExecutionCode); // TERMINAL_SHUTDOWN
+            Assert.Null(SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(903));
+            Assert.Equal(83204100, Status(Asql("SHUTDOWN TERMINAL 903;")).ExecutionCode); // TERMINAL_NOT_STARTED
+        }
+
         [Theory]
         [InlineData("DEVICE 903: TABLE 12;", 83600001)] // no session: ARTICLE_BOOK_INVALID_SESSION
         [InlineData("INIT TERMINAL 903; DEVICE 903: INITIALIZE 999999;", 83202002)] // TERMINAL_INIT_UNKNOWN_WAITER
