@@ -154,9 +154,8 @@ namespace quaridex.asql
         }
 
         /// <summary>
-        /// Returns null for an unparsable number, an unknown terminal, or when deviceId and id are
-        /// both given, because id is then taken as a serial number that this method does not look
-        /// up.
+        /// Returns null for an unparsable number or an unknown terminal; when deviceId and id are
+        /// both given, id is taken as the terminal's serial number.
         /// </summary>
         private TerminalDTO GetTerminal(Command cmd)
         {
@@ -197,7 +196,7 @@ namespace quaridex.asql
                 }
 
             }
-            return null;
+            return TerminalDAO.GetInstance().ReadByNumber(GetNumber(sterm), new string[] { "Operationsprofile" });
         }
 
 

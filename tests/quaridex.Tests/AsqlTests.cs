@@ -118,6 +118,15 @@ namespace quaridex.Tests
             Assert.Equal(83204100, Status(Asql("SHUTDOWN TERMINAL 903;")).ExecutionCode); // TERMINAL_NOT_STARTED
         }
 
+        [Fact]
+        public void AStartedTerminalIsStartedAgainByItsSerialNumber()
+        {
+            SeedPinTerminal();
+            Asql("INIT TERMINAL 7400001;");
+            Assert.Equal(23204101, Status(Asql("DEVICE 7400001: INIT TERMINAL QX7400001;")).ExecutionCode); // TERMINAL_STARTED
+            Assert.Single(SyrotecSessionDAO.GetInstance().ReadAll().Where(s => s.TerminalId == 7400001));
+        }
+
         [Theory]
         [InlineData("DEVICE 903: TABLE 12;", 83600001)] // no session: ARTICLE_BOOK_INVALID_SESSION
         [InlineData("INIT TERMINAL 903; DEVICE 903: INITIALIZE 999999;", 83202002)] // TERMINAL_INIT_UNKNOWN_WAITER
