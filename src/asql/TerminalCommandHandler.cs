@@ -76,9 +76,8 @@ namespace quaridex.asql
         private List<Result> OpenTerminal(Command command, AmadeusSessionDTO amaSession)
         {
             List<Result> results = new List<Result>();
-            // The extra false argument is passed to the session check; the session must pass it
-            // before the terminal's login mode is looked at.
-            Result result = CheckRights.IsInvalidSession(command, amaSession, false);
+            // The terminal must have a session (open or closed) before its login mode is looked at.
+            Result result = CheckRights.IsNull(command, amaSession, CodeDefinition.TERMINAL_NOT_STARTED);
             if (result != null)
             {
                 results.Add(result);
@@ -155,9 +154,8 @@ namespace quaridex.asql
         }
 
         /// <summary>
-        /// Returns null for an unparsable number, an unknown terminal, or when deviceId and id are
-        /// both given, because id is then taken as a serial number that this method does not look
-        /// up.
+        /// Returns null for an unparsable number or an unknown terminal; when deviceId and id are
+        /// both given, id is taken as the terminal's serial number.
         /// </summary>
         private TerminalDTO GetTerminal(Command cmd)
         {
@@ -198,7 +196,7 @@ namespace quaridex.asql
                 }
 
             }
-            return null;
+            return TerminalDAO.GetInstance().ReadByNumber(GetNumber(sterm), new string[] { "Operationsprofile" });
         }
 
 
