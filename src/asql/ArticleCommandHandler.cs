@@ -899,7 +899,7 @@ namespace quaridex.asql {
 							ProvisionFree=price.ProvisionFree,
 							Coursepriceprint=0,
 							OperationsprofileId=2,
-							PrintOnhold="N",
+							PrintOnhold=onhold ? "Y" : "N",
 							Printed="N",
 							Relevant4balance="Y",
 							Relevant4billing="Y",

@@ -339,6 +339,9 @@ namespace quaridex.asql
                 unprintedData = TableDataDAO.GetInstance().ReadAllFromTableHeaderWithEvent(table.Id, 0L, waiterId, terminalId, new string[] { "Salesarticle" });
             }
 
+            // Held rows (PrintOnhold "Y") wait for the functions 32-34: they keep event 0 and stay unprinted.
+            unprintedData = unprintedData.Where(td => !"Y".Equals(td.PrintOnhold)).ToList();
+
             // Compression sums equal lines into the first one's DTO: it works on copies, as the rows are stored below.
             List<ITableDataRef> compressed = CompressionManagerImpl.GetInstance().GetCompressed(unprintedData.Select(td => td.Copy()).ToList(), true);
             SetSignature(compressed);

@@ -17,7 +17,7 @@ namespace quaridex.Tests
     public class BookingAsqlTests
     {
         private static readonly Random Rnd = new Random();
-        private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF" };
+        private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF", "PLU_ALLOWED" };
         private readonly int terminal, pin;
         private readonly int[] articles = new int[2];
 
@@ -74,6 +74,22 @@ namespace quaridex.Tests
             TableDataDTO back = Rows(table).Last();
             Assert.Equal((11, 1L, second, -3500000L), (back.FinancetypeId, back.Count.Value, back.ReferenceId.Value, back.Balance.Value));
             Assert.Equal(7000000L, Rows(table).Sum(td => td.Balance.Value));
+        }
+
+        [Fact]
+        public void AHeldArticleStaysUnprintedWhenTheTableIsLeftUntilFunction32PrintsIt()
+        {
+            Ask("TABLE 7500001");
+            long table = Session().TableheaderId.Value;
+            Ask("PLU PLU " + articles[0]);
+            Ask("PLU PLU " + articles[1] + " ONHOLD");
+
+            Ask("TABLE 7500002");
+            Assert.Equal(new[] { ("N", "Y", 1), ("Y", "N", 0) }, Rows(table).Select(td => (td.PrintOnhold, td.Printed, td.EventNumber.Value)));
+
+            Ask("TABLE 7500001");
+            Assert.Equal(CodeDefinition.DELAYED_BONS_PRINTED.ToString(), Ask("FUNCTION 32").amadeusCode);
+            Assert.Equal(("Y", 2), (Rows(table)[1].Printed, Rows(table)[1].EventNumber.Value));
         }
 
         [Fact]
