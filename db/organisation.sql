@@ -1236,7 +1236,7 @@ CREATE TABLE IF NOT EXISTS `Waiterteammemberships` (
 CREATE TABLE IF NOT EXISTS `Tableheaders` (
     `id` bigint NOT NULL AUTO_INCREMENT,
     `organization_id` int NOT NULL,
-    `last_updated` datetime(6) NOT NULL,
+    `last_updated` datetime(6) NOT NULL DEFAULT CURRENT_TIMESTAMP(6) ON UPDATE CURRENT_TIMESTAMP(6),
     `transaction_number` bigint NULL,
     `version` int NULL,
     `tan` longtext NULL,
@@ -1991,7 +1991,7 @@ CREATE TABLE IF NOT EXISTS `Salesarticleprices` (
 CREATE TABLE IF NOT EXISTS `Tabledata` (
     `id` bigint NOT NULL AUTO_INCREMENT,
     `organization_id` int NOT NULL,
-    `last_updated` datetime(6) NOT NULL,
+    `last_updated` datetime(6) NOT NULL DEFAULT CURRENT_TIMESTAMP(6) ON UPDATE CURRENT_TIMESTAMP(6),
     `tableheader_id` bigint NOT NULL,
     `terminal_id` int NOT NULL,
     `version` int NULL,
@@ -3005,6 +3005,11 @@ ALTER TABLE Documents ADD COLUMN IF NOT EXISTS sort1 VARCHAR(64) DEFAULT 'NONE',
     ADD COLUMN IF NOT EXISTS sort2 VARCHAR(64) DEFAULT 'NONE', ADD COLUMN IF NOT EXISTS sort2alpha CHAR(1) DEFAULT 'N';
 ALTER TABLE TableHeaderArchive ADD COLUMN IF NOT EXISTS params TEXT DEFAULT NULL;
 ALTER TABLE FinanceExtendedInfo ADD COLUMN IF NOT EXISTS params TEXT DEFAULT NULL;
+-- The database stamps last_updated on each insert and change, as DatabaseUpdateRoutine010407 adds it (TIMESTAMP DEFAULT
+-- CURRENT_TIMESTAMP ON UPDATE CURRENT_TIMESTAMP), also in a database made before; kept datetime(6) as the model maps
+-- it: the sales upload compares it with a stamp to the microsecond, and it holds the 0001-01-01 of rows stored before.
+ALTER TABLE Tabledata MODIFY last_updated datetime(6) NOT NULL DEFAULT CURRENT_TIMESTAMP(6) ON UPDATE CURRENT_TIMESTAMP(6);
+ALTER TABLE Tableheaders MODIFY last_updated datetime(6) NOT NULL DEFAULT CURRENT_TIMESTAMP(6) ON UPDATE CURRENT_TIMESTAMP(6);
 
 -- The DTOs' SQL names these two tables in the plural.
 CREATE OR REPLACE VIEW Financeextendedinfos AS SELECT * FROM FinanceExtendedInfo;

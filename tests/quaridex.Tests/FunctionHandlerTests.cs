@@ -205,6 +205,13 @@ namespace quaridex.Tests
             Assert.Equal(CodeDefinition.VOUCHER_BALANCE_ZERO.ToString(), Run(VoucherHandler.GetInstance(), "700", number));
         }
 
+        [Fact]
+        public void TheDailyJournalListsTheWaitersBookingsOfTheDay()
+        {
+            Book(table, 300);
+            Assert.Equal(CodeDefinition.FUNCTION_DETAILS_LISTED.ToString(), Run(DailyJournalHandler.GetInstance(), "81"));
+        }
+
         [Theory]
         [InlineData("82", "FUNC_NO_BUSINESS_FOUND")]
         [InlineData("214", "FUNCTION_INVALID_TABLE")]

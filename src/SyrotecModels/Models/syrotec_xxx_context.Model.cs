@@ -93,6 +93,10 @@ namespace quaridex.SyrotecModels.Models
         {
             ModelConfiguration.Apply(modelBuilder, GetType(),
                 set => Tables.TryGetValue(set, out var t) ? t : Regex.Replace(set, "(?<=[a-z])([A-Z])", "_$1"), true, Keys, ForeignKeys, Columns);
+            // The database stamps last_updated on each insert and change (as DatabaseUpdateRoutine010407 adds it); the sales
+            // upload and the daily journal read the rows changed after a moment by it, so EF never writes it.
+            modelBuilder.Entity<Tabledata>().Property(t => t.LastUpdated).ValueGeneratedOnAddOrUpdate();
+            modelBuilder.Entity<Tableheader>().Property(t => t.LastUpdated).ValueGeneratedOnAddOrUpdate();
         }
     }
 }
