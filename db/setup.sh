@@ -43,12 +43,16 @@ INSERT IGNORE INTO Organizations (id, organization_id, is_active, number, name, 
 INSERT IGNORE INTO Serversettings (id, value) VALUES ('DATABASE_VERSION', '01.04.08');
 SQL
 mysql -uroot "$ORG_DB" -e "INSERT IGNORE INTO Organizations (id) VALUES ($ORG_ID);"
-# Rows the code names by fixed id: payment rows carry article id 0 and the table reads join the sales
-# articles (name: routine 01.04.08 makes it NOT NULL); the default price level 1 a booking reads; the
+# Rows the code names by fixed id: payment rows carry article, vat and situation id 0, lines without a sort
+# order sort order id 0, and the table reads and the sales upload join them (article name: routine 01.04.08
+# makes it NOT NULL); the default price level 1 a booking reads; the
 # finance types it books by id (src/enums/FinanceTypes.cs), cash payable as FINANCE 20.
 mysql -uroot "$ORG_DB" <<SQL
 SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_AUTO_VALUE_ON_ZERO');
 INSERT IGNORE INTO Salesarticles (id, organization_id, number, detailcategory_id, priority, name, type) VALUES (0, $ORG_ID, 0, 0, 0, '', 'MAIN');
+INSERT IGNORE INTO Vats (id, organization_id, number, factor, vat_rate_type) VALUES (0, $ORG_ID, 0, 0, 0);
+INSERT IGNORE INTO Sortorders (id, organization_id, number) VALUES (0, $ORG_ID, 0);
+INSERT IGNORE INTO Sites (id, organization_id, number, pricelevel_id) VALUES (0, $ORG_ID, 0, 1);
 INSERT IGNORE INTO Pricelevels (id, organization_id, number) VALUES (1, $ORG_ID, 1);
 INSERT IGNORE INTO Financecategories (id, organization_id, number, cattype) VALUES (1, $ORG_ID, 1, 'CASH');
 INSERT IGNORE INTO Financetypes (id, organization_id, number, name, category_id, exchange_rate, vat_id, is_active, can_drawback, use_mixed_allowed) VALUES

@@ -8,6 +8,8 @@ using System.Net.Sockets;
 using System.Threading;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;
+using quaridex.DAL.daos.impl;
+using quaridex.DAL.dtos.impl;
 using quaridex.interfaces.Synchro;
 using quaridex.interfaces.Synchro.SocketIO;
 using quaridex.SyrotecDatastoreModels;
@@ -100,7 +102,8 @@ REPLACE INTO Tabledata (id, organization_id, last_updated, tableheader_id, termi
             Admin.Dispose();
             Sql(false, "DELETE FROM general_params WHERE paramflag IN ('cockpit_ftp_user', 'cockpit_ftp_pass')");
             Sql(true, string.Concat(new[] { "Vats", "Sortorders", "Sites", "Terminals", "Financetypes", "Salesarticles", "Tableheaders", "Tabledata" }
-                .Select(t => $"DELETE FROM {t} WHERE organization_id = -7 AND id IN (9001, 9002);")));
+                .Select(t => $"DELETE FROM {t} WHERE organization_id = -7 AND id IN (9001, 9002);"))
+                + "DELETE FROM Tabledata WHERE organization_id = -7 AND terminal_id = 9001; DELETE FROM Tableheaders WHERE organization_id = -7 AND table_number = 'T92';");
         }
     }
 
@@ -123,6 +126,20 @@ REPLACE INTO Tabledata (id, organization_id, last_updated, tableheader_id, termi
             var line = sales["pos"].Single(l => (long)l["id"] == 9001);
             Assert.Equal(("Cola", 91, 2L, 7.0, 0.19, "T91", 91), ((string)line["art"], (int)line["artnr"], (long)line["zahl"], (double)line["preis"], (double)line["ust"], (string)line["tisch"], (int)line["terminal"]));
             Assert.Equal(1, (int)sales["pos_table"].Single(h => (long)h["tableheader_id"] == 9001)["zcount"]);
+
+            // A sale stored after it as the booking stores it follows in the next upload, alone: the article line and
+            // the cash payment, which carries article, vat, situation and sort order id 0.
+            var before = cloud.Count;
+            var table = new TableHeaderDTO { OrganizationId = -7, TableNumber = "T92", Bookdate = DateTime.Today, Zcount = 1 };
+            table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
+            foreach (var (article, finance, id, count, balance) in new[] { (9001, 9001, 9001, 2L, 7000000L), (0, 20, 0, 1L, -7000000L) })
+                TableDataDAO.GetInstance().CreateUpdate(new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, TerminalId = 9001, Bookdatetime = DateTime.Now, WaiterId = 1,
+                    ArticleId = article, Articlename = "Cola", FinancetypeId = finance, VatId = id, SiteId = 9001, SituationId = id, SortorderId = id, Count = count, Balance = balance });
+            Assert.Equal("360-Sync-Umsatzdaten Erfolgreich!", new Cloud().UploadData(Cloud.UploadTypes.UMSATZDATEN));
+
+            var next = JObject.Parse(cloud.Last("POS-UPLOAD", before).text);
+            Assert.Equal(new[] { (91, 2L, 7.0, 0.19), (20, 1L, -7.0, 0.0) }, next["pos"].OrderBy(l => (long)l["id"]).Select(l => ((int)l["finanzweg"], (long)l["zahl"], (double)l["preis"], (double)l["ust"])));
+            Assert.Equal("T92", (string)next["pos_table"].Single()["table_number"]);
         }
 
         [Theory]

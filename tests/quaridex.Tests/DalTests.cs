@@ -74,13 +74,12 @@ namespace quaridex.Tests
             delete(dto);
         }
 
-        /// <summary>The stammdaten import stores "zero" rows with id 0; ReadAllWithoutZero leaves them out, ReadAll does not.</summary>
+        /// <summary>The stammdaten import stores "zero" rows with id 0 (db/setup.sh seeds the zero vat the sales jobs join);
+        /// ReadAllWithoutZero leaves them out, ReadAll does not.</summary>
         [Fact]
         public void ReadAllWithoutZeroLeavesOutTheZeroRow()
         {
             var vats = VatDAO.GetInstance();
-            var zero = new VatDTO { Id = 0, OrganizationId = -7, Number = 0, Name = "zero" };
-            if (vats.ReadById(0) == null) vats.CreateUpdateZeroIdSQL(zero, false);
             var other = new VatDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue) };
             other.Id = (int)vats.CreateUpdate(other).Value;
 
@@ -89,8 +88,6 @@ namespace quaridex.Tests
             Assert.DoesNotContain(withoutZero, v => v.Id == 0);
             Assert.Contains(withoutZero, v => v.Id == other.Id);
             vats.Delete(other);
-            new ContextProbe<syrotec_xxx_context>().Sql("DELETE FROM Vats WHERE id = 0"); // EF takes id 0 as unset
-
         }
 
         private sealed class ContextProbe<TDb> : BaseDao<VatDTO, Vat, VatMapper, TDb> where TDb : DbContext, new()
