@@ -371,7 +371,9 @@ public class AsqlChecker
                             "Terminal", 
                             "WaiterNavigation", 
                             "Waiter",
-                            "Terminal.Operationsprofile"});
+                            "Terminal.Operationsprofile",
+                            "SiteNavigation",
+                            "O"});
             JsonSection statusSection = AssembleStatus(amaSession,lastResult.amadeusCode,lastResult.amadeusMessage);
             jsonDocument.section.Add(statusSection);
             

@@ -92,6 +92,29 @@ namespace quaridex.Tests
             Assert.Equal(1, Rows());
         }
 
+        [Fact]
+        public void AfterASiteOrAProfileIsChosenTheTerminalStillAnswers()
+        {
+            using (var context = new syrotec_xxx_context(7))
+                foreach (string sql in new[]
+                {
+                    "UPDATE waiterroles SET parameters = 'CHANGE_SITE,NONE,Y\\nCHANGE_PROFILE,NONE,Y' WHERE id = 7000001",
+                    "REPLACE INTO sites (id, organization_id, is_active, number, name, pricelevel_id, vat_level) VALUES (7200001, -7, 'Y', 7201, 'Terrasse', 7000001, 1)",
+                    "REPLACE INTO operationsprofiles (id, organization_id, is_active, number, name, csvparameters) " +
+                        "VALUES (7200001, -7, 'Y', 7201, 'Abend', 'PERMITTED_WAITERS,NONE,*\\nSITE,NONE,7000001\\nMENUCARD,NONE,901')",
+                })
+                    context.Database.ExecuteSqlRaw(sql);
+            Asql("INIT TERMINAL 903; DEVICE 903: INITIALIZE 4711; DEVICE 903: TABLE " + table + ";");
+
+            Assert.Equal(23203001, Status(Asql("DEVICE 903: FUNCTION 71 7201;")).ExecutionCode); // FUNCTION_EXECUTED
+            JsonDataset booked = Status(Asql("DEVICE 903: BOOK PLU 9401;"));
+            Assert.Equal((23600000, 7201), (booked.ExecutionCode, booked.SituationNumber.Value)); // ARTICLE_BOOK_OK on the chosen site
+
+            JsonDataset profiled = Status(Asql("DEVICE 903: FUNCTION 904 7201;"));
+            Assert.Equal((23203002, 7201), (profiled.ExecutionCode, profiled.ProfileNumber.Value)); // FUNCTION_PROFILE_CHANGED
+            Assert.Equal(23204101, Status(Asql("INIT TERMINAL 903;")).ExecutionCode); // TERMINAL_STARTED
+        }
+
         [Theory]
         [InlineData("DEVICE 903: TABLE 12;", 83600001)] // no session: ARTICLE_BOOK_INVALID_SESSION
         [InlineData("INIT TERMINAL 903; DEVICE 903: INITIALIZE 999999;", 83202002)] // TERMINAL_INIT_UNKNOWN_WAITER
