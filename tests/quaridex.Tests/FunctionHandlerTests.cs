@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using obvidor.jsonmodels;
 using quaridex.AmadeusCode;
 using quaridex.asql;
 using quaridex.AsqlInterpreter.command_handler.functions;
@@ -41,14 +42,15 @@ namespace quaridex.Tests
             return w;
         }
 
-        private TableDataDTO Book(TableHeaderDTO on, long balance, string onHold = "N")
+        /// <summary>A sale, or with a finance type a payment (article 0) of that type.</summary>
+        private TableDataDTO Book(TableHeaderDTO on, long balance, string onHold = "N", int financeType = 1)
         {
             var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "handler test", Type = "MAIN", IsActive = "Y" };
             article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
             TableDataDTO td = BookingManagerImpl.GetInstance().PrepareBooking(on, session);
-            td.ArticleId = article.Id;
+            td.ArticleId = financeType == 1 ? article.Id : 0;
             td.Articlename = article.Name;
-            td.FinancetypeId = 1;
+            td.FinancetypeId = financeType;
             td.Count = 1;
             td.Balance = balance;
             td.PricePerUnit = balance;
@@ -60,12 +62,14 @@ namespace quaridex.Tests
             return td;
         }
 
-        private string Run(IFunctionHandler handler, string func, params string[] ps)
+        private string Run(IFunctionHandler handler, string func, params string[] ps) => Call(session, handler, func, ps).amadeusCode;
+
+        private static Result Call(AmadeusSessionDTO on, IFunctionHandler handler, string func, params string[] ps)
         {
             var parameters = new Dictionary<string, object>();
             for (int i = 0; i < ps.Length; i++) parameters.Add("p" + (i + 1), ps[i]);
-            var command = new Command(Actions.OPEN, Subjects.FUNCTION, func, parameters, session.TerminalId.ToString());
-            return handler.HandleFunction(session, command, func).Single().amadeusCode;
+            var command = new Command(Actions.OPEN, Subjects.FUNCTION, func, parameters, on.TerminalId.ToString());
+            return handler.HandleFunction(on, command, func).Single();
         }
 
         private TableHeaderDTO Stored() => TableHeaderDAO.GetInstance().ReadById(table.Id);
@@ -203,6 +207,21 @@ namespace quaridex.Tests
             Assert.Equal(MathImpl.Convert((double?)10), VouchersLocalDAO.GetInstance().ReadByNumber(int.Parse(number)).NegativeAmount);
             Assert.Equal(0L, TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id).Sum(td => td.Balance.Value));
             Assert.Equal(CodeDefinition.VOUCHER_BALANCE_ZERO.ToString(), Run(VoucherHandler.GetInstance(), "700", number));
+        }
+
+        [Fact]
+        public void TheLastBillIsShownWithItsRows()
+        {
+            Book(table, 300);
+            BookingManagerImpl.GetInstance().CloseTable(Stored());
+            TableHeaderDTO last = BookingManagerImpl.GetInstance().OpenTable(Number(), session, true);
+            TableDataDTO row = Book(last, 700);
+            BookingManagerImpl.GetInstance().CloseTable(TableHeaderDAO.GetInstance().ReadById(last.Id));
+
+            Result shown = Call(session, DocumentStuffHandler.GetInstance(), "210");
+
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), shown.amadeusCode);
+            Assert.Equal(new int?[] { (int)row.Id }, ((JsonSection)shown.parameters[2]).dataset.Select(d => d.TabledataId));
         }
 
         [Theory]

@@ -197,8 +197,8 @@ namespace quaridex.DAL.daos.impl
         public TableHeaderDTO ReadLastDocument(int? waiterId, int? waiterTeamId, bool withCancelledBill, params string[] includes)
         {
             var include = includes.ToList();
-            // The result is the first row under the Documentdate ordering that Read applies, or
-            // null when nothing matches.
+            // The result is the last row under the Documentdate ordering that Read applies (the
+            // latest document), or null when nothing matches.
             var result = Read(
                     t => (t.Document != 0 &&
                     (t.AccountingType.Equals(AccountingType.BILL.ToString()) || (withCancelledBill ? t.AccountingType.Equals(AccountingType.CANCELEDBILL.ToString()) : false))
@@ -207,7 +207,7 @@ namespace quaridex.DAL.daos.impl
                     , include,
                     t => t.Documentdate
                 )
-                .FirstOrDefault();
+                .LastOrDefault();
             return result;
         }
 

@@ -80,7 +80,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 return retVal;
             }
 
-            List<TableHeaderDTO> tables = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(null, null, (int)documentNr, null);
+            List<TableHeaderDTO> tables = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(null, null, (int)documentNr, null, "Tabledatas", "Tabledatas.Salesarticle");
 
             if ((result = CheckRights.IsZero(command, CodeDefinition.FUNCTION_NO_DOCUMENT, tables.Count, null, funcStr, "syntax")) != null)
             {
