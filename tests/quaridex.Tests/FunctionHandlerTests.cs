@@ -224,6 +224,23 @@ namespace quaridex.Tests
             Assert.Equal(new int?[] { (int)row.Id }, ((JsonSection)shown.parameters[2]).dataset.Select(d => d.TabledataId));
         }
 
+        [Fact]
+        public void BillDeleteOnAPartPaidTableIsRefusedOnlyWhenAnotherWaiterTookAPayment()
+        {
+            Book(table, 300);
+            Book(table, -100, financeType: 20); // cash
+            session.WaiterParameters = "WR_REOPEN_DOCUMENT,NONE,Y\\nCANCEL_PAYMENTS,NONE,Y";
+            SyrotecSessionDAO.GetInstance().CreateUpdate(session);
+            // The session as FunctionCommandHandler reads it, its table without rows (its terminal has no row here).
+            Func<AmadeusSessionDTO> read = () => SyrotecSessionDAO.GetInstance().ReadById(session.Id, "Tableheader", "WaiterNavigation", "Waiter");
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Call(read(), DocumentStuffHandler.GetInstance(), "212").amadeusCode);
+
+            session.WaiterId = NewWaiter().Id;
+            Book(table, -100, financeType: 20);
+            session.WaiterId = waiter.Id;
+            Assert.Equal(CodeDefinition.FINANCE_DELETE_WAITER.ToString(), Call(read(), DocumentStuffHandler.GetInstance(), "212").amadeusCode);
+        }
+
         [Theory]
         [InlineData("82", "FUNC_NO_BUSINESS_FOUND")]
         [InlineData("214", "FUNCTION_INVALID_TABLE")]

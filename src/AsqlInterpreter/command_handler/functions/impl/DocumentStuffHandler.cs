@@ -203,7 +203,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             int waiterId = (int)amaSession.WaiterId;
             int? waiterteamId = amaSession.Waiter.Waiterteam1Id;
 
-            TableHeaderDTO currentTableHeader = amaSession.Tableheader;
+            TableHeaderDTO currentTableHeader = amaSession.TableheaderId == null ? null : TableHeaderDAO.GetInstance().ReadById(amaSession.TableheaderId.Value, "Tabledatas", "Tabledatas.Salesarticle", "Tabledatas.WaiterNavigation", "Tabledatas.Financetype", "Tabledatas.Financetype.Financecategory", "Tabledatas.Financetype.Financialserviceproviderassociations", "Tabledatas.Financetype.Financialserviceproviderassociations.Financialserviceprovider");
             int? documentNr = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadLastDocument(waiterId, waiterteamId, false)?.Document;
 
             //check rights
