@@ -444,7 +444,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             if (command.parameters.ContainsKey("p1") == false)
             {
                 //Last 3 Business Dates
-                DateTime dNow = new DateTime(orga.businessdate.Value.Millisecond);
+                DateTime dNow = orga.businessdate.Value;
                 List<Function> funcs = new List<Function>
                 {
                     new Function("211","Rechnungen Tagesspeicher","211 #INPUT")
@@ -479,7 +479,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                     retVal.Add(result);
                     return retVal;
                 }
-                DateTime dNow = new DateTime(orga.businessdate.Value.Millisecond);
+                DateTime dNow = orga.businessdate.Value;
                 List<Function> funcs = new List<Function>();
 
                 foreach (int cl2 in cls)
