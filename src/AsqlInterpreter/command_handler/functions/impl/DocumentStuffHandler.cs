@@ -80,7 +80,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 return retVal;
             }
 
-            List<TableHeaderDTO> tables = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(null, null, (int)documentNr, null);
+            List<TableHeaderDTO> tables = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(null, null, (int)documentNr, null, "Tabledatas", "Tabledatas.Salesarticle");
 
             if ((result = CheckRights.IsZero(command, CodeDefinition.FUNCTION_NO_DOCUMENT, tables.Count, null, funcStr, "syntax")) != null)
             {
@@ -203,7 +203,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             int waiterId = (int)amaSession.WaiterId;
             int? waiterteamId = amaSession.Waiter.Waiterteam1Id;
 
-            TableHeaderDTO currentTableHeader = amaSession.Tableheader;
+            TableHeaderDTO currentTableHeader = amaSession.TableheaderId == null ? null : TableHeaderDAO.GetInstance().ReadById(amaSession.TableheaderId.Value, "Tabledatas", "Tabledatas.Salesarticle", "Tabledatas.WaiterNavigation", "Tabledatas.Financetype", "Tabledatas.Financetype.Financecategory", "Tabledatas.Financetype.Financialserviceproviderassociations", "Tabledatas.Financetype.Financialserviceproviderassociations.Financialserviceprovider");
             int? documentNr = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadLastDocument(waiterId, waiterteamId, false)?.Document;
 
             //check rights
@@ -444,7 +444,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             if (command.parameters.ContainsKey("p1") == false)
             {
                 //Last 3 Business Dates
-                DateTime dNow = new DateTime(orga.businessdate.Value.Millisecond);
+                DateTime dNow = orga.businessdate.Value;
                 List<Function> funcs = new List<Function>
                 {
                     new Function("211","Rechnungen Tagesspeicher","211 #INPUT")
@@ -479,7 +479,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                     retVal.Add(result);
                     return retVal;
                 }
-                DateTime dNow = new DateTime(orga.businessdate.Value.Millisecond);
+                DateTime dNow = orga.businessdate.Value;
                 List<Function> funcs = new List<Function>();
 
                 foreach (int cl2 in cls)
