@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Transactions;
+using Microsoft.EntityFrameworkCore;
 using quaridex.AmadeusCode;
 using quaridex.asql;
 using quaridex.DAL.daos.impl;
@@ -148,6 +150,40 @@ namespace quaridex.Tests
             SalesArticleDTO article = SalesArticleDAO.GetInstance().ReadByNumber(articles[0]);
             article.Locked = "N";
             return article;
+        }
+
+        [Fact]
+        public void TheDayEndCloseMovesThePaidBillWithItsRowsIntoTheArchive()
+        {
+            Ask("TABLE " + N());
+            long bill = Session().TableheaderId.Value;
+            Ask("PLU PLU " + articles[0]);
+            Ask("FINANCE 20 XML X");
+            List<long> rows = Rows(bill).Select(td => td.Id).ToList();
+            OrganizationsDTO organization = OrganizationsDAO.GetInstance().ReadById(-7);
+            (DateTime? date, int? zcount, DateTime? staticDate, int staticZcount) = (organization.BusinessDate, organization.Zcount, orga.businessdate, orga.zcount);
+            try
+            {
+                // Rolled back at the end: the other tests' open tables and documents are set aside, the close's moves undone.
+                using (new TransactionScope(TransactionScopeOption.Required, new TransactionOptions { IsolationLevel = IsolationLevel.ReadUncommitted }))
+                {
+                    using (var context = new global::quaridex.SyrotecModels.Models.syrotec_xxx_context(7))
+                        context.Database.ExecuteSqlRaw("UPDATE Tableheaders SET accounting_type = 'EMPTY', zcount = -1 WHERE id <> {0}", bill);
+                    Assert.Equal(CodeDefinition.BUSINESS_CLOSE_OK.ToString(), Ask("FUNCTION 801").amadeusCode);
+                    TableHeaderArchiveDTO archived = TableHeaderArchiveDAO.GetInstance().ReadById(bill, "Tabledataarchives");
+                    Assert.Equal(staticZcount, archived.Zcount);
+                    Assert.Equal(rows, archived.Tabledataarchives.Select(td => td.Id).OrderBy(id => id));
+                    Assert.Null(TableHeaderDAO.GetInstance().ReadById(bill));
+                    Assert.Empty(Rows(bill));
+                }
+            }
+            finally
+            {
+                (organization.BusinessDate, organization.Zcount, orga.businessdate, orga.zcount) = (date, zcount, staticDate, staticZcount);
+                OrganizationsDAO.GetInstance().CreateUpdate(organization);
+                TableDataDAO.GetInstance().DeleteAll(Rows(bill));
+                TableHeaderDAO.GetInstance().Delete(TableHeaderDAO.GetInstance().ReadById(bill));
+            }
         }
 
         [Fact]

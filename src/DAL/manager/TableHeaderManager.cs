@@ -203,7 +203,7 @@ namespace quaridex.DAL.manager
         /// <summary>
         /// Copies the plain values (not the navigations) of the properties both types share.
         /// </summary>
-        private static T Copy<T>(object from, T to)
+        internal static T Copy<T>(object from, T to)
         {
             foreach (var target in typeof(T).GetProperties().Where(p => p.CanWrite && (p.PropertyType.IsValueType || p.PropertyType == typeof(string))))
             {

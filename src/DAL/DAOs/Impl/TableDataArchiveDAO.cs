@@ -98,6 +98,19 @@ namespace quaridex.DAL.daos.impl
             base.CreateUpdateAll(dtos);
         }
 
+        /// <summary>
+        /// Inserts the rows with the ids they carry (an archived row keeps its live id);
+        /// CreateUpdate would take a set id for an update.
+        /// </summary>
+        public void CreateAllKeepingIds(List<TableDataArchiveDTO> dtos)
+        {
+            using (var context = GetContext())
+            {
+                context.Tabledataarchives.AddRange(dtos.Select(GetMap().MapToEntity));
+                context.SaveChanges();
+            }
+        }
+
         public long? MaxID()
         {
             // No filter is given, so this is the largest id over the whole archive table.

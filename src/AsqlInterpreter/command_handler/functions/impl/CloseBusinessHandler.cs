@@ -6,6 +6,7 @@ using quaridex.AmadeusCode;
 using quaridex.asql;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
+using quaridex.DAL.manager;
 using quaridex.enums;
 using NLog;
 
@@ -34,8 +35,8 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
 
         /// <summary>
         /// Day-end closing: refused while an open table still holds bookings, or when p1 names a
-        /// day other than the business day. Logs the closing, then moves the organisation to the
-        /// next business day with the next z-count.
+        /// day other than the business day. Logs the closing, moves the closed day's documents into
+        /// the archive, then moves the organisation to the next business day with the next z-count.
         /// </summary>
         public List<global::quaridex.asql.Result> HandleFunction(AmadeusSessionDTO amaSession, Command command, string funcStr)
         {
@@ -63,6 +64,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 Closetables = "N"
             };
             CloseBusinesslogDAO.GetInstance().CreateUpdate(log);
+            ArchiveDocuments();
             // The organisation lives in the master database, outside the batch's transaction.
             using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress))
             {
@@ -78,6 +80,32 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             orga.businessdate = log.NewDate;
             orga.zcount = log.NewZcount;
             return FunctionReply.One(command, CodeDefinition.BUSINESS_CLOSE_OK, Severity.INFO, Code.SUCCESS, funcStr, null, new object[] { log.NewDate.ToShortDateString(), log.NewZcount });
+        }
+
+        /// <summary>
+        /// Moves every header of the closing z-count but the open tables (bills, cancelled bills,
+        /// credit notes..) with its rows into the archive: the header keeps its id in the archive's
+        /// Id, the rows keep theirs (so their reference ids stay valid) under the archive header's
+        /// key. Sessions pointing at a moved header no longer do.
+        /// </summary>
+        private static void ArchiveDocuments()
+        {
+            List<TableHeaderDTO> documents = TableHeaderDAO.GetInstance().ReadAllWithoutZero()
+                .Where(t => t.Zcount == orga.zcount && !AccountingType.OPENTABLE.ToString().Equals(t.AccountingType)).ToList();
+            foreach (TableHeaderDTO header in documents)
+            {
+                TableHeaderArchiveDAO.GetInstance().CreateUpdate(TableHeaderManager.Copy(header, new TableHeaderArchiveDTO()));
+                long archiveId = TableHeaderArchiveDAO.GetInstance().ReadById(header.Id).TableheaderarchiveId;
+                List<TableDataDTO> rows = TableDataDAO.GetInstance().ReadAllFromTableHeader(header.Id);
+                TableDataArchiveDAO.GetInstance().CreateAllKeepingIds(rows.Select(r => TableHeaderManager.Copy(r, new TableDataArchiveDTO { TableheaderarchiveId = archiveId })).ToList());
+                TableDataDAO.GetInstance().DeleteAll(rows);
+            }
+            TableHeaderDAO.GetInstance().DeleteAll(documents);
+            foreach (SyrotecSessionDTO session in SyrotecSessionDAO.GetInstance().ReadAll().Where(s => documents.Any(t => t.Id == s.TableheaderId)))
+            {
+                session.TableheaderId = null;
+                SyrotecSessionDAO.GetInstance().CreateUpdate(session);
+            }
         }
     }
 }
