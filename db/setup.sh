@@ -46,7 +46,8 @@ mysql -uroot "$ORG_DB" -e "INSERT IGNORE INTO Organizations (id) VALUES ($ORG_ID
 # Rows the code names by fixed id: payment rows carry article, vat and situation id 0, lines without a sort
 # order sort order id 0, and the table reads and the sales upload join them (article name: routine 01.04.08
 # makes it NOT NULL); the default price level 1 a booking reads; the
-# finance types it books by id (src/enums/FinanceTypes.cs), cash payable as FINANCE 20.
+# finance types it books by id (src/enums/FinanceTypes.cs), cash payable as FINANCE 20, the others in
+# finance category 0 (reading a bill with its finance types' categories, as FUNCTION 212 does, joins it).
 mysql -uroot "$ORG_DB" <<SQL
 SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_AUTO_VALUE_ON_ZERO');
 INSERT IGNORE INTO Salesarticles (id, organization_id, number, detailcategory_id, priority, name, type) VALUES (0, $ORG_ID, 0, 0, 0, '', 'MAIN');
@@ -54,7 +55,7 @@ INSERT IGNORE INTO Vats (id, organization_id, number, factor, vat_rate_type) VAL
 INSERT IGNORE INTO Sortorders (id, organization_id, number) VALUES (0, $ORG_ID, 0);
 INSERT IGNORE INTO Sites (id, organization_id, number, pricelevel_id) VALUES (0, $ORG_ID, 0, 1);
 INSERT IGNORE INTO Pricelevels (id, organization_id, number) VALUES (1, $ORG_ID, 1);
-INSERT IGNORE INTO Financecategories (id, organization_id, number, cattype) VALUES (1, $ORG_ID, 1, 'CASH');
+INSERT IGNORE INTO Financecategories (id, organization_id, number, cattype) VALUES (0, $ORG_ID, 0, 'SALES'), (1, $ORG_ID, 1, 'CASH');
 INSERT IGNORE INTO Financetypes (id, organization_id, number, name, category_id, exchange_rate, vat_id, is_active, can_drawback, use_mixed_allowed) VALUES
     (1, $ORG_ID, 1, 'Sales', 0, 1000000, 0, NULL, NULL, NULL), (10, $ORG_ID, 10, 'Direct cancellation', 0, 1000000, 0, NULL, NULL, NULL),
     (11, $ORG_ID, 11, 'Cancellation', 0, 1000000, 0, NULL, NULL, NULL), (20, $ORG_ID, 20, 'Cash', 1, 1000000, 0, 'Y', 'Y', 'Y'),

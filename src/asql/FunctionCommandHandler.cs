@@ -43,7 +43,8 @@ namespace quaridex.asql
                 return Fail(command, CodeDefinition.FUNCTION_NUMBER_UNKNOWN, Code.INVALID_INPUT);
             result = CheckRights.IsFunctionPermitted(command, session, func);
             if (result != null) return new List<Result> { result };
-            if (func.OpenTable == 1 && (session.TableheaderId == null || session.Tableheader == null || session.Tableheader.Document != 0))
+            // 212 reopens a bill with a number or an archived one: OpenDocument checks the session's table itself.
+            if (func.OpenTable == 1 && func != Function.BILLDELETE && (session.TableheaderId == null || session.Tableheader == null || session.Tableheader.Document != 0))
                 return Fail(command, CodeDefinition.FUNCTION_INVALID_TABLE, Code.INVALID_TABLE);
             if (func.Handler == null)
                 return Fail(command, CodeDefinition.FUNCTION_NUMBER_UNKNOWN, Code.NOTPOSSIBLE);

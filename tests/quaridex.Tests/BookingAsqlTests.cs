@@ -17,7 +17,7 @@ namespace quaridex.Tests
     public class BookingAsqlTests
     {
         private static readonly Random Rnd = new Random();
-        private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF", "PLU_ALLOWED" };
+        private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF", "PLU_ALLOWED", "WR_VIEW_DOCUMENTS", "CANCELLATION_DOCUMENTS", "WR_REOPEN_LASTDOCUMENT" };
         private readonly int terminal, pin;
         private readonly int[] articles = new int[2];
 
@@ -110,6 +110,25 @@ namespace quaridex.Tests
             Assert.Equal(("BILL", TableHeaderDAO.GetInstance().GetMaxDocumentNumber()), (closed.AccountingType, closed.Document));
             Assert.Equal(DateTime.Today, closed.Documentdate.Value.Date);
             Assert.Equal(CodeDefinition.FINANCE_OPEN_INVALID_TABLE.ToString(), Ask("FINANCE 20 XML X").amadeusCode);
+        }
+
+        [Fact]
+        public void APaidBillIsReopenedIntoACreditNoteAndAnOpenTableWithItsArticlesToPayAnew()
+        {
+            string number = N().ToString();
+            Ask("TABLE " + number);
+            long bill = Session().TableheaderId.Value;
+            Ask("PLU PLU 2x" + articles[0]);
+            Ask("FINANCE 20 AMOUNT 10 XML X");
+            Ask("FUNCTION 211 " + TableHeaderDAO.GetInstance().ReadById(bill).Document);
+
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Ask("FUNCTION 212").amadeusCode);
+
+            Assert.Equal("CANCELEDBILL", TableHeaderDAO.GetInstance().ReadById(bill).AccountingType);
+            long creditNote = TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter("CREDITNOTE", number, 0, Session().WaiterId).Single().Id;
+            // article, cash and change: bill and credit note come to zero
+            Assert.All(Rows(bill).Concat(Rows(creditNote)).GroupBy(td => td.FinancetypeId), g => Assert.Equal((0L, 0L), (g.Sum(td => td.Count.Value), g.Sum(td => td.Balance.Value))));
+            Assert.Equal(new[] { (1, 2L, 7000000L) }, Rows(Session().TableheaderId.Value).Select(td => (td.FinancetypeId, td.Count.Value, td.Balance.Value)));
         }
 
         [Theory]

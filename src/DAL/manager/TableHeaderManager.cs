@@ -154,9 +154,11 @@ namespace quaridex.DAL.manager
                 dummy.DebitorId = table.DebitorId;
                 dummy.DebitorText = table.DebitorText;
                 dummy.Description = table.Description;
-                CompressionManagerImpl.GetInstance().GetCompressed(table.Tabledatas.ToList(), true);
+                // The bill's rows as they are (compression would merge them in place and drop the
+                // sub-lines of merged lines), so bill and credit note come to zero.
+                CopyRows(table.Tabledatas, dummy.Id, -1);
             }
-            return null;
+            return dummy;
         }
 
         /// <summary>
@@ -170,13 +172,14 @@ namespace quaridex.DAL.manager
             dummy.Id = 0;
             dummy.ArchiveparentId = archive.Id;
             List<TableDataArchiveDTO> rows = archive.HasTa ? archive.Tabledataarchives.ToList() : new List<TableDataArchiveDTO>();
-            dummy.Tabledatas = rows.Select(r => Copy(r, new TableDataDTO())).ToList();
+            dummy.Tabledatas = rows.Select(r => Copy(r, new TableDataDTO { Article = r.HasAr ? r.Article : null, Financetype = r.HasFin ? r.Financetype : null, Waiter = r.HasWa ? r.Waiter : null })).ToList();
             return dummy;
         }
 
         /// <summary>
         /// Stores an open copy of the table (parent: the table) for the session's waiter, with
-        /// copies of its rows, and returns it; the copy is the bill to edit after a reopening.
+        /// copies of its rows but the finance rows (payments, change: the credit note reverses them),
+        /// and returns it; the copy is the bill to edit and pay anew after a reopening.
         /// </summary>
         public TableHeaderDTO CloneTable(AmadeusSessionDTO amaSession, TableHeaderDTO table)
         {
@@ -189,15 +192,30 @@ namespace quaridex.DAL.manager
             clone.ParentId = table.Id;
             clone.WaiterId = amaSession.WaiterId ?? table.WaiterId;
             clone.Id = TableHeaderDAO.GetInstance().CreateUpdate(clone).Value;
-            foreach (TableDataDTO td in table.Tabledatas)
+            CopyRows(table.Tabledatas.Where(td => !TableDataManager.GetInstance().IsFinance(td)), clone.Id, 1);
+            return clone;
+        }
+
+        /// <summary>
+        /// Stores copies of the rows on the header headerId, count, amount and balance times sign;
+        /// a reference to a copied row points at its copy (rows in id order, a row after the one it
+        /// refers to).
+        /// </summary>
+        private static void CopyRows(IEnumerable<TableDataDTO> rows, long headerId, int sign)
+        {
+            Dictionary<long, long> copies = new Dictionary<long, long>();
+            foreach (TableDataDTO td in rows.OrderBy(r => r.Id))
             {
                 TableDataDTO copy = Copy(td, new TableDataDTO());
                 copy.Id = 0;
                 copy.Version = 0;
-                copy.TableheaderId = clone.Id;
-                TableDataDAO.GetInstance().CreateUpdate(copy);
+                copy.TableheaderId = headerId;
+                copy.Count *= sign;
+                copy.Amount *= sign;
+                copy.Balance *= sign;
+                copy.ReferenceId = td.ReferenceId != null && copies.TryGetValue(td.ReferenceId.Value, out long id) ? id : td.ReferenceId;
+                copies[td.Id] = TableDataDAO.GetInstance().CreateUpdate(copy).Value;
             }
-            return clone;
         }
 
         /// <summary>

@@ -226,7 +226,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             // checks and credit-note steps apply to it.
             if (currentTableHeader == null && amaSession.TableheaderarchiveId != null)
             {
-                TableHeaderArchiveDTO archiveTable = TableHeaderArchiveDAO.GetInstance().ReadById((long)amaSession.TableheaderarchiveId);
+                TableHeaderArchiveDTO archiveTable = TableHeaderArchiveDAO.GetInstance().ReadById((long)amaSession.TableheaderarchiveId, "Tabledataarchives", "Tabledataarchives.Salesarticle", "Tabledataarchives.WaiterNavigation", "Tabledataarchives.Financetype", "Tabledataarchives.Financetype.Financecategory", "Tabledataarchives.Financetype.Financialserviceproviderassociations", "Tabledataarchives.Financetype.Financialserviceproviderassociations.Financialserviceprovider");
                 currentTableHeader = TableHeaderManager.GetInstance().GetDummyFromArchive(archiveTable);
                 fromArchive = true;
             }
@@ -267,6 +267,9 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 TableHeaderDTO newTable = TableHeaderManager.GetInstance().CloneTable(amaSession, currentTableHeader);
 
                 amaSession.TableheaderId = TableHeaderDAO.GetInstance().CreateUpdate(newTable);
+                // The bill is cancelled now: an archived one is no longer selected, or 212 would
+                // credit it again once no live table is on the session.
+                amaSession.TableheaderarchiveId = null;
 
                 AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
             }
