@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Microsoft.EntityFrameworkCore;
+using obvidor.jsonmodels;
 using quaridex.AmadeusCode;
 using quaridex.asql;
 using quaridex.DAL.daos.impl;
@@ -17,7 +19,7 @@ namespace quaridex.Tests
     public class BookingAsqlTests
     {
         private static readonly Random Rnd = new Random();
-        private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF", "PLU_ALLOWED" };
+        private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF", "PLU_ALLOWED", "WR_REOPEN_ARCHIVE_DOCUMENT" };
         private readonly int terminal, pin;
         private readonly int[] articles = new int[2];
 
@@ -148,6 +150,37 @@ namespace quaridex.Tests
             SalesArticleDTO article = SalesArticleDAO.GetInstance().ReadByNumber(articles[0]);
             article.Locked = "N";
             return article;
+        }
+
+        [Fact]
+        public void TheMenusOfFunction213LeadToTheRowsOfABillOfAnEarlierClosing()
+        {
+            orga.businessdate ??= DateTime.Today; // the start sets it
+            long id = 7200000 + Rnd.Next(0, 99000);
+            int article = SalesArticleDAO.GetInstance().ReadByNumber(articles[0]).Id;
+            using var db = new global::quaridex.SyrotecModels.Models.syrotec_xxx_context(7);
+            for (long h = id; h < id + 2; h++) // two bills of closing 1 with one row each, booked in the afternoon
+            {
+                db.Database.ExecuteSql($"INSERT INTO TableHeaderArchive (tableheaderarchive_id, organization_id, id, floatingguestchecknumber_id, bookdate, document, accounting_type, table_number, zcount) VALUES ({h}, -7, {h}, 0, {orga.businessdate.Value.Date.AddHours(15)}, {(int)h}, 'BILL', '5', 1)");
+                db.Database.ExecuteSql($"INSERT INTO Tabledataarchives (id, organization_id, tableheaderarchive_id, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, count, balance, pricelevel_id, sortorder_id, situation_id, coursepriceprint, operationsprofile_id) VALUES ({h}, -7, {h}, 0, {DateTime.Now}, 0, 0, 1, 0, {article}, 0, 0, 1, 3500000, 0, 0, 0, 0, 2)");
+            }
+            try
+            {
+                // each menu entry's action, as the terminal sends it back
+                Func<Result, Func<JsonDataset, bool>, string> pick = (r, entry) => ((JsonSection)r.parameters[2]).dataset.Single(entry).standardaction.standard;
+                Result dates = Ask("FUNCTION 213");
+                Result closings = Ask(pick(dates, d => d.FunctionNumber == "213 0"));
+                Result bills = Ask(pick(closings, d => d.FunctionName.EndsWith(" Abschluss 1")));
+                Result bill = Ask(pick(bills, d => d.FunctionName.StartsWith(id + 1 + ":")));
+
+                Assert.Equal(CodeDefinition.FUNC_DOCUMENT_OPENED.ToString(), bill.amadeusCode);
+                Assert.Equal(new int?[] { (int)id + 1 }, ((JsonSection)bill.parameters[2]).dataset.Select(d => d.TabledataId));
+            }
+            finally
+            {
+                db.Database.ExecuteSql($"DELETE FROM Tabledataarchives WHERE id IN ({id}, {id + 1})");
+                db.Database.ExecuteSql($"DELETE FROM TableHeaderArchive WHERE tableheaderarchive_id IN ({id}, {id + 1})");
+            }
         }
 
         [Fact]

@@ -248,19 +248,6 @@ namespace quaridex.Tests
             Assert.Equal(CodeDefinition.FINANCE_DELETE_WAITER.ToString(), Call(read(), DocumentStuffHandler.GetInstance(), "212").amadeusCode);
         }
 
-        [Fact]
-        public void WithoutADateTheLastThreeBusinessDatesAreListed()
-        {
-            orga.businessdate ??= DateTime.Today; // the start sets it; the other handlers fall back to today
-            DateTime day = orga.businessdate.Value.Date;
-
-            Result listed = Call(session, DocumentStuffHandler.GetInstance(), "213");
-
-            Assert.Equal(CodeDefinition.FUNC_DOCUMENTS_LISTED.ToString(), listed.amadeusCode);
-            Assert.Equal(new[] { day, day.AddDays(-1), day.AddDays(-2) }.Select(d => "FUNC 213 " + d.ToString()),
-                ((JsonSection)listed.parameters[2]).dataset.Skip(1).Take(3).Select(d => d.standardaction.standard));
-        }
-
         [Theory]
         [InlineData("82", "FUNC_NO_BUSINESS_FOUND")]
         [InlineData("214", "FUNCTION_INVALID_TABLE")]

@@ -100,7 +100,7 @@ namespace quaridex.DAL.daos.impl
                 && (number != null ? t.TableNumber == number : true)
                 && t.Document == doc
                 && (waiterId != null ? t.WaiterId == waiterId : true)
-                && (datefrom != null ? t.Bookdate == datefrom : true)
+                && (datefrom != null ? t.Bookdate.Date == datefrom : true)
                 && (zcount != null ? t.Zcount == zcount : true)
                 , includes.ToList());
         }
@@ -168,7 +168,7 @@ namespace quaridex.DAL.daos.impl
                       && c.Tableheaderarchive.AccountingType.Equals(typeBill)
                       && (waiterId != null ? c.Tableheaderarchive.WaiterId == waiterId : true)
                       && (waiterTeamId != null ? c.Tableheaderarchive.WaiterteamId == waiterTeamId : true)
-                      && (dateFrom != null ? c.Tableheaderarchive.Bookdate == dateFrom : true)
+                      && (dateFrom != null ? c.Tableheaderarchive.Bookdate.Date == dateFrom : true)
                       && (zcount != null ? c.Tableheaderarchive.Zcount == zcount : true)
                     )
                     .GroupBy(c => new
@@ -199,9 +199,9 @@ namespace quaridex.DAL.daos.impl
             using (var db = GetContext())
             {
                 String typeBill = AccountingType.BILL.ToString();
-                // Bookdate must equal dateFrom exactly, so a time part on either side stops a
-                // match. Each day-closing number appears once.
-                return db.Tableheaderarchives.Where(c => c.AccountingType.Equals(typeBill) && c.Bookdate == dateFrom).Select(c => (int)c.Zcount).Distinct().ToList();
+                // The day of Bookdate (stored with its time) must equal dateFrom. Each
+                // day-closing number appears once.
+                return db.Tableheaderarchives.Where(c => c.AccountingType.Equals(typeBill) && c.Bookdate.Date == dateFrom).Select(c => (int)c.Zcount).Distinct().ToList();
             }
         }
 

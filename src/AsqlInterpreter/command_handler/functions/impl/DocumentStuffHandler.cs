@@ -296,7 +296,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 return retVal;
             }
 
-            var tables = TableHeaderArchiveDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(null, null, nbr, null, date, clDay);
+            var tables = TableHeaderArchiveDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(null, null, nbr, null, date, clDay, "Tabledataarchives", "Tabledataarchives.Salesarticle");
 
             if ((result = CheckRights.IsZero(command, CodeDefinition.FUNCTION_INVALID_TABLE, tables.Count, null, funcStr, "syntax")) != null)
             {
@@ -449,11 +449,11 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                 {
                     new Function("211","Rechnungen Tagesspeicher","211 #INPUT")
                 };
-                funcs.Add(new Function("213 0", "Rechnungsaufruf aktuelles Geschäftsdatum", "213 " + dNow.Date.ToString()));
+                funcs.Add(new Function("213 0", "Rechnungsaufruf aktuelles Geschäftsdatum", "213 " + dNow.ToString("yyyy-MM-dd")));
                 dNow = dNow.AddDays(-1);
-                funcs.Add(new Function("213 1", "Rechnungsaufruf Gestern", "213 " + dNow.Date.ToString()));
+                funcs.Add(new Function("213 1", "Rechnungsaufruf Gestern", "213 " + dNow.ToString("yyyy-MM-dd")));
                 dNow = dNow.AddDays(-1);
-                funcs.Add(new Function("213 2", "Rechnungsaufruf Vorgestern", "213 " + dNow.Date.ToString()));
+                funcs.Add(new Function("213 2", "Rechnungsaufruf Vorgestern", "213 " + dNow.ToString("yyyy-MM-dd")));
                 funcs.Add(new Function("213 4", "Rechnungsaufruf Datumseingabe", "213 #DATE"));
 
                 JsonSection jSection = JsonSectionCreate.FunctionList(funcs);
@@ -479,12 +479,12 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                     retVal.Add(result);
                     return retVal;
                 }
-                DateTime dNow = orga.businessdate.Value;
+                string day = date.ToString("yyyy-MM-dd");
                 List<Function> funcs = new List<Function>();
 
                 foreach (int cl2 in cls)
                 {
-                    funcs.Add(new Function("213 " + dNow.Date.ToString() + " " + cl2.ToString(), dNow.Date.ToString()+" Abschluss " + cl2.ToString()));
+                    funcs.Add(new Function("213 " + day + " " + cl2.ToString(), day + " Abschluss " + cl2.ToString()));
                 }
                 JsonSection jSection = JsonSectionCreate.FunctionList(funcs);
                 result = CheckRights.GetResult(command, CodeDefinition.FUNC_DOCUMENTS_LISTED, Severity.INFO, Code.SUCCESS, new Object[] { funcStr }, funcStr, "okay", jSection);
@@ -516,7 +516,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                         if (t.Document > 0)
                         {
                             string amount = MathImpl.Convert(t.Balance).ToString() ?? "";
-                            funcs.Add(new Function(funcStr + " " + t.Document, t.Document + ": T" + t.TableNumber + " " + amount + ",- " + t.DocumentDate));
+                            funcs.Add(new Function(funcStr + " " + date.ToString("yyyy-MM-dd") + " " + clDay + " " + t.Document, t.Document + ": T" + t.TableNumber + " " + amount + ",- " + t.DocumentDate));
                         }
                     }
                 }
