@@ -320,6 +320,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
 
             // Only the archive id is set, so OpenDocument later builds its header from the
             // archive.
+            amaSession.TableheaderId = null;
             amaSession.TableheaderarchiveId = archiveTable.Id;
             AmadeusSessionDAO.GetInstance().CreateUpdate(amaSession);
             JsonSection jSection = JsonSectionCreate.TableDetail(TableHeaderManager.GetInstance().GetDummyFromArchive(archiveTable), null);
