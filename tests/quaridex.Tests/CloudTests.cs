@@ -142,6 +142,41 @@ REPLACE INTO Tabledata (id, organization_id, last_updated, tableheader_id, termi
             Assert.Equal("T92", (string)next["pos_table"].Single()["table_number"]);
         }
 
+        [Fact]
+        public void TheDayArchivedByTheCloseReachesTheCloud()
+        {
+            // Day 2 sells on table T94 while T91 is still open from day 1 (the cloud holds z-count 1 live, nothing of it archived).
+            CloudFixture.Sql(true, @"REPLACE INTO Tableheaders (id, organization_id, floatingguestchecknumber_id, bookdate, zcount, table_number, accounting_type) VALUES (7400001, -7, 1, NOW(), 2, 'T94', 'BILL');
+INSERT INTO Tabledata (id, organization_id, tableheader_id, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename)
+  SELECT 7400001, organization_id, 7400001, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename FROM Tabledata WHERE id = 9001 AND organization_id = -7;");
+            new Cloud().UploadData(Cloud.UploadTypes.UMSATZDATEN);
+            // The close of day 2 (as FUNCTION 801 does it): the bill moves with its row into the archive, the organisation goes to z-count 3.
+            CloudFixture.Sql(true, @"INSERT INTO TableHeaderArchive (tableheaderarchive_id, organization_id, id, floatingguestchecknumber_id, bookdate, zcount, table_number, accounting_type)
+  SELECT 7400002, organization_id, id, floatingguestchecknumber_id, bookdate, zcount, table_number, accounting_type FROM Tableheaders WHERE id = 7400001 AND organization_id = -7;
+INSERT INTO Tabledataarchives (id, organization_id, tableheaderarchive_id, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename)
+  SELECT id, organization_id, 7400002, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename FROM Tabledata WHERE id = 7400001;
+DELETE FROM Tabledata WHERE id = 7400001; DELETE FROM Tableheaders WHERE id = 7400001;");
+            var organization = OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
+            var zcount = organization.Zcount;
+            organization.Zcount = 3;
+            OrganizationsDAO.GetInstance().CreateUpdate(organization);
+            try
+            {
+                var before = cloud.Count;
+                new Cloud().UploadData(Cloud.UploadTypes.UMSATZDATEN);
+
+                var sent = JObject.Parse(cloud.Last("POS-UPLOAD", before).text);
+                Assert.Equal((7400001L, 1, 2), sent["pos_table"].Where(h => (long)h["tableheader_id"] == 7400002).Select(h => ((long)h["old_id"], (int)h["is_archive"], (int)h["zcount"])).Single());
+                Assert.Equal((7400002L, 2, 1), sent["pos"].Where(l => (long)l["id"] == 7400001).Select(l => ((long)l["tableheader_id"], (int)l["zcount"], (int)l["pricelevel_id"])).Single());
+            }
+            finally
+            {
+                organization.Zcount = zcount;
+                OrganizationsDAO.GetInstance().CreateUpdate(organization);
+                CloudFixture.Sql(true, "DELETE FROM Tabledataarchives WHERE id = 7400001; DELETE FROM TableHeaderArchive WHERE tableheaderarchive_id = 7400002; DELETE FROM Tableheaders WHERE id = 7400001;");
+            }
+        }
+
         [Theory]
         [InlineData(false, "true")] // the cloud is not master
         [InlineData(true, "false")] // the cloud is master, but stammdaten.config does not allow it

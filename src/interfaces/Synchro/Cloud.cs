@@ -1036,7 +1036,7 @@ namespace quaridex.interfaces.Synchro
             if (missingZcounts.Count > 0)
             {
                 Logger.Log(LogLevel.Trace, "TD-Synchro Daten wurden ins Archive übernommen");
-                SecondStep(listofrevs, listoftisch, missingZcounts.First());
+                missingZcounts.ForEach(toArchive => SecondStep(listofrevs, listoftisch, toArchive));
                 Logger.Log(LogLevel.Trace, "TD-Synchro Fertig zweiter Schritt");
                 FillUmsatzDaten(pos_dict, listofrevs, listoftisch, ping_res_sync.closebusinesslogid, ping_res_sync.max_sync.closebusinesslog, false);
                 return;

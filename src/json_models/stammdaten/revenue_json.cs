@@ -114,7 +114,7 @@ namespace quaridex.json_models.stammdaten
             this.teamnr= item.Waiterteam?.Number;
             this.parentid = item.ReferenceId;
 			this.site = item.SiteId;
-            // pricelevel_id is not set here, so archived lines send 0.
+			this.pricelevel_id = item.PricelevelId;
             this.operationprofile_id = item.OperationsprofileId;
 			this.situation = item.Situation.Number;
 			this.sortorder = item.Sortorder.Number;
