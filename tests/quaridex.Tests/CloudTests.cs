@@ -150,15 +150,16 @@ REPLACE INTO Tabledata (id, organization_id, last_updated, tableheader_id, termi
 INSERT INTO Tabledata (id, organization_id, tableheader_id, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename)
   SELECT 7400001, organization_id, 7400001, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename FROM Tabledata WHERE id = 9001 AND organization_id = -7;");
             new Cloud().UploadData(Cloud.UploadTypes.UMSATZDATEN);
-            // The close of day 2 (as FUNCTION 801 does it): the bill moves with its row into the archive, the organisation goes to z-count 3.
+            // The close of day 2 (as FUNCTION 801 does it): the bill moves with its row (of a waiter the archive read joins) into the archive, the organisation (and orga) goes to z-count 3.
             CloudFixture.Sql(true, @"INSERT INTO TableHeaderArchive (tableheaderarchive_id, organization_id, id, floatingguestchecknumber_id, bookdate, zcount, table_number, accounting_type)
   SELECT 7400002, organization_id, id, floatingguestchecknumber_id, bookdate, zcount, table_number, accounting_type FROM Tableheaders WHERE id = 7400001 AND organization_id = -7;
 INSERT INTO Tabledataarchives (id, organization_id, tableheaderarchive_id, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename)
-  SELECT id, organization_id, 7400002, terminal_id, bookdatetime, waiter_id, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename FROM Tabledata WHERE id = 7400001;
-DELETE FROM Tabledata WHERE id = 7400001; DELETE FROM Tableheaders WHERE id = 7400001;");
+  SELECT id, organization_id, 7400002, terminal_id, bookdatetime, 7400001, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename FROM Tabledata WHERE id = 7400001;
+DELETE FROM Tabledata WHERE id = 7400001; DELETE FROM Tableheaders WHERE id = 7400001;
+REPLACE INTO Waiters (id, organization_id, number, person_id, provision_percent) VALUES (7400001, -7, 7401, 1, 0);");
             var organization = OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
             var zcount = organization.Zcount;
-            organization.Zcount = 3;
+            organization.Zcount = orga.zcount = 3;
             OrganizationsDAO.GetInstance().CreateUpdate(organization);
             try
             {
@@ -172,8 +173,9 @@ DELETE FROM Tabledata WHERE id = 7400001; DELETE FROM Tableheaders WHERE id = 74
             finally
             {
                 organization.Zcount = zcount;
+                orga.zcount = zcount.GetValueOrDefault();
                 OrganizationsDAO.GetInstance().CreateUpdate(organization);
-                CloudFixture.Sql(true, "DELETE FROM Tabledataarchives WHERE id = 7400001; DELETE FROM TableHeaderArchive WHERE tableheaderarchive_id = 7400002; DELETE FROM Tableheaders WHERE id = 7400001;");
+                CloudFixture.Sql(true, "DELETE FROM Tabledataarchives WHERE id = 7400001; DELETE FROM TableHeaderArchive WHERE tableheaderarchive_id = 7400002; DELETE FROM Tableheaders WHERE id = 7400001; DELETE FROM Waiters WHERE id = 7400001;");
             }
         }
 

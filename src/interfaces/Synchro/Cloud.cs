@@ -39,6 +39,8 @@ namespace quaridex.interfaces.Synchro
         public static readonly object syncLock = new object();
 
         private static DateTime? synchroStamp = null;
+        // The z-count of the last round: the day-end close moves orga.zcount on at once.
+        private static int syncedZcount;
 
         private static readonly TimeSpan ReadTimeout = TimeSpan.FromMinutes(5);
 
@@ -212,9 +214,9 @@ namespace quaridex.interfaces.Synchro
 
         private string Upload_UmsatzDaten()
         {
-            int zcount = orga.zcount;
+            int zcount = syncedZcount;
             OrganizationsDTO business = OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
-            orga.zcount = business.Zcount.GetValueOrDefault();
+            orga.zcount = syncedZcount = business.Zcount.GetValueOrDefault();
             if (synchroStamp.HasValue)
             {
                 Logger.Log(LogLevel.Trace, "360-Sync-Umsatzdaten Checke ob es Umsatzdaten nach dem Timestamp: " + synchroStamp.Value.ToString(CultureInfo.CurrentCulture) + " gibt.");
