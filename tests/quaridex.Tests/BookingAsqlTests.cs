@@ -132,6 +132,9 @@ namespace quaridex.Tests
             // article, cash and change: bill and credit note come to zero
             Assert.All(Rows(bill).Concat(Rows(creditNote)).GroupBy(td => td.FinancetypeId), g => Assert.Equal((0L, 0L), (g.Sum(td => td.Count.Value), g.Sum(td => td.Balance.Value))));
             Assert.Equal(new[] { (1, 2L, 7000000L) }, Rows(Session().TableheaderId.Value).Select(td => (td.FinancetypeId, td.Count.Value, td.Balance.Value)));
+            // selected again, the cancelled bill is not reopened a second time
+            Assert.Equal(CodeDefinition.FUNCTION_EXECUTED.ToString(), Ask("FUNCTION 211 " + TableHeaderDAO.GetInstance().ReadById(bill).Document).amadeusCode);
+            Assert.Equal(CodeDefinition.FUNCTION_NO_PERMISSION.ToString(), Ask("FUNCTION 212").amadeusCode);
         }
 
         [Theory]

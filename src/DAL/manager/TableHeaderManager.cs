@@ -191,6 +191,9 @@ namespace quaridex.DAL.manager
             clone.Documentdate = null;
             clone.ParentId = table.Id;
             clone.WaiterId = amaSession.WaiterId ?? table.WaiterId;
+            // Opened now, as OpenTable opens one: an archived bill's copy belongs to today's z-count.
+            clone.Bookdate = System.DateTime.Now;
+            clone.Zcount = orga.zcount;
             clone.Id = TableHeaderDAO.GetInstance().CreateUpdate(clone).Value;
             CopyRows(table.Tabledatas.Where(td => !TableDataManager.GetInstance().IsFinance(td)), clone.Id, 1);
             return clone;

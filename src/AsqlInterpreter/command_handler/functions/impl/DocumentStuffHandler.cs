@@ -164,8 +164,8 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             }
 
             // Tabledatas and their sales articles are loaded eagerly because the detail section
-            // shows the bill lines.
-            List<TableHeaderDTO> tables = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(AccountingType.BILL.ToString(), null, nbr, null, "Tabledatas", "Tabledatas.Salesarticle");
+            // shows the bill lines. A cancelled bill is found too, so that a reopen refuses it.
+            List<TableHeaderDTO> tables = DAL.daos.impl.TableHeaderDAO.GetInstance().ReadHeaderFromTypeNumberDocumentWaiter(null, null, nbr, null, "Tabledatas", "Tabledatas.Salesarticle");
 
             if ((result = CheckRights.IsZero(command, CodeDefinition.FUNCTION_INVALID_TABLE, tables.Count, null, funcStr, "syntax")) != null)
             {
