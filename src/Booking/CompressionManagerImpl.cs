@@ -144,7 +144,7 @@ namespace quaridex.Booking
             // implementation throws InvalidCastException here.
             foreach (TableDataRefImpl refs in reflist)
             {
-                if (result.Count == 0 || refs._mainTableData.Article.Type.Equals(SalesArticleType.COURSE_COMPILATION.ToString()))
+                if (result.Count == 0 || refs._mainTableData.ArticleId == 0 || refs._mainTableData.Article.Type.Equals(SalesArticleType.COURSE_COMPILATION.ToString()))
                 {
                     result.Add(refs);
                 }
