@@ -223,14 +223,14 @@ namespace quaridex.Booking
 
         /// <summary>
         /// Returns an MD5 hex digest of the main line's signature data, with one "_"-joined part
-        /// added per sub-line. Each of those parts is also built from the main line.
+        /// added per sub-line. Each of those parts is built from its sub-line.
         /// </summary>
         public string getCalculatedSignature()
         {
             string result = TableDataManager.GetInstance().GetDataForSignature(false, this._mainTableData);
             foreach (TableDataDTO refs in this._refTableData)
             {
-                result = result + "_" + TableDataManager.GetInstance().GetDataForSignature(true, this._mainTableData);
+                result = result + "_" + TableDataManager.GetInstance().GetDataForSignature(true, refs);
             }
 
             return this.MD5Hash(result);
