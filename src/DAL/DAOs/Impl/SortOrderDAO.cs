@@ -82,10 +82,9 @@ namespace quaridex.DAL.daos.impl
 
         public List<SortOrderDTO> ReadByName(String name, bool fullName, bool isActive, params string[] includes)
         {
-            // IsActive is only checked in the partial-name branch; an exact name match returns
-            // inactive rows as well.
+            // IsActive is checked for both exact and partial name matches.
             return (List<SortOrderDTO>)this.Read(
-                so => fullName ? (so.Name == name) : (so.Name.Contains(name) && (isActive ? so.IsActive == "Y" : true)),
+                so => (fullName ? (so.Name == name) : so.Name.Contains(name)) && (isActive ? so.IsActive == "Y" : true),
                 includes.ToList(), null);
         }
 
