@@ -120,12 +120,12 @@ namespace quaridex.DAL.daos.impl
         public List<TableDataArchiveDTO> ReadByZcount(long? min_id, long? max_id, int zcount, long? th_min_id, long? th_max_id, int? max, params string[] includes)
         {
             // Only rows whose header archive has this zcount count; a null header bound drops that
-            // bound. The id part passes a row when either id condition holds, or when either bound
-            // is null, and the result is ordered by id and capped at max.
+            // bound. The id part passes a row only when both id conditions hold, a null bound
+            // dropping its condition, and the result is ordered by id and capped at max.
             return Read(d => zcount == d.Tableheaderarchive.Zcount
                         && (th_min_id == null || d.Tableheaderarchive.TableheaderarchiveId >= th_min_id)
                         && (th_max_id == null || d.Tableheaderarchive.TableheaderarchiveId <= th_max_id)
-                        && ((max_id == null || max_id > d.Id) || (min_id == null || min_id < d.Id)),
+                        && ((max_id == null || max_id > d.Id) && (min_id == null || min_id < d.Id)),
                 includes.ToList(), d => d.Id, max
             );
         }
