@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 using MySql.Data.MySqlClient;
 
@@ -108,15 +109,16 @@ namespace quaridex.DAL.dtos.impl {
 		public string GetColumns() => "id, organization_id, businessdate, zcount, timestamp, eft_id, financetpye_id, fsp_id, tabledata_id, tableheader_id, waiter_id, waiterperson_id, masterwaiter_id, masterwaiterperson_id, slip_type, printed, data";
 
 		/// <summary>
-		/// Numbers and DateTimes are concatenated with the current culture's default formatting,
+		/// Numbers are concatenated with the current culture's default formatting, DateTimes are
+		/// single-quoted in invariant yyyy-MM-dd HH:mm:ss form,
 		/// while strings are escaped and single-quoted; null nullables and strings become the
 		/// literal null. The order must match GetColumns.
 		/// </summary>
 		public string GetValues() => ""+Id+
 			", "+OrganizationId+
-			", "+Businessdate+
+			", '"+Businessdate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)+"'"+
 			", "+Zcount+
-			", "+Timestamp+
+			", '"+Timestamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)+"'"+
 			", "+($"{ (EftId == null ? "null" : "'" + MySqlHelper.EscapeString(EftId) + "'") }" )+
 			", "+(FinancetpyeId == null ? "null" : ""+FinancetpyeId+"") +
 			", "+FspId+
