@@ -1,6 +1,7 @@
 using quaridex.SyrotecModels.Models;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -97,10 +98,10 @@ namespace quaridex.DAL.dtos.impl
         public string GetValues()
         {
             // Dates are written as quoted 'yyyy-MM-dd HH:mm:ss', so sub-second precision is
-            // dropped. The format uses the current culture's date separator override rules only
-            // for "-" and ":", which are literals here. Nullable ids become the literal null, and
+            // dropped. The invariant culture is used, so calendar and separators do not follow
+            // the process culture. Nullable ids become the literal null, and
             // the column order must match GetColumns.
-            return "" + Id + ", " + OrganizationId + ", '" + Businessdate.ToString("yyyy-MM-dd HH:mm:ss") + "', " + Zcount + ", '" + Timestamp.ToString("yyyy-MM-dd HH:mm:ss") + "', " + SqlText(EftId) + ", " + (FinancetpyeId==null?"null":""+FinancetpyeId) + ", " + FspId + ", " + (TabledataId==null?"null":""+TabledataId) + ", " + (TableheaderId==null?"null":""+TableheaderId) + ", " + (WaiterId==null?"null":""+WaiterId) + ", " + (WaiterpersonId==null?"null":""+WaiterpersonId) + ", " + (MasterwaiterId==null?"null":""+MasterwaiterId) + ", " + (MasterwaiterpersonId==null?"null":""+MasterwaiterpersonId) + ", " + SqlText(SlipType) + ", " + SqlText(Printed) + ", " + SqlText(Data);
+            return "" + Id + ", " + OrganizationId + ", '" + Businessdate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "', " + Zcount + ", '" + Timestamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "', " + SqlText(EftId) + ", " + (FinancetpyeId==null?"null":""+FinancetpyeId) + ", " + FspId + ", " + (TabledataId==null?"null":""+TabledataId) + ", " + (TableheaderId==null?"null":""+TableheaderId) + ", " + (WaiterId==null?"null":""+WaiterId) + ", " + (WaiterpersonId==null?"null":""+WaiterpersonId) + ", " + (MasterwaiterId==null?"null":""+MasterwaiterId) + ", " + (MasterwaiterpersonId==null?"null":""+MasterwaiterpersonId) + ", " + SqlText(SlipType) + ", " + SqlText(Printed) + ", " + SqlText(Data);
         }
 
         /// <summary>
