@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -102,7 +103,7 @@ namespace quaridex.DAL.dtos.impl
             // Nulls become the literal null, strings are quoted and escaped, and the date has no
             // fractional seconds, e.g. "5, null, 2, '2020-01-31 14:05:00', 'A1', 100, 250, 3,
             // null".
-            return Id + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + OrganizationId + ", '" + Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss") + "', " + (AccountId == null ? "null" : "'" + EscapeSql(AccountId) +"'") + ", " + (BalancePre.HasValue ? BalancePre.ToString() : "null") + ", " + (BalancePost.HasValue ? BalancePost.ToString() : "null") + ", " + FspId + ", " + (Text == null ? "null" : "'" + EscapeSql(Text) +"'");
+            return Id + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + OrganizationId + ", '" + Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "', " + (AccountId == null ? "null" : "'" + EscapeSql(AccountId) +"'") + ", " + (BalancePre.HasValue ? BalancePre.ToString() : "null") + ", " + (BalancePost.HasValue ? BalancePost.ToString() : "null") + ", " + FspId + ", " + (Text == null ? "null" : "'" + EscapeSql(Text) +"'");
         }
 
         /// <summary>
