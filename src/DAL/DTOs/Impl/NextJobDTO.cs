@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -76,7 +77,7 @@ namespace quaridex.DAL.dtos.impl
 		     // Occurrence is written as quoted text to the second. Fractional seconds and the
 		     // DateTime Kind are dropped, and no time-zone conversion is applied. Example: Id 7,
 		     // OrganizationId 2, TimeruleId 4 give 7, 2, 4, followed by the quoted occurrence.
-		     return Id + ", " + OrganizationId + ", " + TimeruleId + ", " + "'" + Occurrence.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+		     return Id + ", " + OrganizationId + ", " + TimeruleId + ", " + "'" + Occurrence.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
 	     }
 
 
