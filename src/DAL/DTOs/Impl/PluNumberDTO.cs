@@ -94,7 +94,7 @@ namespace quaridex.DAL.dtos.impl
 				ArticleId.HasValue ? ArticleId.ToString() : "null",
 				List.HasValue ? List.ToString() : "null",
 				Pricelevel.HasValue ? Pricelevel.ToString() : "null",
-				Alphacode == null ? "null" : Alphacode.ToString(),
+				Alphacode == null ? "null" : "X'" + BitConverter.ToString(Alphacode).Replace("-", "") + "'",
 				Price.HasValue ? Price.ToString() : "null"
 			});
 		}
