@@ -39,7 +39,7 @@ namespace quaridex.DAL.dtos.impl {
 			// Column order must match GetColumns. Nullable numbers render as the bare word null;
 			// dates use a fixed 24-hour pattern, so 2019-03-07 14:05:09 becomes '2019-03-07
 			// 14:05:09' regardless of culture.
-			return Id.ToString() + ", " + OrganizationId.ToString() + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + (Online.HasValue ? Online.ToString() : "null") + ", '" + Startdatetime.ToString("yyyy-MM-dd HH:mm:ss") + "', " + (!Enddatetime.HasValue ? "null" : "'" + Enddatetime.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'") + ", " + SqlLiteral(State) + ", " + PrinterdeviceId.ToString();
+			return Id.ToString() + ", " + OrganizationId.ToString() + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + (Online.HasValue ? Online.ToString() : "null") + ", '" + Startdatetime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " + (!Enddatetime.HasValue ? "null" : "'" + Enddatetime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + ", " + SqlLiteral(State) + ", " + PrinterdeviceId.ToString();
 		}
 
 		/// <summary>
