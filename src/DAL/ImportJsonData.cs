@@ -899,8 +899,7 @@ namespace quaridex.DAL
                     }
                     else
                     {
-                        // An existing zero-id row is overwritten in memory only. No call below
-                        // writes updatedZeroEntry.
+                        // An existing zero-id row is kept apart and written separately below.
                         updatedZeroEntry = dto;
                     }
                 }
@@ -942,6 +941,19 @@ namespace quaridex.DAL
                 catch (Exception e)
                 {
                     errors.Add(-200, "Error in DB while trying to create new entries. More information in Logs of Amadeus3-Server.");
+                    Logger.Error(e);
+                }
+            }
+            //Update zero Id
+            if (updatedZeroEntry != null)
+            {
+                try
+                {
+                    dao.CreateUpdateZeroIdSQL(updatedZeroEntry, true);
+                }
+                catch (Exception e)
+                {
+                    errors.Add(-300, "Error in DB while trying to update a zero entry. More information in Logs of Amadeus3-Server.");
                     Logger.Error(e);
                 }
             }

@@ -284,21 +284,17 @@ namespace quaridex.DAL.daos
             {
                 var sql = "SET @@session.sql_mode = 'NO_AUTO_VALUE_ON_ZERO'; ";
 
-                if (!update)
+                sql += "INSERT ";
+                sql += "INTO " + dto.GetTableName() + " (" + dto.GetColumns() + ") VALUES ";
+                sql += "(" + dto.GetValues() + ")";
+                if (update)
                 {
-                    sql += "INSERT ";
-                    sql += "INTO " + dto.GetTableName() + " (" + dto.GetColumns() + ") VALUES ";
-                    sql += "(" + dto.GetValues() + ");";
-                    sql += "SET @@session.sql_mode = ''";
-
-                    ExecuteSqlCommand(sql);
-
-                    return;
+                    sql += " ON DUPLICATE KEY UPDATE " + string.Join(", ", dto.GetColumns().Split(',').Select(c => c.Trim() + " = VALUES(" + c.Trim() + ")"));
                 }
+                sql += ";";
+                sql += "SET @@session.sql_mode = ''";
 
-                sql += "UPDATE ";
-                sql += dto.GetTableName();
-                sql += "WHERE id = 0;";
+                ExecuteSqlCommand(sql);
             }
             finally
             {
