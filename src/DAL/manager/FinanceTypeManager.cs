@@ -164,7 +164,7 @@ namespace quaridex.DAL.manager
 		}
 
 		/// <summary>
-		/// Identical in effect to IsLocalVoucher, except that it returns early when there are no
+		/// Like IsLocalVoucher, but VOUCHER also counts; returns early when there are no
 		/// associations.
 		/// </summary>
 		public bool IsVoucherTokenOrLocal(FinanceTypeDTO finance)
@@ -174,7 +174,8 @@ namespace quaridex.DAL.manager
 			foreach(var fa in finance.Financialserviceproviderassociations)
 			{
 				var fsp = fa.Financialserviceprovider;
-				if(fsp.Type.Equals(FinancialServiceProviderType.VOUCHERLOCAL.ToString()))
+				if(fsp.Type.Equals(FinancialServiceProviderType.VOUCHER.ToString()) ||
+				   fsp.Type.Equals(FinancialServiceProviderType.VOUCHERLOCAL.ToString()))
 					return true;
 			}
 			return false;
