@@ -87,6 +87,8 @@ namespace quaridex.DAL.manager
 			}
 			else{
 				rightPrice = GetPrice(prices, menucardId, siteId);
+				if(rightPrice != null && !rightPrice.IsActive.Equals("Y"))
+					rightPrice = null;
 				if(rightPrice == null && menucardId>0)
 				{
 					var price = GetPrice(prices, menucardId,0);
@@ -139,13 +141,13 @@ namespace quaridex.DAL.manager
                 return 0;
 			if (_price != null)
 			{
-				// Level 1 returns Price1 as is and throws if it is null. Levels 2–20 use their own
+				// Level 1 returns Price1 as is, or 0 if it is null. Levels 2–20 use their own
 				// price only when it is non-zero, otherwise falling through. Example: level 3 with
 				// Price3 = 0 gives 0 under the zero-price setting, otherwise Price1.
 				switch (level)
 				{
 					case 1:
-						return (long)_price.Price1;
+						return _price.Price1.GetValueOrDefault();
 					case 2:
 						if (_price.Price2.GetValueOrDefault() != 0)
 							return (long)_price.Price2;
