@@ -249,7 +249,7 @@ namespace quaridex.HelperClasses
                         command.parameters.Add("SHOWFUNCLIST", true);
                         return CheckRights.GetResult(command, CodeDefinition.ARTICLE_BOOK_ACQUIREARTICLE, asql.Severity.FAIL, asql.Code.NOT_ALLOWED, null, new object[]
                         {
-                            list
+                            list3
                         });
                     }
                 }
@@ -378,7 +378,7 @@ namespace quaridex.HelperClasses
                 {
                     if (table.NumberInfants == 0)
                     {
-                        command.parameters.Add("SHOWFUCLIST", true);
+                        command.parameters.Add("SHOWFUNCLIST", true);
                         List<Function> list = new List<Function>();
                         list.Add(Function.NUMBERADULTS);
                         list.Add(Function.NUMBERKIDS);
