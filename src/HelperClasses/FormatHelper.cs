@@ -74,7 +74,12 @@ namespace quaridex.HelperClasses
                         int second = one.IndexOf(',', first + 1);
                         String name = one.Substring(0, first);
                         String value = one.Substring(second + 1);
-                        param.Add(new Parameter(name, value, OperationsProfileOverride.NONE));
+                        OperationsProfileOverride over;
+                        if (second <= first || !Enum.TryParse(one.Substring(first + 1, second - first - 1), out over))
+                        {
+                            over = OperationsProfileOverride.NONE;
+                        }
+                        param.Add(new Parameter(name, value, over));
                     }
                 }
             }
