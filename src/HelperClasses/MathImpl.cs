@@ -23,9 +23,9 @@ namespace quaridex.HelperClasses
             return value * SYROTECMULTIPLIER;
         }
 
-        public static int ConvertInSyrotecLong(int value)
+        public static long ConvertInSyrotecLong(int value)
         {
-            return value * SYROTECMULTIPLIER;
+            return (long)value * SYROTECMULTIPLIER;
         }
 
         private static int CheckFormat(string format)
