@@ -110,9 +110,12 @@ namespace quaridex.HelperClasses
 
         private static byte[] GetByteArrayFromInt( int i, bool isTransaction )
         {
-            if ( isTransaction &&  i % 255 >= 125)
-                return GetByteArrayFromHexString("00" + i.ToString("X") );
-            return GetByteArrayFromHexString(i.ToString("X"));
+            string hex = i.ToString("X");
+            if (hex.Length % 2 != 0)
+                hex = "0" + hex;
+            if (Convert.ToByte(hex.Substring(0, 2), 16) >= 0x80)
+                return GetByteArrayFromHexString("00" + hex);
+            return GetByteArrayFromHexString(hex);
         }
 
         private static byte[] GetByteArrayFromSigAlgo( String sigAlgo )
