@@ -29,7 +29,7 @@ namespace quaridex.ServerProvider
             long? maxid = TableHeaderDAO.GetInstance().MaxID();
             if (!maxid.HasValue)
             {
-                maxid = TableHeaderDAO.GetInstance().MaxID();
+                maxid = TableHeaderArchiveDAO.GetInstance().MaxID();
             }
 
             if (maxid.HasValue)

@@ -49,6 +49,11 @@ namespace quaridex.DAL.daos.impl
 
         public int? GetMaxDocumentNumber() => GetMaxInt(null, t => t.Document);
 
+        public long? MaxID()
+        {
+            return GetMax(null, th => th.Id);
+        }
+
         public long? CreateUpdate(TableHeaderArchiveDTO dto)
         {
             // A missing version starts at 1, otherwise it is raised by one, so the first save
