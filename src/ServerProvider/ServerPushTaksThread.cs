@@ -181,7 +181,7 @@ namespace quaridex.ServerProvider
                 int printernumber = pm.Id;
                 //Zur Zeit drucken wir über die Id
                 var myprinter = FindPrinter4Print(printernumber);
-                if (myprinter == null || myprinter.amaprinter == null)
+                if (myprinter == null || myprinter.amaprinter == null || myprinter.PrinterDevice == null)
                 {
                     PushMessageDAO.GetInstance().CreateUpdate(pm);
                 }
@@ -211,7 +211,7 @@ namespace quaridex.ServerProvider
                 System.Threading.Thread.CurrentThread.IsBackground = true;
                 Console.WriteLine("Hello, world");
                 var myprinter =  FindPrinter4Print(pm.Id);
-                if (myprinter != null && myprinter.amaprinter != null)
+                if (myprinter != null && myprinter.amaprinter != null && myprinter.PrinterDevice != null)
                 {
                     myprinter.PrinterDevice.PrintSlip(pm.Params);
                 }
