@@ -828,11 +828,12 @@ namespace quaridex.asql {
 
 			int? number=(int?)0;
 			if(serialnr!=null && serialnr.Trim().Length>0) {
-				number=int.Parse(serialnr);
+				int parsednumber;
+				number=int.TryParse(serialnr, out parsednumber)?(int?)parsednumber:null;
 				if(number!=null) {
 					article=SalesArticleDAO.GetInstance().ReadByNumber((int)number);
 				} else {
-					article=SalesArticleDAO.GetInstance().ReadByName(serialnr, true, false, false)[0];
+					article=SalesArticleDAO.GetInstance().ReadByName(serialnr, true, false, false).FirstOrDefault();
 				}
 			}
 
@@ -958,13 +959,13 @@ namespace quaridex.asql {
 			ICollection<TenderMecAssociationDTO> tendermecassociations=mainprice.Tendermecassociations;
 
 			List<SalesArticleDTO> articles=new List<SalesArticleDTO>();
-			if(tenderassociations!=null || tenderassociations.Count==0) {
+			if(tenderassociations!=null) {
 				foreach(TenderAssociationDTO tender in tenderassociations) {
 					articles.Add(tender.TenderArticle);
 				}
 			}
 
-			if(tendermecassociations!=null || tendermecassociations.Count==0) {
+			if(tendermecassociations!=null) {
 				List<int> meccodeids=new List<int>();
 				foreach(TenderMecAssociationDTO meccode in tendermecassociations) {
 					meccodeids.Add(meccode.MeccodeId);
@@ -982,7 +983,7 @@ namespace quaridex.asql {
 				}
 			}
 
-			if(tenderexclusiveassociations!=null || tenderexclusiveassociations.Count==0) {
+			if(tenderexclusiveassociations!=null) {
 				foreach(TenderExclusiveAssociationDTO tenderexclusive in tenderexclusiveassociations) {
 					articles.Remove(tenderexclusive.TenderArticle);
 				}
@@ -1103,7 +1104,7 @@ namespace quaridex.asql {
 				bcount*=tdata.Count.GetValueOrDefault();
 				break;
 			default:
-				count=(count>=0)?(1):(-1);
+				bcount=(count>=0)?(1):(-1);
 				break;
 			}
 
