@@ -541,7 +541,7 @@ public class AsqlChecker
                             if(jsonSection != null)
                                 jsonSectionList.Add(jsonSection);
                             JsonSection jsonSection2 = JsonSectionCreate.TableDetail(tableheaderDTO, "table.details.refresh");
-                            if (jsonSection != null)
+                            if (jsonSection2 != null)
                                 jsonSectionList.Add(jsonSection2);
                             // This returns early so that the CANCEL branch adds nothing else.
                             return jsonSectionList;
