@@ -200,7 +200,7 @@ namespace quaridex.asql
             // Keeps an existing reference and only fills in refid when none is set.
             from.ReferenceId = from.ReferenceId.GetValueOrDefault() == 0L ? refid : from.ReferenceId;
             // Integer division; a Count of 0 throws.
-            from.PricePerUnit = newBalance / from.Count;
+            from.PricePerUnit = difference / from.Count;
             StoreBooking(from);
         }
 
@@ -396,8 +396,8 @@ namespace quaridex.asql
 
         /// <summary>
         /// Returns false when a referencing row's own id is not referenced back by another row.
-        /// Take-over, hand-over and article rows are ignored. Two rows with the same ReferenceId
-        /// make Add throw.
+        /// Take-over, hand-over and article rows are ignored. For two rows with the same
+        /// ReferenceId the later one is kept.
         /// </summary>
         private bool NoCancelNoPayment(List<TableDataDTO> data)
         {
@@ -408,7 +408,7 @@ namespace quaridex.asql
                 {
                     if (td.ReferenceId.HasValue)
                     {
-                        references.Add(td.ReferenceId.Value, td.Id);
+                        references[td.ReferenceId.Value] = td.Id;
                     }
                 }
             }
