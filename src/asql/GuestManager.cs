@@ -88,10 +88,11 @@ namespace quaridex.asql
 
                 if (numberPart.Contains("Anzahl") || numberPart.Contains("optimaFias"))
                 {
-                    // Here the second Substring argument is a length equal to the index of the
-                    // first comma in the whole string, not a position. A length past the end
-                    // throws ArgumentOutOfRangeException outside the try.
-                    numberPart = parameters.Substring(parameters.IndexOf("fintype=") + "fintype=".Length, parameters.IndexOf(","));
+                    // Here the text is taken from after "fintype=" up to the next comma after it,
+                    // or to the end of the string when no such comma exists.
+                    int start = parameters.IndexOf("fintype=") + "fintype=".Length;
+                    int end = parameters.IndexOf(",", start);
+                    numberPart = end < 0 ? parameters.Substring(start) : parameters.Substring(start, end - start);
                 }
                 try
                 {
