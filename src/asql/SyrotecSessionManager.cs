@@ -503,8 +503,8 @@ namespace quaridex.asql
             #endregion
 
             #region accessing the site parameters
-            // Site entries never set the returned value; they only end the scan or change the
-            // flags, which are not read again afterwards.
+            // Site entries without override or with a SITE override set the returned value; the
+            // others only end the scan or change the flags, which are not read again afterwards.
             if ((retVal.Length == 0 || retVal.Equals("0")) && takeSite)
             {
                 List<Parameter> siteOps = FormatHelper.FromCsv(amaSession.SiteParameters);
@@ -516,10 +516,12 @@ namespace quaridex.asql
                         {
                             if (parameter.Over == OperationsProfileOverride.NONE)
                             {
+                                retVal = parameter.Value;
                                 break;
                             }
                             else if (parameter.Over == OperationsProfileOverride.SITE)
                             {
+                                retVal = parameter.Value;
                                 break;
                             }
                             else if (parameter.Over == OperationsProfileOverride.WAITER)
@@ -592,7 +594,7 @@ namespace quaridex.asql
                     {
                         if (parameter.Over == OperationsProfileOverride.NONE || parameter.Over == OperationsProfileOverride.WAITER)
                         {
-                            retVal = int.Parse(parameter.Value);
+                            int.TryParse(parameter.Value, out retVal);
                         }                        
                         foundModValue = true;
                         break;
@@ -614,7 +616,7 @@ namespace quaridex.asql
                         {
                             if (parameter.Over == OperationsProfileOverride.NONE || parameter.Over == OperationsProfileOverride.TERMINAL)
                             {
-                                retVal = int.Parse(parameter.Value);
+                                int.TryParse(parameter.Value, out retVal);
                             }                            
                             break;
                         }
