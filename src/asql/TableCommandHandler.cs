@@ -203,14 +203,14 @@ namespace quaridex.asql
             }
 
             // Both a waiter-less session with NOWAITER and a session that has a waiter pass the
-            // check, but only the first case adds the prepared success result; the second returns
-            // an empty list.
+            // check, and both return the prepared success result.
             if (!amaSession.WaiterId.HasValue && nowaiter)
             {
                 results.Add(result);
                 return results;
             }
 
+            results.Add(result);
             return results;
         }
 
