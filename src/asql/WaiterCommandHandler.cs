@@ -226,7 +226,7 @@ namespace quaridex.asql
             }
             else
             {
-                if (amaSession.Waiter.Master != "Y")
+                if (amaSession.Waiter.Master == "Y")
                 {
                     if (amaSession.MasterwaiterId != null)
                     {
