@@ -705,6 +705,7 @@ namespace quaridex.interfaces.Synchro
 
                 errors.Add("waiters", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.waiters));
                 LogErrorsImport(errors["waiters"], "waiters");
+                var terminalLinks = amaArticleData.terminals.Select(item => new { item.parent_id, item.alias_id }).ToList();
                 List<terminal_json> terminalReset =
                     amaArticleData.terminals.Select(item => item).ToList();
                 terminalReset.ForEach(delegate (terminal_json item)
@@ -714,6 +715,11 @@ namespace quaridex.interfaces.Synchro
                 });
                 errors.Add("terminals", ImportJsonData.GetInstance().ImportJSONObject(terminalReset));
                 LogErrorsImport(errors["terminals"], "terminals");
+                for (int i = 0; i < terminalReset.Count; i++)
+                {
+                    terminalReset[i].parent_id = terminalLinks[i].parent_id;
+                    terminalReset[i].alias_id = terminalLinks[i].alias_id;
+                }
                 errors.Add("terminalsUpdate", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.terminals));
                 LogErrorsImport(errors["terminalsUpdate"], "terminalsUpdate");
 
@@ -735,6 +741,7 @@ namespace quaridex.interfaces.Synchro
                 errors.Add("financetype", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.financetypes));
                 LogErrorsImport(errors["financetype"], "financetype");
 
+                var pricelevelFormulas = amaArticleData.pricelevels.Select(item => new { item.formula_id }).ToList();
                 List<pricelevel_json> pricelevelsReset =
                     amaArticleData.pricelevels.Select(item => item).ToList();
                 pricelevelsReset.ForEach(delegate (pricelevel_json item)
@@ -743,6 +750,10 @@ namespace quaridex.interfaces.Synchro
                 });
                 errors.Add("pricelevel", ImportJsonData.GetInstance().ImportJSONObject(pricelevelsReset));
                 LogErrorsImport(errors["pricelevel"], "pricelevel");
+                for (int i = 0; i < pricelevelsReset.Count; i++)
+                {
+                    pricelevelsReset[i].formula_id = pricelevelFormulas[i].formula_id;
+                }
                 errors.Add("priceformula", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.priceformulas));
                 LogErrorsImport(errors["priceformula"], "priceformula");
                 errors.Add("pricelevelUpdate", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.pricelevels));
@@ -766,6 +777,7 @@ namespace quaridex.interfaces.Synchro
                 LogErrorsImport(errors["menucards_sites"], "menucards_sites");
                 errors.Add("documenttemplates", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.documenttemplates));
                 LogErrorsImport(errors["documenttemplates"], "documenttemplates");
+                var documentCopies = amaArticleData.documents.Select(item => new { item.copy1_id, item.copy2_id, item.copy3_id }).ToList();
                 List<document_json> documentReset =
                     amaArticleData.documents.Select(item => item).ToList();
                 documentReset.ForEach(delegate (document_json item)
@@ -776,6 +788,12 @@ namespace quaridex.interfaces.Synchro
                 });
                 errors.Add("documents", ImportJsonData.GetInstance().ImportJSONObject(documentReset));
                 LogErrorsImport(errors["documents"], "documents");
+                for (int i = 0; i < documentReset.Count; i++)
+                {
+                    documentReset[i].copy1_id = documentCopies[i].copy1_id;
+                    documentReset[i].copy2_id = documentCopies[i].copy2_id;
+                    documentReset[i].copy3_id = documentCopies[i].copy3_id;
+                }
                 errors.Add("documentsUpdate", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.documents));
                 LogErrorsImport(errors["documentsUpdate"], "documentsUpdate");
 
