@@ -1098,7 +1098,7 @@ namespace quaridex.interfaces.Synchro
             DateTime currentStamp = DateTime.Now;
             Logger.Log(LogLevel.Trace, "360-Sync-Umsatzdaten Timestamp: " + (!synchroStamp.HasValue ? "noch keiner" : synchroStamp.Value.ToString(CultureInfo.CurrentCulture)));
             List<TableHeaderDTO> listOftables = TableHeaderDAO.GetInstance().ReadAllAfter(synchroStamp);
-            List<TableDataDTO> listOfTableData = TableDataDAO.GetInstance().ReadAllAfter(synchroStamp, "Salesarticle", "Terminal10", "Financetype", "Vat", "Waiterteam", "Sortorder", "SiteNavigation", "Tableheader");
+            List<TableDataDTO> listOfTableData = TableDataDAO.GetInstance().ReadAllAfter(synchroStamp, "Salesarticle", "Terminal10", "Financetype", "Vat", "WaiterNavigation", "Waiterteam", "Sortorder", "SiteNavigation", "Tableheader");
             synchroStamp = currentStamp;
 
             foreach (TableHeaderDTO thDTO in listOftables)

@@ -64,9 +64,8 @@ namespace quaridex.json_models.stammdaten
 			this.zahl = item.Count;
 			// VAT factor rounded to two decimals, e.g. 0.190001 becomes 0.19.
 			this.ust = Math.Round(MathImpl.Convert(item.Vat.Factor), 2);
-			// The live line sends the stored waiter id, while the archive constructor sends
-			// Waiter.Number.
-			this.kellnernr = item.WaiterId;
+			// The live line sends Waiter.Number, as the archive constructor does.
+			this.kellnernr = item.Waiter.Number;
             this.finanzweg = item.Financetype.Number;
 			// preis and balance are both filled from Balance.
 			this.preis = MathImpl.Convert(item.Balance);
