@@ -116,9 +116,10 @@ namespace quaridex.DAL.manager
 
 		public SalesArticlePriceDTO GetPriceFromPlu(SyrotecSessionDTO amaSession, int menucardId, int siteId,string plunumber)
 		{
-			// Int32.Parse throws on a non-numeric PLU, so the null check below never fails. The
-			// parsed PLU is also passed as the article number.
-			int? priceLevel =  new int?(Int32.Parse(plunumber));
+			// A non-numeric PLU parses to null and so finds no price. The parsed PLU is also
+			// passed as the article number.
+			int parsedplu;
+			int? priceLevel = Int32.TryParse(plunumber, out parsedplu) ? (int?)parsedplu : null;
 			SalesArticleDTO arti = null;
 			if(priceLevel != null)
 				arti = SalesArticleDAO.GetInstance().ReadByNumberAndPlu(priceLevel.Value, plunumber, new string[]{"Salesarticleprices", "Meccode"});
