@@ -241,6 +241,28 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void AnArticleAskedForByAnUnknownNameIsAnsweredAsUnknown()
+        {
+            Ask("TABLE " + N());
+            Assert.Equal(CodeDefinition.ARTICLE_BOOK_UNKNOWN_ARTICLE.ToString(), Ask("PLU PLU Nothing" + N()).amadeusCode);
+        }
+
+        [Fact]
+        public void ATenderBookedWithANegativeCountTakesItsPriceOff()
+        {
+            var tender = new SalesArticleDTO { OrganizationId = -7, Number = 7100000 + Rnd.Next(0, 99999), Name = "Tender", Type = "TENDER", IsActive = "Y", Locked = "N", FinancetypeId = 1 };
+            tender.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(tender).Value;
+            SalesArticlePriceDTO main = SalesArticleDAO.GetInstance().ReadById(SalesArticleDAO.GetInstance().ReadByNumber(articles[0]).Id, "Salesarticleprices").Salesarticleprices.Single();
+            SalesArticlePriceDAO.GetInstance().CreateUpdate(new SalesArticlePriceDTO { OrganizationId = -7, IsActive = "Y", ArticleId = tender.Id, MenucardId = main.MenucardId, SiteId = main.SiteId, Price1 = 500000, PricePerUnit = 500000, OpenPrice = "N", WeightingArticle = "N" });
+            Ask("TABLE " + N());
+            long table = Session().TableheaderId.Value;
+            Ask("PLU PLU " + articles[0]);
+
+            Assert.Equal(CodeDefinition.ARTICLE_BOOK_OK.ToString(), Ask("PLU PLU -1x" + tender.Number).amadeusCode);
+            Assert.Equal((-1L, -500000L), (Rows(table).Last().Count.Value, Rows(table).Last().Balance.Value));
+        }
+
+        [Fact]
         public void AFunctionThatNeedsATableFailsWithoutOne()
         {
             Result result = Ask("FUNCTION 613 4");
