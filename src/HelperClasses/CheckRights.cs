@@ -523,7 +523,7 @@ namespace quaridex.HelperClasses
             }
             ICollection<TableDataDTO> tables4 = amaSession.Tableheader.Tabledatas;
             // This maps the ReferenceId of each finance row to the id of the row that references
-            // it. Add throws if two finance rows carry the same ReferenceId.
+            // it. Of two finance rows with the same ReferenceId the later one is kept.
             Dictionary<long, long> childedReferences = new Dictionary<long, long>();
             foreach (TableDataDTO td in tables4)
             {
@@ -531,7 +531,7 @@ namespace quaridex.HelperClasses
                 {
                     if (td.ReferenceId != null)
                     {
-                        childedReferences.Add(td.ReferenceId.Value, td.Id);
+                        childedReferences[td.ReferenceId.Value] = td.Id;
                     }
                 }
             }
