@@ -67,7 +67,7 @@ namespace quaridex.DAL.daos.impl
 
         public List<FinanceTypeDTO> ReadByName(string name, bool fullName, bool isActive, params string[] includes)
         {
-            return Read(f => fullName ? f.Name == name : f.Name.Contains(name) &&
+            return Read(f => (fullName ? f.Name == name : f.Name.Contains(name)) &&
                               (isActive ? f.IsActive == "Y" : true) &&
                               (f.Financecategory.Cattype == "CASH" || f.Financecategory.Cattype == "NONCASH" ||
                                f.Financecategory.Cattype == "PAYMENT" || f.Financecategory.Cattype == "CAPTIVE_SUPPLY"),
