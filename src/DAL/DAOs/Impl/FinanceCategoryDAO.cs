@@ -83,7 +83,7 @@ namespace quaridex.DAL.daos.impl
 
         public List<FinanceCategoryDTO> ReadByName(string name, bool fullName, bool isActive, bool isOver20, params string[] includes)
         {
-            return Read(fc => fullName ? fc.Name == name : fc.Name.Contains(name) &&
+            return Read(fc => (fullName ? fc.Name == name : fc.Name.Contains(name)) &&
                               (isActive ? fc.IsActive == "Y" : true) &&
                               (isOver20 ? fc.Number >= 20 : true),
                 includes.ToList());
