@@ -134,9 +134,9 @@ namespace quaridex.DAL.dtos.impl
                 WaiterpersonId + ", " +
                 (MasterwaiterId.HasValue ? MasterwaiterId.ToString() : "null") + ", " +
                 (MasterwaiterpersonId.HasValue ? MasterwaiterpersonId.ToString() : "null") + ", " +
-                "'" + Executiondate.ToString("yyyy-MM-dd HH:mm:ss") + "', " +
-                "'" + OriginalDate.ToString("yyyy-MM-dd HH:mm:ss") + "', " +
-                "'" + NewDate.ToString("yyyy-MM-dd HH:mm:ss") + "', " +
+                "'" + Executiondate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " +
+                "'" + OriginalDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " +
+                "'" + NewDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " +
                 NewZcount + ", " +
                  (Closetables == null ? "null" : "'" + Closetables.Replace("'", "''") + "'") + ", " +
                  (Signature == null ? "null" : "'" + Signature.Replace("'", "''") + "'") + ", " +

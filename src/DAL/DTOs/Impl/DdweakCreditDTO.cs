@@ -100,7 +100,7 @@ namespace quaridex.DAL.dtos.impl {
         /// 0001-01-01 00:00:00. Column order must match GetColumns.
         /// </summary>
         public string GetValues() {
-            return this.Id + ", " + (this.Version == null ? "null" : "" + this.Version) + ", " + this.OrganizationId + ", " + this.DdId + ", " + this.WaiterId + ", " + this.ArticleId + ", " + this.EventId + ", " + this.DebitorId + ", '" + this.Businessdate.ToString("yyyy-MM-dd HH:mm:ss") + "', " + (this.Booked == null ? "null" : "" + this.Booked) + ", " + (this.Drawn == null ? "null" : "" + this.Drawn) + ", " + (this.Correction == null ? "null" : "" + this.Correction);
+            return this.Id + ", " + (this.Version == null ? "null" : "" + this.Version) + ", " + this.OrganizationId + ", " + this.DdId + ", " + this.WaiterId + ", " + this.ArticleId + ", " + this.EventId + ", " + this.DebitorId + ", '" + this.Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " + (this.Booked == null ? "null" : "" + this.Booked) + ", " + (this.Drawn == null ? "null" : "" + this.Drawn) + ", " + (this.Correction == null ? "null" : "" + this.Correction);
         }
 
         public virtual OrganizationDTO Organization {

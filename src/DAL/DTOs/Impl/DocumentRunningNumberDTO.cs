@@ -138,11 +138,11 @@ namespace quaridex.DAL.dtos.impl
         {
             return SystemNumber.ToString()
              + ", " + OrganizationId.ToString()
-             + ", '" + Businessdate.ToString("yyyy-MM-dd HH:mm:ss") + "'"
+             + ", '" + Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'"
              + ", " + Zcount.ToString()
              + ", " + (DocumentId.HasValue ? DocumentId.ToString() : "null")
              + ", " + RunningNumber.ToString()
-             + ", " + (!Slipdate.HasValue ? "null" : "'" + Slipdate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'")
+             + ", " + (!Slipdate.HasValue ? "null" : "'" + Slipdate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'")
              + ", " + WaiterId.ToString()
              + ", " + (WaiterteamId.HasValue ? WaiterteamId.ToString() : "null")
              + ", " + WaiterpersonId.ToString()

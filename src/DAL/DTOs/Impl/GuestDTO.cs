@@ -102,7 +102,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public string GetValues()
         {
-            return "" + Id + ", " + (Version == null ? "null" : "" + Version + "") +  ", " + OrganizationId + ", " + PeripheralequipmentdeviceId + ", " + (Reservationnumber == null ? "null" : "'" + EscapeSql(Reservationnumber) + "'") +  ", '" + Reservationfrom.ToString("yyyy-MM-dd HH:mm:ss") +  "', '" + Reservationuntil.ToString("yyyy-MM-dd HH:mm:ss") +  "', " + (Room == null ? "null" : "'" + EscapeSql(Room) + "'") +  ", " + (Guestname == null ? "null" : "'" + EscapeSql(Guestname) + "'") +  ", " + (Reservationstatus == null ? "null" : "'" + EscapeSql(Reservationstatus) + "'") +  ", " + (Parameter == null ? "null" : "'" + EscapeSql(Parameter) + "'") + "";
+            return "" + Id + ", " + (Version == null ? "null" : "" + Version + "") +  ", " + OrganizationId + ", " + PeripheralequipmentdeviceId + ", " + (Reservationnumber == null ? "null" : "'" + EscapeSql(Reservationnumber) + "'") +  ", '" + Reservationfrom.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) +  "', '" + Reservationuntil.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) +  "', " + (Room == null ? "null" : "'" + EscapeSql(Room) + "'") +  ", " + (Guestname == null ? "null" : "'" + EscapeSql(Guestname) + "'") +  ", " + (Reservationstatus == null ? "null" : "'" + EscapeSql(Reservationstatus) + "'") +  ", " + (Parameter == null ? "null" : "'" + EscapeSql(Parameter) + "'") + "";
 	    }
    		#endregion
    		        

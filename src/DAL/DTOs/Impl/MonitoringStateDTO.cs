@@ -94,7 +94,7 @@ namespace quaridex.DAL.dtos.impl
                 + ", " + OrganizationId.ToString()
                 + ", " + (Version == null ? "null" : Version.ToString())
                 + ", " + SourceId.ToString()
-                + ", " + "'" + Statedatetime.ToString("yyyy-MM-dd HH:mm:ss") + "'"
+                + ", " + "'" + Statedatetime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'"
                 + ", " + (State == null ? "null" : "'" + EscapeSql(State) + "'")
                 + ", " + TabledataId.ToString();
         }

@@ -154,11 +154,11 @@ namespace quaridex.DAL.dtos.impl
 				+ ", "
 				+ (Email == null ? "null" : Quote(Email))
 				+ ", "
-				+ (!ExpireDate.HasValue ? "null" : "'" + ExpireDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'")
+				+ (!ExpireDate.HasValue ? "null" : "'" + ExpireDate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'")
 				+ ", "
 				+ (AmadeusVersion == null ? "null" : Quote(AmadeusVersion))
 				+ ", "
-				+ (!BusinessDate.HasValue ? "null" : "'" + BusinessDate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'")
+				+ (!BusinessDate.HasValue ? "null" : "'" + BusinessDate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'")
 				+ ", "
 				+ (Zcount == null ? "null" : Zcount.ToString())
 				+ ", "

@@ -182,7 +182,7 @@ public class PrinterruntimeInfoArchiveDTO : IDTO
 	{
 		// Dates are quoted as yyyy-MM-dd HH:mm:ss, for example '2020-01-31 08:05:00'; an empty
 		// Enddatetime renders as unquoted null.
-		return Id + ", " + OrganizationId + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + (Online.HasValue ? Online.ToString() : "null") + ", '" + Startdatetime.ToString("yyyy-MM-dd HH:mm:ss") + "', " + (!Enddatetime.HasValue ? "null" : "'" + Enddatetime.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'") + ", " + ToSqlString(State) + ", " + PrinterdeviceId + ", " + Zcount + ", '" + Businessdate.ToString("yyyy-MM-dd HH:mm:ss") + "'";
+		return Id + ", " + OrganizationId + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + (Online.HasValue ? Online.ToString() : "null") + ", '" + Startdatetime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " + (!Enddatetime.HasValue ? "null" : "'" + Enddatetime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + ", " + ToSqlString(State) + ", " + PrinterdeviceId + ", " + Zcount + ", '" + Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
 	}
 
 	#region Relationship methods

@@ -70,7 +70,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public string GetValues()
         {
-            return  Id + ", " + (Version != null ? (Version.ToString()) : "null") +  ", " +  OrganizationId + ", " +  (Startdate == null ? "null" : "'" + Startdate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'") +  ", " +  (Enddate == null ? "null" : "'" + Enddate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'") +  ", " +  (Numberofoccurrences != null ? (Numberofoccurrences.ToString()) : "null") +  ", " +  (Forever != null ? (Forever.ToString()) : "null") +  ", " +  (Specification == null ? "null" : "'" + EscapeSql(Specification) + "'") +  ", " +  (Recurrencytype == null ? "null" : "'" + EscapeSql(Recurrencytype) + "'") +  ", " +  (Exception == null ? "null" : "'" + EscapeSql(Exception) + "'");
+            return  Id + ", " + (Version != null ? (Version.ToString()) : "null") +  ", " +  OrganizationId + ", " +  (Startdate == null ? "null" : "'" + Startdate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") +  ", " +  (Enddate == null ? "null" : "'" + Enddate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") +  ", " +  (Numberofoccurrences != null ? (Numberofoccurrences.ToString()) : "null") +  ", " +  (Forever != null ? (Forever.ToString()) : "null") +  ", " +  (Specification == null ? "null" : "'" + EscapeSql(Specification) + "'") +  ", " +  (Recurrencytype == null ? "null" : "'" + EscapeSql(Recurrencytype) + "'") +  ", " +  (Exception == null ? "null" : "'" + EscapeSql(Exception) + "'");
         }
 
         /// <summary>

@@ -121,8 +121,8 @@ namespace quaridex.DAL.dtos.impl
         {
             // Both dates are formatted as quoted "yyyy-MM-dd HH:mm:ss" strings, with no fractional
             // seconds and no time zone. For example, 2:05 PM becomes '... 14:05:00'.
-            return $@"{Id}, {OrganizationId}, '{Businessdate.ToString("yyyy-MM-dd HH:mm:ss")}', {Zcount}, " + 
-                $@"'{Timestamp.ToString("yyyy-MM-dd HH:mm:ss")}', {Source}, {Target}, {TabledataId}, {WaiterId}, " + 
+            return $@"{Id}, {OrganizationId}, '{Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)}', {Zcount}, " + 
+                $@"'{Timestamp.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)}', {Source}, {Target}, {TabledataId}, {WaiterId}, " + 
                 $@"{(WaiterteamId.HasValue?WaiterteamId.ToString():"null")}, {WaiterpersonId}, {(MasterwaiterId.HasValue?MasterwaiterId.ToString():"null")}, {(MasterwaiterpersonId.HasValue?MasterwaiterpersonId.ToString():"null")}, {(Targetname == null ? "null" : "'" + EscapeSql(Targetname) + "'")}, {(Allarticles == null ? "null" : "'" + EscapeSql(Allarticles) + "'")}";
         }
 

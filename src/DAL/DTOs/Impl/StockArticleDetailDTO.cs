@@ -117,7 +117,7 @@ namespace quaridex.DAL.dtos.impl
         {
           // Values follow the order of GetColumns; nulls are written as the bare keyword null and
           // the business date as a quoted "yyyy-MM-dd HH:mm:ss" literal.
-          return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + (IsActive != null ? ("'"+EscapeSql(IsActive)+"'") : "null") + ", " + (LagerId != null ? "" + LagerId : "null") + ", " + (StockarticleId != null ? "" + StockarticleId : "null") + ", " + (MinimalStock != null ? "" + MinimalStock : "null") + ", " + (TargetStock != null ? "" + TargetStock : "null") + ", " + (AutoOrder != null ? ("'"+EscapeSql(AutoOrder)+"'") : "null") + ", " + (StockCurrentDay != null ? "" + StockCurrentDay : "null") + ", " + (Zcount != null ? "" + Zcount : "null") + ", " + (Businessdate != null ? ("'" + Businessdate.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'") : "null") ;
+          return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + (IsActive != null ? ("'"+EscapeSql(IsActive)+"'") : "null") + ", " + (LagerId != null ? "" + LagerId : "null") + ", " + (StockarticleId != null ? "" + StockarticleId : "null") + ", " + (MinimalStock != null ? "" + MinimalStock : "null") + ", " + (TargetStock != null ? "" + TargetStock : "null") + ", " + (AutoOrder != null ? ("'"+EscapeSql(AutoOrder)+"'") : "null") + ", " + (StockCurrentDay != null ? "" + StockCurrentDay : "null") + ", " + (Zcount != null ? "" + Zcount : "null") + ", " + (Businessdate != null ? ("'" + Businessdate.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") : "null") ;
         }
 
 		public virtual OrganizationDTO Organization

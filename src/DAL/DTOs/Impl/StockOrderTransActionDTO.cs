@@ -91,7 +91,7 @@ namespace quaridex.DAL.dtos.impl
         {
             // Nullable numbers are written as the bare word null when they have no value. LagerId
             // and StockarticleId are always written, even when they are 0.
-            return Id+", "+(Version.HasValue?""+Version:"null")+", "+OrganizationId+", '"+Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss")+"', "+Zcount+", '"+Businessdate.ToString("yyyy-MM-dd HH:mm:ss")+"', "+StockarticleId+", "+LagerId+", "+(MainlagerId.HasValue?""+MainlagerId:"null")+", "+(WaiterId.HasValue?""+WaiterId:"null")+", "+(TerminalId.HasValue?""+TerminalId:"null")+", "+(Offer.HasValue?""+Offer:"null")+", "+(Inventur.HasValue?""+Inventur:"null")+", "+(InventurDiff.HasValue?""+InventurDiff:"null")+", "+(StockType==null?"null":"'"+Escape(StockType)+"'")+", "+(Transaction.HasValue?""+Transaction:"null");
+            return Id+", "+(Version.HasValue?""+Version:"null")+", "+OrganizationId+", '"+Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"', "+Zcount+", '"+Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"', "+StockarticleId+", "+LagerId+", "+(MainlagerId.HasValue?""+MainlagerId:"null")+", "+(WaiterId.HasValue?""+WaiterId:"null")+", "+(TerminalId.HasValue?""+TerminalId:"null")+", "+(Offer.HasValue?""+Offer:"null")+", "+(Inventur.HasValue?""+Inventur:"null")+", "+(InventurDiff.HasValue?""+InventurDiff:"null")+", "+(StockType==null?"null":"'"+Escape(StockType)+"'")+", "+(Transaction.HasValue?""+Transaction:"null");
         }
 
         /// <summary>

@@ -461,7 +461,7 @@ namespace quaridex.DAL.dtos.impl
             // Dates are written quoted as "yyyy-MM-dd HH:mm:ss", so fractions of a second and any
             // time zone information are dropped. For example, 2.5 seconds past noon becomes '...
             // 12:00:02'.
-            sb_values.Append(Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss"));
+            sb_values.Append(Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
             sb_values.Append("'");
             sb_values.Append(", ");
             sb_values.Append(WaiterId);
@@ -508,7 +508,7 @@ namespace quaridex.DAL.dtos.impl
             sb_values.Append(", ");
             // PrintAt and Monitordatetime use the same date format as Bookdatetime but may be
             // null, and then they are written unquoted.
-            sb_values.Append(PrintAt == null ? "null" : "'" + PrintAt.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            sb_values.Append(PrintAt == null ? "null" : "'" + PrintAt.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'");
             sb_values.Append(", ");
             sb_values.Append(Printed == null ? "null" : ToSqlString(Printed));
             sb_values.Append(", ");
@@ -534,7 +534,7 @@ namespace quaridex.DAL.dtos.impl
             sb_values.Append(", ");
             sb_values.Append(SituationId);
             sb_values.Append(", ");
-            sb_values.Append(Monitordatetime == null ? "null" : "'" + Monitordatetime.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+            sb_values.Append(Monitordatetime == null ? "null" : "'" + Monitordatetime.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'");
             sb_values.Append(", ");
             sb_values.Append(Articlename == null ? "null" : ToSqlString(Articlename));
             sb_values.Append(", ");

@@ -85,10 +85,10 @@ namespace quaridex.DAL.dtos.impl
                             OrganizationId + ", " +
                             (Version != null ? Version.ToString() : "null") + ", " +
                             PersonId + ", " +
-                            "'" + (Bookdate.ToString("yyyy-MM-dd HH:mm:ss"))  + "', " +
+                            "'" + (Bookdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture))  + "', " +
                             (Zcount != null ? Zcount.ToString() : "null") + ", " +
-                            "'" + (Start.ToString("yyyy-MM-dd HH:mm:ss"))  + "', " +
-                            (Stop == null ? "null" : "'" + Stop?.ToString("yyyy-MM-dd HH:mm:ss") + "'") + ", " +
+                            "'" + (Start.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture))  + "', " +
+                            (Stop == null ? "null" : "'" + Stop?.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + ", " +
                             (ServiceEnd == null ? "null" : "'" + ServiceEnd.Replace("\\", "\\\\").Replace("'", "''") + "'") 
 ;
 

@@ -82,9 +82,9 @@ namespace quaridex.DAL.dtos.impl
             return
                 Id + ", " +
                 OrganizationId + ", '" +
-                Businessdate.ToString("yyyy-MM-dd HH:mm:ss") + "', " +
+                Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " +
                 Zcount + ", '" +
-                Timestamp.ToString("yyyy-MM-dd HH:mm:ss") + "', " +
+                Timestamp.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " +
                 SourceVat + ", " +
                 TargetVat + ", " +
                 TabledataId + ", " +

@@ -143,7 +143,7 @@ namespace quaridex.DAL.dtos.impl
 		/// </summary>
 		public string GetValues()
 		{
-			 return Id +", "+(Version.HasValue ? Version.ToString() : "null")+", "+OrganizationId+", '"+Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss")+"', "+Zcount+", '"+Businessdate.ToString("yyyy-MM-dd HH:mm:ss")+"', "+VoucherId+", "+(TabledataId.HasValue ? TabledataId.ToString() : "null")+", "+(TableheaderId.HasValue ? TableheaderId.ToString() : "null")+", "+FinancetypeId+", "+(Balance.HasValue ? Balance.ToString() : "null")+", "+Count+", "+(SalesarticleId.HasValue ? SalesarticleId.ToString() : "null");
+			 return Id +", "+(Version.HasValue ? Version.ToString() : "null")+", "+OrganizationId+", '"+Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"', "+Zcount+", '"+Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"', "+VoucherId+", "+(TabledataId.HasValue ? TabledataId.ToString() : "null")+", "+(TableheaderId.HasValue ? TableheaderId.ToString() : "null")+", "+FinancetypeId+", "+(Balance.HasValue ? Balance.ToString() : "null")+", "+Count+", "+(SalesarticleId.HasValue ? SalesarticleId.ToString() : "null");
 		}
 	}
 }

@@ -185,8 +185,8 @@ namespace quaridex.DAL.dtos.impl
 				+ (Type==null ? "null" : ("'" + EscapeSql(Type) + "'")) + ", "
 				+ StartAmount + ", "
 				+ FinancialserviceproviderId + ", '"
-				+ Created.ToString("yyyy-MM-dd HH:mm:ss") + "', "
-				+ (ValidUntil.HasValue ? ("'" + (ValidUntil.Value.ToString("yyyy-MM-dd HH:mm:ss")) + "'") : "null");
+				+ Created.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', "
+				+ (ValidUntil.HasValue ? ("'" + (ValidUntil.Value.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)) + "'") : "null");
 		}
 
 

@@ -115,7 +115,7 @@ namespace quaridex.DAL.dtos.impl
 		/// </summary>
 		public string GetValues()
 		{
-			 return Id +", "+(Version.HasValue ? Version.ToString() : "null")+", "+OrganizationId+", '"+Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss")+"', "+Zcount+", '"+Businessdate.ToString("yyyy-MM-dd HH:mm:ss")+"', "+WaiterId+", "+(StartBalance.HasValue ? StartBalance.ToString() : "null")+", "+(EndBalance.HasValue ? EndBalance.ToString() : "null");
+			 return Id +", "+(Version.HasValue ? Version.ToString() : "null")+", "+OrganizationId+", '"+Bookdatetime.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"', "+Zcount+", '"+Businessdate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture)+"', "+WaiterId+", "+(StartBalance.HasValue ? StartBalance.ToString() : "null")+", "+(EndBalance.HasValue ? EndBalance.ToString() : "null");
 		}
 	}
 }

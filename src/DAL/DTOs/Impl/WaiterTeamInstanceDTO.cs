@@ -80,7 +80,7 @@ namespace quaridex.DAL.dtos.impl {
         /// written to the second, so milliseconds are dropped.
         /// </summary>
         public string GetValues() {
-            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + TeamId + ", " + (Instancetype == null ? "null" : "'" + Instancetype.Replace("'", "''") + "'") + ", '" + Opened.ToString("yyyy-MM-dd HH:mm:ss") + "', " + OpenedWaiterId + ", " + OpenedPersonId + ", " + (Closed == null ? "null" : "'" + Closed?.ToString("yyyy-MM-dd HH:mm:ss") + "'") + ", " + (ClosedWaiterId != null ? "" + ClosedWaiterId : "null") + ", " + (ClosedPersonId != null ? "" + ClosedPersonId : "null") + ", " + (TableRegions == null ? "null" : "'" + TableRegions.Replace("'", "''") + "'") + "";
+            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + TeamId + ", " + (Instancetype == null ? "null" : "'" + Instancetype.Replace("'", "''") + "'") + ", '" + Opened.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " + OpenedWaiterId + ", " + OpenedPersonId + ", " + (Closed == null ? "null" : "'" + Closed?.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + ", " + (ClosedWaiterId != null ? "" + ClosedWaiterId : "null") + ", " + (ClosedPersonId != null ? "" + ClosedPersonId : "null") + ", " + (TableRegions == null ? "null" : "'" + TableRegions.Replace("'", "''") + "'") + "";
         }
         /// <summary>
         /// Setting the value does not set HasOr. A value assigned to an object built without the

@@ -88,7 +88,7 @@ namespace quaridex.DAL.dtos.impl {
         public string GetValues() {
             // Opened is always quoted because it is not nullable. Closed becomes null while the
             // membership is still open.
-            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + WaiterId + ", " + PersonId + ", " + InstanceId + ", " + (TeamroleId != null ? "" + TeamroleId : "null") + ", '" + Opened.ToString("yyyy-MM-dd HH:mm:ss") + "', " + (Closed == null ? "null" : "'" + Closed?.ToString("yyyy-MM-dd HH:mm:ss") + "'") + "";
+            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + WaiterId + ", " + PersonId + ", " + InstanceId + ", " + (TeamroleId != null ? "" + TeamroleId : "null") + ", '" + Opened.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " + (Closed == null ? "null" : "'" + Closed?.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + "";
         }
         /// <summary>
         /// The setters never change the Has flags, so reading is governed only by the include list
