@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -8,10 +9,12 @@ using System.Net.Sockets;
 using System.Threading;
 using Microsoft.EntityFrameworkCore;
 using Newtonsoft.Json.Linq;
+using quaridex.DAL;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
 using quaridex.interfaces.Synchro;
 using quaridex.interfaces.Synchro.SocketIO;
+using quaridex.json_models.stammdaten;
 using quaridex.SyrotecDatastoreModels;
 using quaridex.SyrotecModels.Models;
 using Xunit;
@@ -208,6 +211,20 @@ REPLACE INTO Waiters (id, organization_id, number, person_id, provision_percent)
             using (var db = new syrotec_xxx_context(7))
                 Assert.Equal("Vorspeise", db.Sortorders.Single(s => s.Id == 9002 && s.OrganizationId == -7).Name);
             Assert.Equal("success", (string)JObject.Parse(cloud.Last("LOG", before).text)["status"]);
+        }
+
+        [Fact]
+        public void MasterDataFromTheCloudUpdatesTheExistingZeroIdRow()
+        {
+            // sort order id 0 (db/setup.sh) exists, so the cloud's entry for it is an update
+            try
+            {
+                Assert.Empty(ImportJsonData.GetInstance().ImportJSONObject(new List<sortorder_json>
+                    { new sortorder_json { id = 0, active = "Y", number = 0, name = "Ohne Gang" } }));
+                using (var db = new syrotec_xxx_context(7))
+                    Assert.Equal("Ohne Gang", db.Sortorders.Single(s => s.Id == 0 && s.OrganizationId == -7).Name);
+            }
+            finally { CloudFixture.Sql(true, "UPDATE Sortorders SET is_active = NULL, name = NULL WHERE id = 0 AND organization_id = -7"); }
         }
 
         [Fact]
