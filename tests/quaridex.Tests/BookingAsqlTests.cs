@@ -80,6 +80,14 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void ALargeCountIsBookedWithItsAmount()
+        {
+            Ask("TABLE " + N());
+            Ask("PLU PLU 3000x" + articles[0]);
+            Assert.Equal((3000L, 3000000000L, 10500000000L), Rows(Session().TableheaderId.Value).Select(td => (td.Count.Value, td.Amount.Value, td.Balance.Value)).Single());
+        }
+
+        [Fact]
         public void AHeldArticleStaysUnprintedWhenTheTableIsLeftUntilFunction32PrintsIt()
         {
             Ask("TABLE 7500001");
