@@ -23,6 +23,7 @@ namespace quaridex.Tests
         private static readonly string[] Rights = { "WR_LOCK_ARTICLE", "WR_UNLOCK_ARTICLE", "WR_ENTER_TEAM", "WR_LEAVE_TEAM", "CHANGE_SITE", "CHANGE_PRICELEVEL", "WR_DAYENDCLOSING_ALLOWED", "TEMPORARY_LOGOFF", "PLU_ALLOWED", "WR_VIEW_DOCUMENTS", "CANCELLATION_DOCUMENTS", "WR_REOPEN_LASTDOCUMENT", "WR_REOPEN_ARCHIVE_DOCUMENT" };
         private readonly int terminal, pin;
         private readonly int[] articles = new int[2];
+        private readonly (int card, int site) at;
 
         public BookingAsqlTests()
         {
@@ -36,6 +37,7 @@ namespace quaridex.Tests
             site.Id = (int)SiteDAO.GetInstance().CreateUpdate(site).Value;
             var card = new MenuCardDTO { OrganizationId = -7, IsActive = "Y", Number = N(), Name = "card" };
             card.Id = (int)MenuCardDAO.GetInstance().CreateUpdate(card).Value;
+            at = (card.Id, site.Id);
             for (int i = 0; i < 2; i++)
             {
                 var article = new SalesArticleDTO { OrganizationId = -7, Number = N(), Name = "Article" + i, Type = "MAIN", IsActive = "Y", Locked = "N", FinancetypeId = 1 };
@@ -85,6 +87,18 @@ namespace quaridex.Tests
             Ask("TABLE " + N());
             Ask("PLU PLU 3000x" + articles[0]);
             Assert.Equal((3000L, 3000000000L, 10500000000L), Rows(Session().TableheaderId.Value).Select(td => (td.Count.Value, td.Amount.Value, td.Balance.Value)).Single());
+        }
+
+        [Fact]
+        public void AnArticleWhosePriceForTheMenuCardIsInactiveIsBookedAtItsDefaultPrice()
+        {
+            var article = new SalesArticleDTO { OrganizationId = -7, Number = N(), Name = "Article2", Type = "MAIN", IsActive = "Y", Locked = "N", FinancetypeId = 1 };
+            article.Id = (int)SalesArticleDAO.GetInstance().CreateUpdate(article).Value;
+            foreach (var (active, card, site, price) in new[] { ("N", at.card, at.site, 3500000L), ("Y", 0, 0, 2000000L) })
+                SalesArticlePriceDAO.GetInstance().CreateUpdate(new SalesArticlePriceDTO { OrganizationId = -7, IsActive = active, ArticleId = article.Id, MenucardId = card, SiteId = site, Price1 = price, PricePerUnit = price, OpenPrice = "N", WeightingArticle = "N" });
+            Ask("TABLE " + N());
+            Ask("PLU PLU " + article.Number);
+            Assert.Equal(2000000L, Rows(Session().TableheaderId.Value).Single().Balance.Value);
         }
 
         [Fact]
