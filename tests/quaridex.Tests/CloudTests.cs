@@ -228,6 +228,52 @@ REPLACE INTO Waiters (id, organization_id, number, person_id, provision_percent)
         }
 
         [Fact]
+        public void AsMasterTheCloudsDocumentKeepsItsCopies()
+        {
+            var master = JObject.Parse(File.ReadAllText(Path.Combine(cloud.StandIn, "master.example.json")));
+            master["sortorders"] = new JArray();
+            master["documents"] = new JArray(new[] { 7499990, 7499991 }.Select(id =>
+            {
+                var document = JObject.FromObject(new document_json { id = id, active = "Y", number = id, name = "D" + id, copy1_id = id - 1, copy2_id = id - 1, copy3_id = id - 1 });
+                foreach (var field in document.Properties().Where(f => f.Value.Type == JTokenType.Null))
+                    field.Value = typeof(document_json).GetProperty(field.Name).PropertyType == typeof(string) ? (JToken)"" : 0;
+                return document;
+            }));
+            cloud.Admin.PostAsync("/admin/master", new StringContent(master.ToString())).Result.EnsureSuccessStatusCode();
+            SetMaster(true, "true");
+            try
+            {
+                new Cloud().Upload_Stammdaten();
+                using (var db = new syrotec_xxx_context(7))
+                    Assert.Equal((7499990, 7499990, 7499990), db.Documents.Where(d => d.Id == 7499991 && d.OrganizationId == -7).AsEnumerable().Select(d => (d.Copy1Id, d.Copy2Id, d.Copy3Id)).Single());
+            }
+            finally
+            {
+                SetMaster(false, "false");
+                CloudFixture.Sql(true, "DELETE FROM Documents WHERE organization_id = -7 AND id IN (7499990, 7499991);");
+            }
+        }
+
+        [Fact]
+        public void TheLiveSalesLineSendsItsWaitersNumber()
+        {
+            var id = TableDataDAO.GetInstance().CreateUpdate(new TableDataDTO { OrganizationId = -7, TableheaderId = 9001, TerminalId = 9001, Bookdatetime = DateTime.Now, WaiterId = 1,
+                ArticleId = 9001, Articlename = "Cola", FinancetypeId = 9001, VatId = 9001, SiteId = 9001, SituationId = 9001, SortorderId = 9001, Count = 1, Balance = 3500000 }).Value;
+            try
+            {
+                var before = cloud.Count;
+                new Cloud().UploadData(Cloud.UploadTypes.UMSATZDATEN);
+
+                var line = JObject.Parse(cloud.Last("POS-UPLOAD", before).text)["pos"].Single(l => (long)l["id"] == id);
+                Assert.Equal(WaiterDAO.GetInstance().ReadById(1).Number, (int)line["kellnernr"]);
+            }
+            finally
+            {
+                CloudFixture.Sql(true, "DELETE FROM Tabledata WHERE organization_id = -7 AND id = " + id);
+            }
+        }
+
+        [Fact]
         public void GetValuesAndSetValueReadAndWriteTheArticle()
         {
             Assert.Equal("success", (string)cloud.Emit("SetValue", "{\"table\":\"article\",\"id\":9001,\"data\":{\"currentquantity\":12.5,\"blocked\":\"Y\"}}")["Status"]);
