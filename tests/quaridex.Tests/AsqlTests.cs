@@ -116,6 +116,22 @@ namespace quaridex.Tests
             Assert.Equal(23202000, Status(Asql("DEVICE 903: FUNCTION 923 7301;")).ExecutionCode); // Ben's role gives him CHANGE_WAITER
         }
 
+        [Fact]
+        public void AMasterWaiterHandsTheTerminalToAWaiterWhoLogsInByPin()
+        {
+            Asql("INIT TERMINAL 903; DEVICE 903: INITIALIZE 7300001;");
+            Assert.Equal(23202000, Status(Asql("DEVICE 903: INITIALIZE 4711;")).ExecutionCode); // TERMINAL_INIT_LOGIN
+            var session = SyrotecSessionDAO.GetInstance().ReadByTerminalNumber(903);
+            Assert.Equal((7000001, 7300001), (session.WaiterId, session.MasterwaiterId));
+        }
+
+        [Fact]
+        public void TableInfoAnswersTheLoggedInWaiter()
+        {
+            Asql("INIT TERMINAL 903; DEVICE 903: INITIALIZE 4711;");
+            Assert.Equal(23700007, Status(Asql("DEVICE 903: TABLEINFO;")).ExecutionCode); // TABLE_INFO_OK
+        }
+
         // Terminal 7400001 logs in by PIN (INIT leaves its session closed); its serial number is QX7400001.
         private static void SeedPinTerminal()
         {
@@ -149,6 +165,18 @@ namespace quaridex.Tests
             Asql("INIT TERMINAL 7400001;");
             Assert.Equal(23204101, Status(Asql("DEVICE 7400001: INIT TERMINAL QX7400001;")).ExecutionCode); // TERMINAL_STARTED
             Assert.Single(SyrotecSessionDAO.GetInstance().ReadAll().Where(s => s.TerminalId == 7400001));
+        }
+
+        [Fact]
+        public void ATerminalWithAnEmptySiteStarts()
+        {
+            using (var context = new syrotec_xxx_context(7))
+            {
+                context.Database.ExecuteSqlRaw("REPLACE INTO terminals (id, organization_id, is_active, number, name, terminaltype_id, acf_id, terminallogin_mode, waiterlogin_mode, tapster_mode_active, parameters) " +
+                    "VALUES (7500001, -7, 'Y', 7500001, 'Garten', 0, 0, 'AUTO', 'PIN', 'N', 'PERMITTED_WAITERS,NONE,*\\nSITE,NONE,\\nMENUCARD,NONE,901')");
+                context.Database.ExecuteSqlRaw("DELETE FROM amadeussessions WHERE terminal_id = 7500001");
+            }
+            Assert.Equal(23204101, Status(Asql("INIT TERMINAL 7500001;")).ExecutionCode); // TERMINAL_STARTED
         }
 
         [Fact]
