@@ -4,8 +4,8 @@ using Antlr.Runtime;
 namespace quaridex.asql
 {
 // Written for the build: the return scopes, rules and predictions that the generated pieces
-// (ASQLParser.cs, ASQLParser.2-20.cs) call but no piece holds. Rules follow the token sequences
-// their Follow sets in ASQL.current.cs name; predictions look ahead as far as their alternatives need.
+// (ASQLParser.cs and the other ASQLParser.*.cs files) call but no piece holds. Rules follow the token sequences
+// their Follow sets in ASQLParser.Follow.cs name; predictions look ahead as far as their alternatives need.
 public partial class ASQLParser : Parser
 {
 	public static readonly string[] tokenNames = new string[] {
@@ -464,7 +464,7 @@ public partial class ASQLParser : Parser
 		return success;
 	}
 
-	// ---- syntactic predicate fragments (their follow sets stand in ASQL.current.cs) ----
+	// ---- syntactic predicate fragments (their follow sets stand in ASQLParser.Follow.cs) ----
 
 	public void synpred65_ASQL_fragment() { PushFollow(Follow._name_in_synpred65_ASQL3273); name(); PopFollow(); }
 	public void synpred67_ASQL_fragment() { PushFollow(Follow._name_in_synpred67_ASQL3301); name(); PopFollow(); }
