@@ -46,7 +46,7 @@ namespace quaridex
             DatabaseUpdate.Impl.DatabaseUpdater.Instance.UpdateDatabase();
 
             // The push task: printers from their configuration, then sessions for the active terminals.
-            ServerProvider.ServerPushTaksThread.GetInstance().Initialize();
+            ServerProvider.ServerPushTaskThread.GetInstance().Initialize();
 
             _updateTimer = new Timer((state) =>
             {

@@ -124,7 +124,7 @@ namespace quaridex.asql
         /// </summary>
         internal static void PrintText(int printer, string text)
         {
-            ServerProvider.ServerPushTaksThread.GetInstance().PrintBon(new PushMessageDTO
+            ServerProvider.ServerPushTaskThread.GetInstance().PrintBon(new PushMessageDTO
             {
                 Id = printer, Action = "PRINT", Subject = "BON", Object = "1", GlobalAcf = 2, Params = "text=" + text,
                 Pushdatetime = System.DateTimeOffset.Now.ToUnixTimeMilliseconds(),

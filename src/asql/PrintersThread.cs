@@ -59,7 +59,7 @@ namespace quaridex.asql
                 OrganizationId = orga.organization_number*-1
             };
 
-            ServerProvider.ServerPushTaksThread.GetInstance().PrintBon(mgssj);
+            ServerProvider.ServerPushTaskThread.GetInstance().PrintBon(mgssj);
 
             // All rows of this slip share one new event number, one above the table's highest.
             int number = (int)(DAL.daos.impl.TableDataDAO.GetInstance().MaxEventNumber(table.Id).GetValueOrDefault() + 1);

@@ -52,7 +52,7 @@ namespace quaridex.Tests
             var dev = new PrinterDeviceDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "device test", IsActive = "Y",
                 InfrastructureConfig = "<config><device type=\"IP\"><name>127.0.0.1</name><port>" + printer.Port + "</port></device></config>" };
             dev.Id = (int)PrinterDeviceDAO.GetInstance().CreateUpdate(dev).Value;
-            typeof(ServerPushTaksThread).GetMethod("InitPrinter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ServerPushTaksThread.GetInstance(), null);
+            typeof(ServerPushTaskThread).GetMethod("InitPrinter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ServerPushTaskThread.GetInstance(), null);
             PrinterDeviceDAO.GetInstance().Delete(dev);
             return (printer, folder, dev);
         });

@@ -13,13 +13,13 @@ using quaridex.asql;
 
 namespace quaridex.ServerProvider
 {
-    public class ServerPushTaksThread : IPushTask
+    public class ServerPushTaskThread : IPushTask
     {
         static readonly Logger _logger = LogManager.GetCurrentClassLogger();
 
         enum Typedevice { NONE, IP, SERIAL, USB}
 
-        private static readonly IPushTask _instance = new ServerPushTaksThread();
+        private static readonly IPushTask _instance = new ServerPushTaskThread();
         private static System.Collections.Generic.Dictionary<int, S_PrnterStatus> _printers;
 
         private readonly object _sharedMonitor = new object();
@@ -30,7 +30,7 @@ namespace quaridex.ServerProvider
             public PrinterDeviceDTO amaprinter = null;
         }
 
-        private ServerPushTaksThread()
+        private ServerPushTaskThread()
         {
 
         }
