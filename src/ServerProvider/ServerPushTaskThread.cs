@@ -20,11 +20,11 @@ namespace quaridex.ServerProvider
         enum Typedevice { NONE, IP, SERIAL, USB}
 
         private static readonly IPushTask _instance = new ServerPushTaskThread();
-        private static System.Collections.Generic.Dictionary<int, S_PrnterStatus> _printers;
+        private static System.Collections.Generic.Dictionary<int, ConfiguredPrinter> _printers;
 
         private readonly object _sharedMonitor = new object();
 
-        private class S_PrnterStatus
+        private class ConfiguredPrinter
         {
             public IAmadeusPrinter PrinterDevice = null;
             public PrinterDeviceDTO amaprinter = null;
@@ -90,11 +90,11 @@ namespace quaridex.ServerProvider
                     continue;
                 }
 
-                var myprinter = new S_PrnterStatus() { amaprinter = amaprinter };
+                var myprinter = new ConfiguredPrinter() { amaprinter = amaprinter };
 
                 if (_printers == null)
                 {
-                    _printers = new Dictionary<int, S_PrnterStatus>();
+                    _printers = new Dictionary<int, ConfiguredPrinter>();
                 }
 
                 // A printer without its connection (infrastructure config) cannot be reached; it is skipped like an inactive one.
@@ -219,7 +219,7 @@ namespace quaridex.ServerProvider
 
         }
 
-        private S_PrnterStatus FindPrinter4Print(int printernumber)
+        private ConfiguredPrinter FindPrinter4Print(int printernumber)
         {
             if (_printers == null)
             {
@@ -241,7 +241,7 @@ namespace quaridex.ServerProvider
                 }
             }
 
-            S_PrnterStatus myPrinter;
+            ConfiguredPrinter myPrinter;
             _printers.TryGetValue(printernumber, out myPrinter);
 
             return myPrinter;
