@@ -36,13 +36,13 @@ namespace quaridex.asql
          * The printer thread
          * 
          * @param
-         *  messagenr
+         *  messageNumber
          *  table to print the bon
          *  the TableDatas to print 
          * @return 
          *  void 
          ********************/
-        public void PrintTableDatas(int? messagnr, DAL.dtos.impl.TableHeaderDTO? table, List<DAL.dtos.impl.TableDataDTO>? datas)
+        public void PrintTableDatas(int? messageNumber, DAL.dtos.impl.TableHeaderDTO? table, List<DAL.dtos.impl.TableDataDTO>? datas)
         {
             // A null list prints nothing and marks nothing; table is still used below and must not
             // be null.
@@ -51,7 +51,7 @@ namespace quaridex.asql
             {
                 Action = "PRINT",
                 Subject = "BON",
-                MessageId = messagnr != null ? messagnr.ToString() : null,
+                MessageId = messageNumber != null ? messageNumber.ToString() : null,
                 Object = "1",
                 Params = "text=" + Createbon(table, datas),
                 GlobalAcf = 2,
