@@ -47,7 +47,7 @@ namespace quaridex.asql
             // A null list prints nothing and marks nothing; table is still used below and must not
             // be null.
             if (datas == null) return;
-            DAL.dtos.impl.PushMessageDTO mgssj = new DAL.dtos.impl.PushMessageDTO
+            DAL.dtos.impl.PushMessageDTO bonMessage = new DAL.dtos.impl.PushMessageDTO
             {
                 Action = "PRINT",
                 Subject = "BON",
@@ -59,7 +59,7 @@ namespace quaridex.asql
                 OrganizationId = orga.organization_number*-1
             };
 
-            ServerProvider.ServerPushTaskThread.GetInstance().PrintBon(mgssj);
+            ServerProvider.ServerPushTaskThread.GetInstance().PrintBon(bonMessage);
 
             // All rows of this slip share one new event number, one above the table's highest.
             int number = (int)(DAL.daos.impl.TableDataDAO.GetInstance().MaxEventNumber(table.Id).GetValueOrDefault() + 1);
