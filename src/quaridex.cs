@@ -11,8 +11,8 @@ namespace quaridex
     {
         static Logger logger = LogManager.GetCurrentClassLogger();
 
-        private Timer _updateTimer;
-        private Timer _updateTimer2;
+        private Timer _masterDataSyncTimer;
+        private Timer _salesDataSyncTimer;
         private RestServer grape;
 
         public quaridex()
@@ -48,18 +48,18 @@ namespace quaridex
             // The push task: printers from their configuration, then sessions for the active terminals.
             ServerProvider.ServerPushTaskThread.GetInstance().Initialize();
 
-            _updateTimer = new Timer((state) =>
+            _masterDataSyncTimer = new Timer((state) =>
             {
                 var cloud = new global::quaridex.interfaces.Synchro.Cloud();
                 cloud.UploadData(global::quaridex.interfaces.Synchro.Cloud.UploadTypes.STAMMDATEN);
-                _updateTimer.Change(3600 * 1000, Timeout.Infinite);
+                _masterDataSyncTimer.Change(3600 * 1000, Timeout.Infinite);
             }, null, 0, Timeout.Infinite);
 
-            _updateTimer2 = new Timer((state) =>
+            _salesDataSyncTimer = new Timer((state) =>
             {
                 var cloud = new global::quaridex.interfaces.Synchro.Cloud();
                 cloud.UploadData(global::quaridex.interfaces.Synchro.Cloud.UploadTypes.UMSATZDATEN);
-                _updateTimer2.Change(10 * 1000, Timeout.Infinite);
+                _salesDataSyncTimer.Change(10 * 1000, Timeout.Infinite);
             }, null, 500, Timeout.Infinite);
         }
 
