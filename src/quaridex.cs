@@ -13,7 +13,7 @@ namespace quaridex
 
         private Timer _masterDataSyncTimer;
         private Timer _salesDataSyncTimer;
-        private RestServer grape;
+        private RestServer restServer;
 
         public quaridex()
         {
@@ -31,9 +31,9 @@ namespace quaridex
         public void OnStart()
         {
             //Grapevine starten
-            grape = new RestServer(new ServerSettings { Host = "+", Port = "1111" });
-            grape.LogToConsole(Grapevine.Interfaces.Shared.LogLevel.Fatal);
-            grape.Start();
+            restServer = new RestServer(new ServerSettings { Host = "+", Port = "1111" });
+            restServer.LogToConsole(Grapevine.Interfaces.Shared.LogLevel.Fatal);
+            restServer.Start();
             logger.Log(LogLevel.Info, "Grapevine gestartet");
 
             var org = DAL.daos.impl.OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
@@ -66,7 +66,7 @@ namespace quaridex
         public void OnStop()
         {
             logger.Log(LogLevel.Info, "Dienst wird gestoppt!");
-            grape.Stop();
+            restServer.Stop();
         }
     }
 }
