@@ -54,8 +54,8 @@ namespace quaridex.rest
 
             if (checkstring.Equals(""))
             {
-                Results _checker = AsqlChecker.GetInstance().Checker(query, null);
-                output = JsonConvert.SerializeObject(_checker.GetJsonBase(), Formatting.Indented, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
+                Results results = AsqlChecker.GetInstance().Checker(query, null);
+                output = JsonConvert.SerializeObject(results.GetJsonBase(), Formatting.Indented, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
             }
             else
             {
