@@ -715,8 +715,8 @@ namespace quaridex.interfaces.elpays.impl
                         newsocket = true;
                         t.GetSocket().ReceiveTimeout = 10;
                         t.GetSocket().SendTimeout = SOCKETTIMEOUT;
-                        var testrecieve = new byte[1];
-                        t.GetSocket().Receive(testrecieve);
+                        var probeBuffer = new byte[1];
+                        t.GetSocket().Receive(probeBuffer);
                         t.GetSocket().ReceiveTimeout = 10;
                     }
                     catch (System.Net.Sockets.SocketException te) when (te.SocketErrorCode == System.Net.Sockets.SocketError.TimedOut)
