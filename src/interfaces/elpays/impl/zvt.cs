@@ -374,7 +374,7 @@ namespace quaridex.interfaces.elpays.impl
             }
             else
             {
-                SendAbbort(t);
+                SendAbort(t);
                 logger.Log(NLog.LogLevel.Info, "ElPay", "  Nothing to read");
                 return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Fehler");
             }
@@ -434,7 +434,7 @@ namespace quaridex.interfaces.elpays.impl
                     }
                     else
                     {
-                        SendAbbort(t);
+                        SendAbort(t);
                         valid = true;
                         break;
                     }
@@ -646,7 +646,7 @@ namespace quaridex.interfaces.elpays.impl
                                 timeoutErros++;
                                 if (timeoutErros > 60)
                                 {
-                                    SendAbbort(t);
+                                    SendAbort(t);
                                     valid = true;
                                 }
                                 k = 0;
@@ -658,7 +658,7 @@ namespace quaridex.interfaces.elpays.impl
             }
             catch (Exception ex)
             {
-                SendAbbort(t);
+                SendAbort(t);
             }
             return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Fehler");
         }
@@ -849,7 +849,7 @@ namespace quaridex.interfaces.elpays.impl
             catch (System.TimeoutException te)
             {
                 if (sendabort)
-                    SendAbbort(t);
+                    SendAbort(t);
                 return null;
             }
             catch (System.IO.EndOfStreamException eose)
@@ -867,7 +867,7 @@ namespace quaridex.interfaces.elpays.impl
             }
             return answer;
         }
-        private ServiceProviderResult SendAbbort(Terminal t)
+        private ServiceProviderResult SendAbort(Terminal t)
         {
             logger.Log(NLog.LogLevel.Info, "ElPay", "Send Abbort");
             byte[] bytes = { 0x06, 0xB0, 0x00 };
