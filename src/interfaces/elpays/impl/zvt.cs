@@ -17,7 +17,7 @@ namespace quaridex.interfaces.elpays.impl
         private static String OK = "800000";
         private static String NAK = "848300";
         private static byte[] OK_BYTE = new byte[] { (byte)0x80, (byte)0x00, (byte)0x00 };
-        private const double MAX_AMOUNT = 10000; // Autorization refuses this amount and above
+        private const double MAX_AMOUNT = 10000; // Authorization refuses this amount and above
         private static Dictionary<String, Terminal> _terminals;
 
         private ZVT()
@@ -56,7 +56,7 @@ namespace quaridex.interfaces.elpays.impl
                 }
                 try
                 {
-                    serviceProviderResult = Autorization(balance, terminal, param);
+                    serviceProviderResult = Authorization(balance, terminal, param);
                 }
                 catch (Exception ex)
                 {
@@ -475,7 +475,7 @@ namespace quaridex.interfaces.elpays.impl
             return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Fehler");
         }
 
-        private ServiceProviderResult Autorization(double amount, Terminal t, Dictionary<String, Object> param)
+        private ServiceProviderResult Authorization(double amount, Terminal t, Dictionary<String, Object> param)
         {
             logger.Log(NLog.LogLevel.Info, "ElPay", " Autorization for " + amount);
             if (t.GetSocket() == null)
