@@ -509,7 +509,7 @@ namespace quaridex.interfaces.elpays.impl
                 var data = TransformBalance(amount);
                 bytes = new byte[] { 0x06, 0x01, 0x07, 0x04, 0x00, 0x00, 0x00, data[0], data[1], data[2] };
             }
-            var timeoutErros = 0;
+            var invalidTelegrams = 0;
             var cardtype = CardTypeMethods.CardType.undefined;
 
             Write2Socket(t, bytes);
@@ -643,8 +643,8 @@ namespace quaridex.interfaces.elpays.impl
                             else
                             {
                                 logger.Log(NLog.LogLevel.Info, "ElPay", " Ungültiges Telegramm erhalten :" + zvtclass + " " + zvtinstr);
-                                timeoutErros++;
-                                if (timeoutErros > 60)
+                                invalidTelegrams++;
+                                if (invalidTelegrams > 60)
                                 {
                                     SendAbort(t);
                                     valid = true;
