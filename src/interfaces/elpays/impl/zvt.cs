@@ -513,8 +513,8 @@ namespace quaridex.interfaces.elpays.impl
             var cardtype = CardTypeMethods.CardType.undefined;
 
             Write2Socket(t, bytes);
-            var bankname = new List<byte>();
-            String read = Read(t, bankname);
+            var readbytes = new List<byte>();
+            String read = Read(t, readbytes);
             bool paymentok = false;
             if (read == null || !read.Equals(OK))
                 return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, storno ? "Storno konnte nicht durchgeführt werden" : "Betrag konnte nicht gebucht werden");
@@ -535,7 +535,7 @@ namespace quaridex.interfaces.elpays.impl
                             k = 3;
                             break;
                         case 3:
-                            read = Read(t, bankname);//ResultData
+                            read = Read(t, readbytes);//ResultData
                             if (read == null)
                             {
                                 if (paymentok)
@@ -574,7 +574,7 @@ namespace quaridex.interfaces.elpays.impl
                                 else if ("d3".Equals(zvtinstr, StringComparison.InvariantCultureIgnoreCase))
                                 {//Belegdaten
                                     logger.Log(NLog.LogLevel.Info, "ElPay", " Belegdaten erhalten");
-                                    var beleg = GetBelegdaten(read, bankname);
+                                    var beleg = GetBelegdaten(read, readbytes);
                                     if (beleg != null)
                                     {
                                         if (beleg.Replace("-", "").ToUpper().Contains("DLERBELEG"))
@@ -587,7 +587,7 @@ namespace quaridex.interfaces.elpays.impl
                                 }
                                 else if ("d1".Equals(zvtinstr, StringComparison.InvariantCultureIgnoreCase))
                                 {//printline
-                                    var bankclientCheck = D1(bankname);
+                                    var bankclientCheck = D1(readbytes);
                                     if (bankclientCheck != null && bankclientCheck.Length > 0)
                                     {
                                         bankclientCheck = bankclientCheck + Environment.NewLine;
@@ -611,7 +611,7 @@ namespace quaridex.interfaces.elpays.impl
                                 }
                                 else if ("0f".Equals(zvtinstr, StringComparison.InvariantCultureIgnoreCase))
                                 { // tracklength or cardtype
-                                    var typ = AnalyseStatusInfo(bankname);
+                                    var typ = AnalyseStatusInfo(readbytes);
                                     logger.Log(NLog.LogLevel.Info, "ElPay", " Kartentype: " + typ.ToString().Replace("_", " "));
                                     if (typ != CardTypeMethods.CardType.undefined)
                                     {
