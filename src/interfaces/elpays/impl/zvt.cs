@@ -946,10 +946,10 @@ namespace quaridex.interfaces.elpays.impl
             var ret = new byte[] { Convert.ToByte(d0, 16), Convert.ToByte(d1, 16) };
             return ret;
         }
-        private byte[] TransformBalance(double test)
+        private byte[] TransformBalance(double amount)
         {
-            var test2 = Convert.ToInt64(Math.Round(test * 100));
-            String s = test2.ToString("D6");
+            var cents = Convert.ToInt64(Math.Round(amount * 100));
+            String s = cents.ToString("D6");
             String d0 = s.Substring(0, 2);
             String d1 = s.Substring(2, 2);
             String d2 = s.Substring(4, 2);
