@@ -796,15 +796,15 @@ namespace quaridex.interfaces.elpays.impl
             }
             return new ServiceProviderResult(ServiceProviderResult.TransactionResult.SUCCESS, "OK");
         }
-        private Boolean Write2Socket(Terminal t, byte[] wrte)
+        private Boolean Write2Socket(Terminal t, byte[] bytes)
         {
             StringBuilder hex = new StringBuilder();
-            hex.Append(BitConverter.ToString(wrte));
+            hex.Append(BitConverter.ToString(bytes));
             logger.Log(NLog.LogLevel.Info, "ElPay", "--> " + hex);
 
             try
             {
-                t.GetSocket().Send(wrte);
+                t.GetSocket().Send(bytes);
             }
             catch (System.IO.IOException sioe)
             {
