@@ -16,7 +16,7 @@ namespace quaridex.interfaces.elpays.impl
         private static int SOCKETTIMEOUT = 30000;
         private static String OK = "800000";
         private static String NAK = "848300";
-        private static byte[] OK_BYTE = new byte[] { (byte)0x80, (byte)0x00, (byte)0x00 };
+        private static byte[] OK_BYTE = new byte[] { 0x80, 0x00, 0x00 };
         private const double MAX_AMOUNT = 10000; // Authorization refuses this amount and above
         private static Dictionary<String, Terminal> _terminals;
 
