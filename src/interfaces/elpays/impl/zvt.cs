@@ -251,7 +251,6 @@ namespace quaridex.interfaces.elpays.impl
                     }
                     catch (Exception ex)
                     {
-                        var y = ex.StackTrace;
                         term.Value.SetSocket(null);
                     }
             _terminals.Clear();
