@@ -942,8 +942,7 @@ namespace quaridex.interfaces.elpays.impl
             String d0 = s.Substring(0, 2);
             String d1 = s.Substring(2, 2);
 
-            var ret = new byte[] { Convert.ToByte(d0, 16), Convert.ToByte(d1, 16) };
-            return ret;
+            return new byte[] { Convert.ToByte(d0, 16), Convert.ToByte(d1, 16) };
         }
         private byte[] TransformBalance(double amount)
         {
@@ -953,8 +952,7 @@ namespace quaridex.interfaces.elpays.impl
             String d1 = s.Substring(2, 2);
             String d2 = s.Substring(4, 2);
 
-            var ret = new byte[] { Convert.ToByte(d0, 16), Convert.ToByte(d1, 16), Convert.ToByte(d2, 16) };
-            return ret;
+            return new byte[] { Convert.ToByte(d0, 16), Convert.ToByte(d1, 16), Convert.ToByte(d2, 16) };
         }
         public CardTypeMethods.CardType AnalyseStatusInfo(List<byte> readbytes)
         {
