@@ -40,7 +40,7 @@ namespace quaridex.interfaces.elpays.impl
 
         public static List<SimpleTlv> DecodeMany(List<byte> readbytes, int startIndex)
         {
-            List<SimpleTlv> simpleTlvLives = new List<SimpleTlv>();
+            List<SimpleTlv> simpleTlvs = new List<SimpleTlv>();
             int dataSize = readbytes.Count;
 
             while (startIndex < dataSize)
@@ -50,14 +50,14 @@ namespace quaridex.interfaces.elpays.impl
                 {
                     break;
                 }
-                simpleTlvLives.Add(tlv);
+                simpleTlvs.Add(tlv);
 
                 // The next element starts right after this one's value, so a length running past
                 // the data ends the loop on the next pass.
                 startIndex = tlv._mValueIndex + tlv._mLength;
             }
 
-            return simpleTlvLives;
+            return simpleTlvs;
         }
 
         public static SimpleTlv decode(List<byte> readbytes, int startIndex)
