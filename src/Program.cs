@@ -25,8 +25,7 @@ namespace quaridex
                     configurator.RestartService(1);
                 });
             });
-            int exitCodeValue = (int)System.Convert.ChangeType(exitCode, exitCode.GetTypeCode());
-            System.Environment.ExitCode = exitCodeValue;
+            System.Environment.ExitCode = (int)exitCode;
         }
     }
 }
