@@ -237,7 +237,7 @@ namespace quaridex.HelperClasses
                     bool openAcquireArticle = false;
                     foreach (ITableDataRef tableDataRef in list2)
                     {
-                        if (tableDataRef._mainTableData.Article != null && tableDataRef._mainTableData.Article.Type.Equals(SalesArticleType.COURSE_COMPILATION.ToString()) && CourseRequrimentArticleHandler.GetInstance().GetArticles4Acquire(tableDataRef) != null)
+                        if (tableDataRef._mainTableData.Article != null && tableDataRef._mainTableData.Article.Type.Equals(SalesArticleType.COURSE_COMPILATION.ToString()) && CourseRequirementArticleHandler.GetInstance().GetArticles4Acquire(tableDataRef) != null)
                         {
                             Function function = new Function("900", "Anspruch Artikel", null);
                             list3.Add(function);

@@ -117,9 +117,9 @@ namespace quaridex.Tests
             var menuLine = new TableDataRefImpl(new TableDataDTO { ArticleId = menu, Count = 2 });
             menuLine._refTableData.Add(new TableDataDTO { CoursedefentryId = entry.Id, Count = 1 });
 
-            Assert.Equal(course.Id, CourseRequrimentArticleHandler.GetInstance().GetArticles4Acquire(menuLine).Single().Id);
+            Assert.Equal(course.Id, CourseRequirementArticleHandler.GetInstance().GetArticles4Acquire(menuLine).Single().Id);
             menuLine._refTableData.Add(new TableDataDTO { CoursedefentryId = entry.Id, Count = 1 });
-            Assert.Null(CourseRequrimentArticleHandler.GetInstance().GetArticles4Acquire(menuLine));
+            Assert.Null(CourseRequirementArticleHandler.GetInstance().GetArticles4Acquire(menuLine));
         }
 
         [Theory]

@@ -9,20 +9,20 @@ namespace quaridex.Booking
     /// <summary>
     /// Singleton with no members in this part of the class.
     /// </summary>
-    public class CourseRequrimentArticleHandler
+    public class CourseRequirementArticleHandler
     {
         private static readonly NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
 
-        private static readonly CourseRequrimentArticleHandler _instance = new CourseRequrimentArticleHandler();
+        private static readonly CourseRequirementArticleHandler _instance = new CourseRequirementArticleHandler();
 
-        private CourseRequrimentArticleHandler()
+        private CourseRequirementArticleHandler()
         {
         }
 
         /// <summary>
         /// Returns the single shared instance; no other instance can be created.
         /// </summary>
-        public static CourseRequrimentArticleHandler GetInstance()
+        public static CourseRequirementArticleHandler GetInstance()
         {
             return _instance;
         }
