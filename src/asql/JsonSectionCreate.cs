@@ -190,7 +190,7 @@ namespace quaridex.asql
                     MecgroupName = mecGroup.Name,
                     MecgroupNumber = mecGroup.Number,
                     MecgroupIsactive = search ? "Y".Equals(mecGroup.IsActive) : (bool?)null,
-                    standardaction = new JsonStandardAaction {standard = mecgroupnumber}
+                    standardaction = new JsonStandardAction {standard = mecgroupnumber}
                 };
 
                 if (js.dataset == null)
@@ -215,7 +215,7 @@ namespace quaridex.asql
                     MecNumber = mecCode.Number,
                     MecPriority = mecCode.Priority,
                     MecIsactive = search ? "Y".Equals(mecCode.IsActive) : (bool?)null,
-                    standardaction = new JsonStandardAaction {standard = mecnr}
+                    standardaction = new JsonStandardAction {standard = mecnr}
                 };
 
                 if (js.dataset == null)
@@ -247,7 +247,7 @@ namespace quaridex.asql
                     TenderPriority = tender.Priority,
                     MecName = tender.Meccode.Name,
                     MecNumber = tender.Meccode.Number,
-                    standardaction = new JsonStandardAaction {standard = pluSNr}
+                    standardaction = new JsonStandardAction {standard = pluSNr}
                 };
                 if (js.dataset == null)
                     js.dataset = new List<JsonDataset>();
@@ -285,7 +285,7 @@ namespace quaridex.asql
                     ArticleIsactive = isSearch ? "Y".Equals(salesArticle.IsActive) : (bool?)null,
                     MecName = salesArticle.Meccode.Name,
                     MecNumber = salesArticle.Meccode.Number,
-                    standardaction = new JsonStandardAaction {standard = pluSNr}
+                    standardaction = new JsonStandardAction {standard = pluSNr}
                 };
                 if (js.dataset == null)
                     js.dataset = new List<JsonDataset>();
@@ -307,7 +307,7 @@ namespace quaridex.asql
                     FinanceCategoryname = FinanceCat.Name,
                     FinanceCategorynumber = FinanceCat.Number,
                     FinanceCategoryIsactive = isSearch ? "Y".Equals(FinanceCat.IsActive) : (bool?)null,
-                    standardaction = new JsonStandardAaction {standard = FinanceCatNo}
+                    standardaction = new JsonStandardAction {standard = FinanceCatNo}
                 };
                 if (js.dataset == null)
                     js.dataset = new List<JsonDataset>();
@@ -335,7 +335,7 @@ namespace quaridex.asql
                     FinanceName = FinanceType.Name,
                     FinanceNumber = FinanceType.Number,
                     FinanceIsactive = isSearch ? "Y".Equals(FinanceType.IsActive) : (bool?)null,
-                    standardaction = new JsonStandardAaction {standard = financeTypeNo}
+                    standardaction = new JsonStandardAction {standard = financeTypeNo}
                 };
                 if (js.dataset == null)
                     js.dataset = new List<JsonDataset>();
@@ -364,7 +364,7 @@ namespace quaridex.asql
                         Type = "financetype",
                         FinanceName = financeTypeForJson.Name,
                         FinanceNumber = financeTypeForJson.Number,
-                        standardaction = new JsonStandardAaction { standard = cmd }
+                        standardaction = new JsonStandardAction { standard = cmd }
                     };
                 }
                 else
@@ -402,7 +402,7 @@ namespace quaridex.asql
                         FinanceNumber = financeTypeForJson.Number,
                         FinanceAddinforequired = financeTypeForJson.IsAddInfo.ToString(),
                         FinancetypeIdrequired = (service != null).ToString(),
-                        standardaction = new JsonStandardAaction {standard = cmd}
+                        standardaction = new JsonStandardAction {standard = cmd}
                     };
                 }
 
@@ -426,7 +426,7 @@ namespace quaridex.asql
                     WaiterName = waiter.Name,
                     WaiterNumber = waiter.Number,
                     WaiterIsactive = isSearch ? "Y".Equals(waiter.IsActive) : (bool?)null,
-                    standardaction = new JsonStandardAaction {standard = waiterShortcuts}
+                    standardaction = new JsonStandardAction {standard = waiterShortcuts}
                 };
                 if (js.dataset == null)
                     js.dataset = new List<JsonDataset>();
@@ -448,7 +448,7 @@ namespace quaridex.asql
                     PricelevelName = priceLevel.Name,
                     PricelevelNumber = priceLevel.Number,
                     PricelevelIsactive = isSearch ? "Y".Equals(priceLevel.IsActive) : (bool?)null,
-                    standardaction = new JsonStandardAaction {standard = priceLvShortcut}
+                    standardaction = new JsonStandardAction {standard = priceLvShortcut}
                 };
                 if (js.dataset == null)
                     js.dataset = new List<JsonDataset>();
@@ -471,7 +471,7 @@ namespace quaridex.asql
                     SortorderName = sortOrder.Name,
                     SortorderNumber = sortOrder.Number,
                     SortorderIsactive = isSearch ? "Y".Equals(sortOrder.IsActive) : (bool?)null,
-                    standardaction = new JsonStandardAaction {standard = sortOrderShortcuts}
+                    standardaction = new JsonStandardAction {standard = sortOrderShortcuts}
                 };
                 if (js.dataset == null)
                     js.dataset = new List<JsonDataset>();
@@ -495,7 +495,7 @@ namespace quaridex.asql
                     Type = "function",
                     FunctionName = function.GetName(orga.Language),
                     FunctionNumber = function.Number,
-                    standardaction = new JsonStandardAaction {standard = functionShortcut},
+                    standardaction = new JsonStandardAction {standard = functionShortcut},
                     Tableopen = function.OpenTable
                 };
                 if (js.dataset == null)

@@ -19,7 +19,7 @@ public class JsonModelTests
     {
         var doc = new JsonDocument { name = "table", messageid = 7 };
         doc.section.Add(new JsonSection { name = "Tische" });
-        doc.section[0].dataset.Add(new JsonDataset { MessageType = "i", standardaction = new JsonStandardAaction { standard = "t5" } });
+        doc.section[0].dataset.Add(new JsonDataset { MessageType = "i", standardaction = new JsonStandardAction { standard = "t5" } });
         yield return new object[] { new JsonBase { document = doc }, "dc.s[0].ds[0].act.std", "t5" };
         yield return new object[] { new JsonDeviceProfile { ProfileId = 3, DeviceOptions = new List<JsonDeviceProfileOption> {
             new JsonDeviceProfileOption { Id = 1, Value = "b" } } }, "dopts[0].ov", "b" };

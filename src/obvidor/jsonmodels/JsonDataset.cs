@@ -352,9 +352,9 @@ namespace obvidor.jsonmodels
         /// </summary>
         [JsonLongName] 
         [Newtonsoft.Json.JsonProperty(PropertyName = "action", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public JsonStandardAaction standardaction { get; set; }
+        public JsonStandardAction standardaction { get; set; }
         [Newtonsoft.Json.JsonProperty(PropertyName = "act", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public JsonStandardAaction act { get { return standardaction; } set { standardaction = value; } }
+        public JsonStandardAction act { get { return standardaction; } set { standardaction = value; } }
         /// <summary>
         /// Tischnummer
         /// </summary>

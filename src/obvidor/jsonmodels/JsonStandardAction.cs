@@ -2,7 +2,7 @@ using Newtonsoft.Json;
 
 namespace obvidor.jsonmodels
 {
-    public class JsonStandardAaction
+    public class JsonStandardAction
     {
         /// <summary>
         /// Standardaktion
