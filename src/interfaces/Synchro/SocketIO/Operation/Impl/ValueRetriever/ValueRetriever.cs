@@ -25,7 +25,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueRetriever
             }
             else
             {
-                throw new AmadeusSynchroGetValueFieldUnkownException
+                throw new AmadeusSynchroGetValueFieldUnknownException
                 ("Tabelle " + infos.table + " kann nicht gelesen werden, da sie unbekannt ist!");
             }
         }

@@ -73,7 +73,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueRetriever.Spe
                         dict.Add(col, article.Locked);
                         break;
                     default:
-                        throw new AmadeusSynchroGetValueFieldUnkownException
+                        throw new AmadeusSynchroGetValueFieldUnknownException
                             ("Feld " + col + " kann nicht gelesen werden, da es unbekannt ist!");
                 }
             }
