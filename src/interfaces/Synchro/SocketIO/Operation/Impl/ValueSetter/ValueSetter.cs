@@ -26,7 +26,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueSetter
             }
             else
             {
-                throw new AmadeusSynchroSetValueFieldUnkownException
+                throw new AmadeusSynchroSetValueFieldUnknownException
                 ("Tabelle " + infos.table + " kann nicht upgedated werden, da sie unbekannt ist!");
             }
         }

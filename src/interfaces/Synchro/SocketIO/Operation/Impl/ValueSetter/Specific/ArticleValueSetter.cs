@@ -56,7 +56,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl.ValueSetter.Specif
                         article.Locked = (string) value;
                         break;
                     default:
-                        throw new AmadeusSynchroSetValueFieldUnkownException
+                        throw new AmadeusSynchroSetValueFieldUnknownException
                             ("Feld " + key + " kann nicht gesetzt werden, da es unbekannt ist!");
                 }
             }
