@@ -36,7 +36,7 @@ namespace quaridex
             restServer.Start();
             logger.Log(LogLevel.Info, "Grapevine gestartet");
 
-            var org = DAL.daos.impl.OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
+            var org = DAL.daos.impl.OrganizationsDAO.GetInstance().ReadFirstBusinessOrg();
             orga.organization_number = org.Id * -1;
             orga.organization_name = org.Name;
             orga.businessdate = org.BusinessDate;

@@ -42,7 +42,7 @@ namespace quaridex.asql
                         return Fail(command, Code.NO_ORGANIZATION_IN_USE);
                     return Ok(command, inUse, Status(inUse));
                 case Actions.INITIALIZE:
-                    inUse = OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
+                    inUse = OrganizationsDAO.GetInstance().ReadFirstBusinessOrg();
                     if (inUse == null)
                         return Fail(command, Code.NO_ORGANIZATION_IN_USE);
                     orga.organization_number = inUse.Id * -1;

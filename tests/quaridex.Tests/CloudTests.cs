@@ -160,7 +160,7 @@ INSERT INTO Tabledataarchives (id, organization_id, tableheaderarchive_id, termi
   SELECT id, organization_id, 7400002, terminal_id, bookdatetime, 7400001, waiterperson_id, financetype_id, vat_id, article_id, menucard_id, site_id, situation_id, count, balance, pricelevel_id, sortorder_id, coursepriceprint, operationsprofile_id, articlename FROM Tabledata WHERE id = 7400001;
 DELETE FROM Tabledata WHERE id = 7400001; DELETE FROM Tableheaders WHERE id = 7400001;
 REPLACE INTO Waiters (id, organization_id, number, person_id, provision_percent) VALUES (7400001, -7, 7401, 1, 0);");
-            var organization = OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
+            var organization = OrganizationsDAO.GetInstance().ReadFirstBusinessOrg();
             var zcount = organization.Zcount;
             organization.Zcount = orga.zcount = 3;
             OrganizationsDAO.GetInstance().CreateUpdate(organization);

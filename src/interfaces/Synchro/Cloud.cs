@@ -215,7 +215,7 @@ namespace quaridex.interfaces.Synchro
         private string Upload_UmsatzDaten()
         {
             int zcount = syncedZcount;
-            OrganizationsDTO business = OrganizationsDAO.GetInstance().ReadFirstBuisnessOrg();
+            OrganizationsDTO business = OrganizationsDAO.GetInstance().ReadFirstBusinessOrg();
             orga.zcount = syncedZcount = business.Zcount.GetValueOrDefault();
             if (synchroStamp.HasValue)
             {

@@ -109,7 +109,7 @@ namespace quaridex.DAL.daos.impl
         /// <summary>
         /// Returns the first organization whose Id is not -3008 and is below 200.
         /// </summary>
-        public OrganizationsDTO ReadFirstBuisnessOrg(params string[] includes)
+        public OrganizationsDTO ReadFirstBusinessOrg(params string[] includes)
         {
             using (new TransactionScope(TransactionScopeOption.Suppress))
             {
