@@ -27,7 +27,7 @@ namespace quaridex.HelperClasses
         private static readonly int SIGNATURECOUNTER  = 5; 
         private static readonly int STARTTIME         = 6; 
         private static readonly int ENDTIME           = 7; 
-        private static readonly int SIGNTUREALGO      = 8;
+        private static readonly int SIGNATUREALGO     = 8;
         private static readonly int TIMEFORMAT        = 9;
         private static readonly int SERIALNUMBER      = 10;
         private static readonly int SIGNATURE         = 11; 
@@ -41,12 +41,12 @@ namespace quaridex.HelperClasses
             DateTime serverTime  = DateTime.ParseExact( tokens[ENDTIME], "yyyy-MM-dd'T'HH:mm:sszzz", null );
             byte[] dataToVerify = BuildDataToVerify( 
                 tokens[CLIENTID], processData, tokens[PROCESSTYPE], int.Parse(tokens[TRANSACTIONNUMBER]), tokens[SERIALNUMBER], 
-                tokens[SIGNTUREALGO], int.Parse(tokens[SIGNATURECOUNTER]), tokens[TIMEFORMAT], serverTime );
+                tokens[SIGNATUREALGO], int.Parse(tokens[SIGNATURECOUNTER]), tokens[TIMEFORMAT], serverTime );
             /* Verify the QR Code */
             byte[] signature     = Convert.FromBase64String( tokens[SIGNATURE] );
             byte[] publicKeyData = Convert.FromBase64String( tokens[PUBLICKEY] );
 
-            String sigAlgo = GetRightSigAlgorithm( tokens[SIGNTUREALGO] );
+            String sigAlgo = GetRightSigAlgorithm( tokens[SIGNATUREALGO] );
 
             AsymmetricKeyParameter publicKey = PublicKeyFactory.CreateKey( publicKeyData );
             ISigner verifier = SignerUtilities.GetSigner( sigAlgo );
