@@ -34,7 +34,7 @@ namespace quaridex.interfaces.Synchro
 
         private static readonly Logger Logger = LogManager.GetCurrentClassLogger();
         private static readonly Logger LoggerSend = LogManager.GetLogger("StammDatenSynchroSendLogger");
-        private static readonly Logger LoggerRecieve = LogManager.GetLogger("StammDatenSynchroRecieveLogger");
+        private static readonly Logger LoggerReceive = LogManager.GetLogger("StammDatenSynchroRecieveLogger");
         private static readonly Logger LoggerCurl = LogManager.GetLogger("StammDatenSynchroCurlLogger");
         public static readonly object syncLock = new object();
 
@@ -511,7 +511,7 @@ namespace quaridex.interfaces.Synchro
             Logger.Log(LogLevel.Trace, "Http-Get Antwort Gelesen");
 
             string dataString = data.ToString();
-            LoggerRecieve.Log(LogLevel.Trace, dataString);
+            LoggerReceive.Log(LogLevel.Trace, dataString);
             return dataString;
         }
 
@@ -622,7 +622,7 @@ namespace quaridex.interfaces.Synchro
                 }
 
                 // Syrotec360 ist Master
-                LoggerRecieve.Log(LogLevel.Trace, amaData);
+                LoggerReceive.Log(LogLevel.Trace, amaData);
 
                 JsonSerializerSettings settings = new JsonSerializerSettings
                 {
