@@ -6,7 +6,7 @@ using quaridex.SyrotecDatastoreModels.Models;
 namespace quaridex.DAL.dtos.impl
 {
     /// <summary>
-    /// Maps from SyrotecDatastoreModels, not from AmadeusModels like the monitoring-state mappers.
+    /// Maps from SyrotecDatastoreModels, not from SyrotecModels/Models like the monitoring-state mappers.
     /// </summary>
     public class MonitorMonitorMapper : IMap<MonitorMonitorDTO, MonitorMonitor>
     {
