@@ -11,7 +11,7 @@ namespace quaridex.DAL
     /// (View - All columns are lookup columns
     ///              so all relations to the lookup columns
     /// </summary>
-    public static class EagerTabelsEnum
+    public static class EagerTablesEnum
     {
         /// <summary>
         /// Each value is a navigation property name handed to the data layer as an eager-load path.
