@@ -28,19 +28,19 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public WaiterTeamDTO()
         {
-            this.Version = (int?)0;
-            this.IsActive = (string)"Y";
-            this.HasOr = (bool)false;
-            this.HasTa = (bool)false;
-            this.HasWa = (bool)false;
-            this.HasTab = (bool)false;
-            this.HasVa = (bool)false;
-            this.HasSp = (bool)false;
-            this.HasTabl = (bool)false;
-            this.HasWai = (bool)false;
-            this.HasTable = (bool)false;
-            this.HasDo = (bool)false;
-            this.HasDoc = (bool)false;
+            this.Version = 0;
+            this.IsActive = "Y";
+            this.HasOr = false;
+            this.HasTa = false;
+            this.HasWa = false;
+            this.HasTab = false;
+            this.HasVa = false;
+            this.HasSp = false;
+            this.HasTabl = false;
+            this.HasWai = false;
+            this.HasTable = false;
+            this.HasDo = false;
+            this.HasDoc = false;
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace quaridex.DAL.dtos.impl
 
         public string GetTableName()
         {
-            return (String)"Waiterteams";
+            return "Waiterteams";
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public string GetColumns()
         {
-            return (String)"id, version, organization_id, is_active, number, name, description, image";
+            return "id, version, organization_id, is_active, number, name, description, image";
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public string GetValues()
         {
-            return (String)(this.Id + ", " + (this.Version != null ? "" + this.Version : "null") + ", " + this.OrganizationId + ", " + (this.IsActive == null ? "null" : "'" + EscapeSql(this.IsActive) + "'") + ", " + this.Number + ", " + (this.Name == null ? "null" : "'" + EscapeSql(this.Name) + "'") + ", " + (this.Description == null ? "null" : "'" + EscapeSql(this.Description) + "'") + ", " + (this.Image == null ? "null" : "'" + EscapeSql(this.Image) + "'"));
+            return this.Id + ", " + (this.Version != null ? "" + this.Version : "null") + ", " + this.OrganizationId + ", " + (this.IsActive == null ? "null" : "'" + EscapeSql(this.IsActive) + "'") + ", " + this.Number + ", " + (this.Name == null ? "null" : "'" + EscapeSql(this.Name) + "'") + ", " + (this.Description == null ? "null" : "'" + EscapeSql(this.Description) + "'") + ", " + (this.Image == null ? "null" : "'" + EscapeSql(this.Image) + "'");
         }
 
         private static string EscapeSql(string value)
