@@ -19,10 +19,10 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public WaiterRoleDTO()
         {
-            this.Version = (int?)0;
-            this.IsActive = (string)"Y";
-            this.HasOr = (bool)false;
-            this.HasWa = (bool)false;
+            this.Version = 0;
+            this.IsActive = "Y";
+            this.HasOr = false;
+            this.HasWa = false;
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public string GetTableName()
         {
-            return (String)"Waiterroles";
+            return "Waiterroles";
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public string GetColumns()
         {
-            return (String)"id, version, organization_id, is_active, number, name, description, image, parameters";
+            return "id, version, organization_id, is_active, number, name, description, image, parameters";
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public string GetValues()
         {
-            return (String)(this.Id + ", " + (this.Version != null ? "" + this.Version : "null") + ", " + this.OrganizationId + ", " + (this.IsActive == null ? "null" : "'" + EscapeSql(this.IsActive) + "'") + ", " + this.Number + ", " + (this.Name == null ? "null" : "'" + EscapeSql(this.Name) + "'") + ", " + (this.Description == null ? "null" : "'" + EscapeSql(this.Description) + "'") + ", " + (this.Image == null ? "null" : "'" + EscapeSql(this.Image) + "'") + ", " + (this.Parameters == null ? "null" : "'" + EscapeSql(this.Parameters) + "'"));
+            return this.Id + ", " + (this.Version != null ? "" + this.Version : "null") + ", " + this.OrganizationId + ", " + (this.IsActive == null ? "null" : "'" + EscapeSql(this.IsActive) + "'") + ", " + this.Number + ", " + (this.Name == null ? "null" : "'" + EscapeSql(this.Name) + "'") + ", " + (this.Description == null ? "null" : "'" + EscapeSql(this.Description) + "'") + ", " + (this.Image == null ? "null" : "'" + EscapeSql(this.Image) + "'") + ", " + (this.Parameters == null ? "null" : "'" + EscapeSql(this.Parameters) + "'");
         }
 
         /// <summary>
