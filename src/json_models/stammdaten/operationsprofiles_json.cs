@@ -24,7 +24,7 @@ namespace quaridex.json_models.stammdaten
 		public operationsprofiles_json(OperationsProfileDTO item)
 		{
 			// Narrowing cast from the DTO id; an id beyond int range would not fit this field.
-			this.id = (int)item.Id;
+			this.id = item.Id;
 			this.active = item.IsActive;
 			this.number = item.Number;
 			this.name = item.Name;

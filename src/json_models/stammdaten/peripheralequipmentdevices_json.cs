@@ -32,15 +32,15 @@ namespace quaridex.json_models.stammdaten
 		{
 			// The id, acf_id and device type id are narrowed to int here, so DTO values must stay
 			// within int range to round-trip.
-			this.id = (int)item.Id;
+			this.id = item.Id;
 			this.is_active = item.IsActive;
 			this.number = item.Number;
 			this.name = item.Name;
 			this.description = item.Description;
 			this.infrastructure_config = item.InfrastructureConfig;
-			this.acf_id = (int)item.AcfId;
+			this.acf_id = item.AcfId;
 			this.peripheralequipmentcategory = item.Peripheralequipmentcategory;
-			this.peripheralequipmentdevicetype_id = (int)item.PeripheralequipmentdevicetypeId;
+			this.peripheralequipmentdevicetype_id = item.PeripheralequipmentdevicetypeId;
 			this.serial_number = item.SerialNumber;
 			this.parameters = item.Parameters;
 			this.image = item.Image;

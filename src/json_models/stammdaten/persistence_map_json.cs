@@ -18,7 +18,7 @@ namespace quaridex.json_models.stammdaten
 
 		public persistence_map_json(PersistentMapDTO item)
 		{
-			this.id = (int)item.Id;
+			this.id = item.Id;
 			this.map = item.Map;
 		}
 

@@ -36,7 +36,7 @@ namespace quaridex.json_models.stammdaten
 		public postaladdresse_json(PostalAddressDTO item)
 		{
 			// The DTO id is narrowed to int; larger values would not fit.
-			this.id = (int)item.Id;
+			this.id = item.Id;
 			this.active = item.IsActive;
 			this.number = item.Number;
 			this.name = item.Name;

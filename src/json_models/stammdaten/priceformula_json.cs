@@ -31,7 +31,7 @@ namespace quaridex.json_models.stammdaten
 
 		public priceformula_json(PriceFormulaDTO item)
 		{
-			this.id = (int)item.Id;
+			this.id = item.Id;
 			this.active = item.IsActive;
 			this.number = item.Number;
 			this.name = item.Name;

@@ -25,14 +25,14 @@ namespace quaridex.json_models.stammdaten
 
 		public pricelevel_json(PriceLevelDTO item)
 		{
-			this.id = (int)item.Id;
+			this.id = item.Id;
 			this.active = item.IsActive;
 			this.number = item.Number;
 			this.name = item.Name;
 			this.description = item.Description;
 			this.type = item.PlType;
 			// FormulaId is cast to int? so a level with no formula stays null in the JSON.
-			this.formula_id = (int?)item.FormulaId;
+			this.formula_id = item.FormulaId;
 			this.code = item.Code;
 		}
 

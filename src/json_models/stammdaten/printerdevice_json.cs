@@ -32,16 +32,16 @@ namespace quaridex.json_models.stammdaten
 		{
 			// Id, active profile, printer type and acf ids are narrowed to int; DTO values must
 			// fit int range.
-			this.id = (int)item.Id;
+			this.id = item.Id;
 			this.is_active = item.IsActive;
 			this.number = item.Number;
 			this.name = item.Name;
 			this.description = item.Description;
 			this.image = item.Image;
 			this.online = item.Online;
-			this.activeprofile_id = (int)item.ActiveprofileId;
-			this.printertype_id = (int)item.PrintertypeId;
-			this.acf_id = (int)item.AcfId;
+			this.activeprofile_id = item.ActiveprofileId;
+			this.printertype_id = item.PrintertypeId;
+			this.acf_id = item.AcfId;
 			this.infrastructure_config = item.InfrastructureConfig;
 			// Printergroup and online stay nullable, so an unset value round-trips as null.
 			this.printergroup = item.Printergroup;

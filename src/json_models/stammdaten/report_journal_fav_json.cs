@@ -35,7 +35,7 @@ namespace quaridex.json_models.stammdaten
 		public report_journal_fav_json(ReportJournalFavDTO item)
 		{
 			// The favourite id is narrowed to int; ids beyond int range would not fit.
-			this.favId = (int)item.FavId;
+			this.favId = item.FavId;
 			this.favBis = item.FavBis;
 			this.favVon = item.FavVon;
 			this.favInterval = item.FavInterval;
@@ -61,7 +61,7 @@ namespace quaridex.json_models.stammdaten
 		{
 			return new ReportJournalFavDTO()
 			{
-				FavId = (int)this.favId,
+				FavId = this.favId,
 				FavBis = this.favBis,
 				FavVon = this.favVon,
 				FavInterval = this.favInterval,
