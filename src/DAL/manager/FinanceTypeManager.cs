@@ -141,10 +141,10 @@ namespace quaridex.DAL.manager
 					// rather than added. Either way the result is the same sum. Example: balances
 					// 5, -5, 3 give 3.
 					if (count == 0)
-						invidCount[(long)td.CaptiveSupplyFintypeId.GetValueOrDefault()] = (long)td.Balance.GetValueOrDefault();
+						invidCount[(long)td.CaptiveSupplyFintypeId.GetValueOrDefault()] = td.Balance.GetValueOrDefault();
 					else
 					{
-						count += (long)td.Balance.GetValueOrDefault();
+						count += td.Balance.GetValueOrDefault();
 						invidCount[(long)td.CaptiveSupplyFintypeId.GetValueOrDefault()] = count;
 					}
 
