@@ -46,7 +46,7 @@ namespace quaridex.json_models.stammdaten
             this.id = item.Id;
             this.tableheader_id = item.TableheaderId;
             // am_id repeats the line's own id.
-            this.am_id = (long)item.Id;
+            this.am_id = item.Id;
             this.event_number = item.EventNumber;
             // Unix seconds since 1970-01-01 UTC, truncated to int; for example 2020-01-01 00:00
             // UTC gives 1577836800. The second ToUniversalTime has no further effect on a UTC
@@ -93,7 +93,7 @@ namespace quaridex.json_models.stammdaten
 		{
             this.id = item.Id;
             this.tableheader_id = item.TableheaderarchiveId;
-            this.am_id = (long)item.Id;
+            this.am_id = item.Id;
             this.event_number = item.EventNumber;
             this.datum = (int)(item.Bookdatetime.ToUniversalTime().ToUniversalTime().Subtract(new DateTime(1970, 1, 1)).TotalSeconds);
             this.tisch = item.Tableheaderarchive.TableNumber;

@@ -41,8 +41,8 @@ namespace quaridex.json_models.stammdaten
 		public revenue_table_json(TableHeaderDTO item)
 		{
 			// For live headers old_id and tableheader_id are both the header's own id.
-			this.old_id =  (long)item.Id;
-			this.tableheader_id = (long)item.Id;
+			this.old_id =  item.Id;
+			this.tableheader_id = item.Id;
 			this.table_type = item.TableType;
 			this.table_number = item.TableNumber;
 			// Booking date as Unix seconds in int, e.g. 2020-01-01 00:00 UTC gives 1577836800.
@@ -74,8 +74,8 @@ namespace quaridex.json_models.stammdaten
 		{
             // Archived headers send the original header id as tableheader_id and the archive row
             // id as old_id.
-            this.tableheader_id = (long)item.TableheaderarchiveId;
-            this.old_id = (long)item.Id;
+            this.tableheader_id = item.TableheaderarchiveId;
+            this.old_id = item.Id;
 			this.table_type = item.TableType;
 			this.table_number = item.TableNumber;
             this.refdate = (int)(item.Bookdate.ToUniversalTime().Subtract(new System.DateTime(1970, 1, 1)).TotalSeconds);
