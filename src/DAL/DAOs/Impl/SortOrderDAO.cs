@@ -28,13 +28,13 @@ namespace quaridex.DAL.daos.impl
         public List<SortOrderDTO> ReadAll(params string[] includes)
         {
             // The base call returns a broader type; the cast assumes it yields a List of this DTO.
-            return (List<SortOrderDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public List<SortOrderDTO> ReadAllWithoutZero(params string[] includes)
         {
             // Record with Id 0 is filtered out; every other id is returned.
-            return (List<SortOrderDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
+            return this.Read(d => d.Id != 0, includes.ToList(), null);
         }
 
         public void DeleteAll(List<SortOrderDTO> dtos)
@@ -49,12 +49,12 @@ namespace quaridex.DAL.daos.impl
 
         public SortOrderDTO ReadById(long id, params string[] includes)
         {
-            return (SortOrderDTO)this.ReadFirst(d => d.Id == id, includes.ToList());
+            return this.ReadFirst(d => d.Id == id, includes.ToList());
         }
 
         public SortOrderDTO ReadByNumber(int number, params string[] includes)
         {
-            return (SortOrderDTO)this.ReadFirst(d => d.Number == number, includes.ToList());
+            return this.ReadFirst(d => d.Number == number, includes.ToList());
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace quaridex.DAL.daos.impl
         public List<SortOrderDTO> ReadByName(String name, bool fullName, bool isActive, params string[] includes)
         {
             // IsActive is checked for both exact and partial name matches.
-            return (List<SortOrderDTO>)this.Read(
+            return this.Read(
                 so => (fullName ? (so.Name == name) : so.Name.Contains(name)) && (isActive ? so.IsActive == "Y" : true),
                 includes.ToList(), null);
         }
@@ -92,7 +92,7 @@ namespace quaridex.DAL.daos.impl
         {
             // Both bounds are inclusive: from 10 until 12 gives numbers 10, 11 and 12; from above
             // until gives none.
-            return (List<SortOrderDTO>)this.Read(
+            return this.Read(
                 so => so.Number >= from && so.Number <= until && (isActive ? so.IsActive == "Y" : true),
                 includes.ToList(), null);
         }
@@ -100,7 +100,7 @@ namespace quaridex.DAL.daos.impl
         public List<SortOrderDTO> ReadAllActive(bool isActive, params string[] includes)
         {
             // With isActive false the filter is always true, so every row comes back.
-            return (List<SortOrderDTO>)this.Read(
+            return this.Read(
                 so => (isActive ? so.IsActive == "Y" : true),
                 includes.ToList(), null);
         }

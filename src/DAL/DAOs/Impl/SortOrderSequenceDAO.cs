@@ -25,7 +25,7 @@ namespace quaridex.DAL.daos.impl
 
         public List<SortOrderSequenceDTO> ReadAll(params string[] includes)
         {
-            return (List<SortOrderSequenceDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public void DeleteAll(List<SortOrderSequenceDTO> dtos)
@@ -42,7 +42,7 @@ namespace quaridex.DAL.daos.impl
         public SortOrderSequenceDTO ReadByNumber(int number, params string[] includes)
         {
             // Returns the first row with this number, as chosen by ReadFirst.
-            return (SortOrderSequenceDTO)this.ReadFirst(d => d.Number == number, includes.ToList());
+            return this.ReadFirst(d => d.Number == number, includes.ToList());
         }
 
         public long? CreateUpdate(SortOrderSequenceDTO dto)

@@ -22,13 +22,13 @@ namespace quaridex.DAL.daos.impl
 
         public List<SpecializedPriceFormulaDTO> ReadAll(params string[] includes)
         {
-            return (List<SpecializedPriceFormulaDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public List<SpecializedPriceFormulaDTO> ReadAllWithoutZero(params string[] includes)
         {
             // The row with Id 0 is skipped; all others are returned.
-            return (List<SpecializedPriceFormulaDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
+            return this.Read(d => d.Id != 0, includes.ToList(), null);
         }
         
         public void DeleteAll(List<SpecializedPriceFormulaDTO> dtos)
@@ -44,7 +44,7 @@ namespace quaridex.DAL.daos.impl
         public SpecializedPriceFormulaDTO ReadById(long id, params string[] includes)
         {
             // Looks up a single formula by id through ReadFirst.
-            return (SpecializedPriceFormulaDTO)this.ReadFirst(d => d.Id == id, includes.ToList());
+            return this.ReadFirst(d => d.Id == id, includes.ToList());
         }
 
         public long? CreateUpdate(SpecializedPriceFormulaDTO dto)

@@ -21,13 +21,13 @@ namespace quaridex.DAL.daos.impl
 
         public List<SplitJournalDTO> ReadAll(params string[] includes)
         {
-            return (List<SplitJournalDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public List<SplitJournalDTO> ReadAllWithoutZero(params string[] includes)
         {
             // Leaves out the row with Id 0.
-            return (List<SplitJournalDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
+            return this.Read(d => d.Id != 0, includes.ToList(), null);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace quaridex.DAL.daos.impl
 
         public SplitJournalDTO ReadById(long id, params string[] includes)
         {
-            return (SplitJournalDTO)this.ReadFirst(d => d.Id == id, includes.ToList());
+            return this.ReadFirst(d => d.Id == id, includes.ToList());
         }
 
         public long? CreateUpdate(SplitJournalDTO dto)

@@ -22,13 +22,13 @@ namespace quaridex.DAL.daos.impl
 
         public List<StockArticleDTO> ReadAll(params string[] includes)
         {
-            return (List<StockArticleDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public List<StockArticleDTO> ReadAllWithoutZero(params string[] includes)
         {
             // Returns every stock article except the one with Id 0.
-            return (List<StockArticleDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
+            return this.Read(d => d.Id != 0, includes.ToList(), null);
         }
 
         public void DeleteAll(List<StockArticleDTO> dtos)
@@ -43,13 +43,13 @@ namespace quaridex.DAL.daos.impl
 
         public StockArticleDTO ReadById(long id, params string[] includes)
         {
-            return (StockArticleDTO)this.ReadFirst(d => d.Id == id, includes.ToList());
+            return this.ReadFirst(d => d.Id == id, includes.ToList());
         }
 
         public StockArticleDTO ReadByNumber(int number, params string[] includes)
         {
             // Number is looked up separately from Id; the first match is returned.
-            return (StockArticleDTO)this.ReadFirst(d => d.Number == number, includes.ToList());
+            return this.ReadFirst(d => d.Number == number, includes.ToList());
         }
 
         public long? CreateUpdate(StockArticleDTO dto)

@@ -22,13 +22,13 @@ namespace quaridex.DAL.daos.impl
 
         public List<StockArticleDetailDTO> ReadAll(params string[] includes)
         {
-            return (List<StockArticleDetailDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public List<StockArticleDetailDTO> ReadAllWithoutZero(params string[] includes)
         {
             // The detail with Id 0 is excluded.
-            return (List<StockArticleDetailDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
+            return this.Read(d => d.Id != 0, includes.ToList(), null);
         }
         
         public void DeleteAll(List<StockArticleDetailDTO> dtos)
@@ -43,7 +43,7 @@ namespace quaridex.DAL.daos.impl
 
         public StockArticleDetailDTO ReadById(long id, params string[] includes)
         {
-            return (StockArticleDetailDTO)this.ReadFirst(d => d.Id == id, includes.ToList());
+            return this.ReadFirst(d => d.Id == id, includes.ToList());
         }
 
         public long? CreateUpdate(StockArticleDetailDTO dto)

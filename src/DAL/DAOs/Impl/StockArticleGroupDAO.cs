@@ -22,13 +22,13 @@ namespace quaridex.DAL.daos.impl
 
         public List<StockArticleGroupDTO> ReadAll(params string[] includes)
         {
-            return (List<StockArticleGroupDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public List<StockArticleGroupDTO> ReadAllWithoutZero(params string[] includes)
         {
             // All groups except Id 0.
-            return (List<StockArticleGroupDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
+            return this.Read(d => d.Id != 0, includes.ToList(), null);
         }
 
         public void DeleteAll(List<StockArticleGroupDTO> dtos)
@@ -43,13 +43,13 @@ namespace quaridex.DAL.daos.impl
 
         public StockArticleGroupDTO ReadById(long id, params string[] includes)
         {
-            return (StockArticleGroupDTO)this.ReadFirst(d => d.Id == id, includes.ToList());
+            return this.ReadFirst(d => d.Id == id, includes.ToList());
         }
 
         public StockArticleGroupDTO ReadByNumber(int number, params string[] includes)
         {
             // Lookup by group number rather than id; first match only.
-            return (StockArticleGroupDTO)this.ReadFirst(d => d.Number == number, includes.ToList());
+            return this.ReadFirst(d => d.Number == number, includes.ToList());
         }
 
         public long? CreateUpdate(StockArticleGroupDTO dto)

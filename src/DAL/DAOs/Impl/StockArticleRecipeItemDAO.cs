@@ -22,13 +22,13 @@ namespace quaridex.DAL.daos.impl
 
         public List<StockArticleRecipeItemDTO> ReadAll(params string[] includes)
         {
-            return (List<StockArticleRecipeItemDTO>)base.ReadAll(includes.ToList(), null);
+            return base.ReadAll(includes.ToList(), null);
         }
 
         public List<StockArticleRecipeItemDTO> ReadAllWithoutZero(params string[] includes)
         {
             // Leaves out the recipe item with Id 0.
-            return (List<StockArticleRecipeItemDTO>)this.Read(d => d.Id != 0, includes.ToList(), null);
+            return this.Read(d => d.Id != 0, includes.ToList(), null);
         }
 
         public void DeleteAll(List<StockArticleRecipeItemDTO> dtos)
@@ -44,7 +44,7 @@ namespace quaridex.DAL.daos.impl
         public StockArticleRecipeItemDTO ReadById(long id, params string[] includes)
         {
             // Returns one recipe item by id through ReadFirst.
-            return (StockArticleRecipeItemDTO)this.ReadFirst(d => d.Id == id, includes.ToList());
+            return this.ReadFirst(d => d.Id == id, includes.ToList());
         }
 
         public long? CreateUpdate(StockArticleRecipeItemDTO dto)
