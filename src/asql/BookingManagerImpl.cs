@@ -242,7 +242,7 @@ namespace quaridex.asql
                 };
                 table.WaiterteamId = null;
                 // Organisation ids are stored as negatives here, as in the other new records.
-                table.OrganizationId = orga.organization_number * -1;
+                table.OrganizationId = orga.GetOrgNumberNegative();
                 table.FloatingguestchecknumberId = fgc == null ? 0 : fgc.Id;
                 table.Bookdate = DateTime.Now;
                 table.Zcount = orga.zcount;
