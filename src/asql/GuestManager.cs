@@ -24,12 +24,12 @@ namespace quaridex.asql
 
         public FinanceTypeDTO GetFinanceType(PeripheralEquipmentDeviceDTO dev)
         {
-            int? fithe = GetFinNumber(dev);
-            if (!fithe.HasValue)
+            int? financeTypeNumber = GetFinNumber(dev);
+            if (!financeTypeNumber.HasValue)
             {
                 return null;
             }
-            return FinanceTypeDAO.GetInstance().ReadByNumber(fithe.Value);
+            return FinanceTypeDAO.GetInstance().ReadByNumber(financeTypeNumber.Value);
         }
 
         public List<PeripheralEquipmentDeviceDTO> GetAllHotelInterfaces()
@@ -41,10 +41,10 @@ namespace quaridex.asql
             List<PeripheralEquipmentDeviceDTO> devs = PeripheralEquipmentDeviceDAO.GetInstance().ReadAllWithoutZero();
             foreach (PeripheralEquipmentDeviceDTO current in devs)
             {
-                int? fithe = this.GetFinNumber(current);
-                if (fithe.HasValue)
+                int? financeTypeNumber = this.GetFinNumber(current);
+                if (financeTypeNumber.HasValue)
                 {
-                    FinanceTypeDTO ft = FinanceTypeDAO.GetInstance().ReadByNumber(fithe.Value);
+                    FinanceTypeDTO ft = FinanceTypeDAO.GetInstance().ReadByNumber(financeTypeNumber.Value);
                     if (ft != null)
                     {
                         foreach (FinancialServiceProviderDTO fsp in FinanceTypeManager.GetInstance().GetAllFinancialProviderByID(ft.Id))
