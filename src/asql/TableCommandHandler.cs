@@ -86,7 +86,7 @@ namespace quaridex.asql
             List<Result> results = new List<Result>();
             // The session's waiter is overwritten per table inside the loop, so it is saved here
             // and put back once every table has been closed.
-            int? waitr = amaSession.WaiterId;
+            int? savedWaiterId = amaSession.WaiterId;
             Result result;
 
             List<TableHeaderDTO> listTables = null;
@@ -154,7 +154,7 @@ namespace quaridex.asql
             }
             // Reached only after the loop finishes; an exception while closing a table skips this
             // restore.
-            amaSession.WaiterId = waitr;
+            amaSession.WaiterId = savedWaiterId;
             result = CheckRights.GetResult(command, CodeDefinition.TABLE_CLOSE_OK, Severity.INFO, Code.SUCCESS);
             results.Add(result);
 
