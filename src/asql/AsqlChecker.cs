@@ -116,7 +116,7 @@ public class AsqlChecker
                     {
                         // The last command supplies the message id, the device id that finds the
                         // session, and the parameters that pick the reply sections.
-                        Command lasCommand = checkedCommands[checkedCommands.Count - 1];
+                        Command lastCommand = checkedCommands[checkedCommands.Count - 1];
                         checkedResults = ASQLProcess.GetInstance().Process(checkedCommands);
                         if (Logger.IsTraceEnabled)
                         {
@@ -133,8 +133,8 @@ public class AsqlChecker
                         }
                         // A command sent without a device (PING;) reads no terminal's session, as
                         // terminal 0 does for a parse failure below.
-                        int.TryParse(lasCommand.deviceId, out int terminalnr);
-                        SetResults(results,checkedResults, lasCommand, terminalnr);
+                        int.TryParse(lastCommand.deviceId, out int terminalnr);
+                        SetResults(results,checkedResults, lastCommand, terminalnr);
                     }
                 }
                 else
