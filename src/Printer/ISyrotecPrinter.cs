@@ -12,7 +12,7 @@ namespace quaridex.Printer
         /// <summary>
         /// Graphic limits used to lay out images on the slip.
         /// </summary>
-        int GetMaxGraphikHeigh();
+        int GetMaxGraphikHeight();
         int GetMaxGraphikWidth();
         int GetGraphikNewlineSpace();
         IDevice GetDevice();

@@ -54,7 +54,7 @@ namespace MineNex.Printer
 
         public (int height, int width) GetFontPixel(int fontSize) => fontSize == 3 ? (17, 9) : (24, 12);
 
-        public int GetMaxGraphikHeigh() => 255;
+        public int GetMaxGraphikHeight() => 255;
 
         public int GetMaxGraphikWidth() => 512;
 

@@ -22,7 +22,7 @@ namespace MineNex.Printer
         /// property to get the maximum height of a logo
         /// </summary>
         /// <returns>integer with the pixel height of the logo</returns>
-        int GetMaxGraphikHeigh();
+        int GetMaxGraphikHeight();
 
         /// <summary>
         /// property to get the maximum width of a logo

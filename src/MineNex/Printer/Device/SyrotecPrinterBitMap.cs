@@ -123,7 +123,7 @@ namespace MineNex.Printer.Device
             _bytesX = _widthPoints / 8 + (_widthPoints % 8 == 0 ? 0 : 1);
             _bytesY = heigh / 8 + (heigh % 8 == 0 ? 0 : 1);
 
-            if (_bytesX > _gartaroPrinter.GetMaxGraphikWidth() || _bytesY > _gartaroPrinter.GetMaxGraphikHeigh())
+            if (_bytesX > _gartaroPrinter.GetMaxGraphikWidth() || _bytesY > _gartaroPrinter.GetMaxGraphikHeight())
                 throw new NotImplementedException();
 
             var graphsize = _bytesX * _bytesY * 8; //Vorgabe des Gerätes
