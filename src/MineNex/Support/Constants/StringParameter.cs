@@ -211,7 +211,7 @@ namespace MineNex.Support.Constants
         /// <summary>
         /// The value is spelled "iterim" and must be matched as written.
         /// </summary>
-        public const string HeaderIterim = "header.iterim";
+        public const string HeaderInterim = "header.iterim";
         public const string HeaderCopy = "header.copy";
         public const string HeaderBonCopy = "header.boncopy";
         public const string HeaderBill = "header.bill";
