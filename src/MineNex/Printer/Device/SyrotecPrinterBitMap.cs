@@ -38,16 +38,16 @@ namespace MineNex.Printer.Device
             get
             {
                 var sb = new StringBuilder();
-                var lenght = _graphBytes.Length / _bytesY;
+                var length = _graphBytes.Length / _bytesY;
                 var counter = 256;
 
                 for (var i = 0; i < 3; i++)
                 {
                     sb.Append('\0');
-                    sb.Append((char) lenght);
+                    sb.Append((char) length);
                     sb.Append('\0');
 
-                    for (var j = 0; j < lenght; j++)
+                    for (var j = 0; j < length; j++)
                     {
                         if (_graphBytes[counter] > '\0')
                             System.Console.WriteLine("Index" + counter + " Zeile " + i + " spalte " + j +
