@@ -119,9 +119,9 @@ namespace MineNex.Printer.Device
         private void CreateBitMap()
         {
             _widthPoints = _image.Width;
-            var heigh = _image.Height;
+            var height = _image.Height;
             _bytesX = _widthPoints / 8 + (_widthPoints % 8 == 0 ? 0 : 1);
-            _bytesY = heigh / 8 + (heigh % 8 == 0 ? 0 : 1);
+            _bytesY = height / 8 + (height % 8 == 0 ? 0 : 1);
 
             if (_bytesX > _gartaroPrinter.GetMaxGraphikWidth() || _bytesY > _gartaroPrinter.GetMaxGraphikHeight())
                 throw new NotImplementedException();
@@ -130,7 +130,7 @@ namespace MineNex.Printer.Device
             _graphBytes = new char[graphsize];
             _needleLines = new List<IList<char>>();
 
-            for (var y = 0; y < heigh; y++)
+            for (var y = 0; y < height; y++)
             {
                 for (var x = 0; x < _widthPoints; x++)
                 {
