@@ -111,7 +111,7 @@ namespace MineNex.Printer.Device
             return sb.ToString();
         }
 
-        private string Print_Bipmap()
+        private string Print_Bitmap()
         {
             return "";
         }
