@@ -491,7 +491,7 @@ namespace quaridex.asql {
 				return null;
 			}
 
-			TableDataDTO data=TableDataDAO.GetInstance().ReadById((long)lid, new string[]{"Salesarticle"});
+			TableDataDTO data=TableDataDAO.GetInstance().ReadById(lid, new string[]{"Salesarticle"});
 
 			if(data==null || data.TableheaderId!=amaSession.TableheaderId) {
 				res=CheckRights.GetResult(command, CodeDefinition.ARTICLE_CANCEL_INVALID_TABLE, Severity.FAIL, Code.INVALID_TABLE, null, null);
