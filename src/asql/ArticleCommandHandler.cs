@@ -79,8 +79,7 @@ namespace quaridex.asql {
 				return UpdateArticle(command, amaSession);
 
 			default:
-				Result result1=CheckRights.GetResult(command, CodeDefinition.TERMINAL_NOT_STARTED, Severity.FAIL, Code.UNKNOWN_OPTION, null, null);
-				resultList.Add(result1);
+				resultList.Add(CheckRights.GetResult(command, CodeDefinition.TERMINAL_NOT_STARTED, Severity.FAIL, Code.UNKNOWN_OPTION, null, null));
 				return resultList;
 			}
 		}
