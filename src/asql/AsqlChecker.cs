@@ -567,8 +567,7 @@ public class AsqlChecker
                     {
                         // Table-List
                         WaiterDTO waiterDTO = WaiterDAO.GetInstance().ReadById((int)amaSession.WaiterId);
-                        TableHeaderManager tmgr = TableHeaderManager.GetInstance();
-                        var tlist = tmgr.GetTableHeader(waiterDTO, AmadeusSessionManager.GetInstance().IsProtectedStation(amaSession));
+                        var tlist = TableHeaderManager.GetInstance().GetTableHeader(waiterDTO, AmadeusSessionManager.GetInstance().IsProtectedStation(amaSession));
                         return JsonSectionCreate.TableList(tlist);
                     }
                     else
