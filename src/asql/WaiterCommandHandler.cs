@@ -100,8 +100,7 @@ namespace quaridex.asql
 
                 if (amadeusSessionDTO.WaiterId != null)
                 {
-                    WaiterDAO waiterDAO = WaiterDAO.GetInstance();
-                    WaiterDTO amaWaiterDTO = waiterDAO.ReadById((int)amadeusSessionDTO.WaiterId);
+                    WaiterDTO amaWaiterDTO = WaiterDAO.GetInstance().ReadById((int)amadeusSessionDTO.WaiterId);
                     masterAllowed &= amaWaiterDTO.Master.Equals("Y");
 
                 }
