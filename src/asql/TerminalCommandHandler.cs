@@ -187,8 +187,7 @@ namespace quaridex.asql
                 try
                 {
                     int number = int.Parse(sterm);
-                    TerminalDTO terminal = TerminalDAO.GetInstance().ReadByNumber(number, new string[] { "Operationsprofile" });
-                    return terminal;
+                    return TerminalDAO.GetInstance().ReadByNumber(number, new string[] { "Operationsprofile" });
                 }
                 catch (Exception)
                 {
