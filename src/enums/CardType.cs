@@ -193,8 +193,7 @@ namespace quaridex.enums
         public static List<CardType> GetCardTypes()
         {
             CardType[] cardTypesArray = (CardType[])System.Enum.GetValues(typeof(CardType));
-            List<CardType> cardTypes = new List<CardType>(cardTypesArray);
-            return cardTypes;
+            return new List<CardType>(cardTypesArray);
         }
 
         public static CardType FromNumber(int id)
