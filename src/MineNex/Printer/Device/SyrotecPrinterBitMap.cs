@@ -206,8 +206,7 @@ namespace MineNex.Printer.Device
 
                 for (var j = 0; j < needleChars.Count - z; j++)
                 {
-                    char? tmp = needleChars[j];
-                    sb.Append(tmp.Value);
+                    sb.Append(needleChars[j]);
                 }
 
 
