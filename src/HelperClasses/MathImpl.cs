@@ -23,11 +23,6 @@ namespace quaridex.HelperClasses
             return value * SYROTECMULTIPLIER;
         }
 
-        public static long ConvertInSyrotecLong(int value)
-        {
-            return (long)value * SYROTECMULTIPLIER;
-        }
-
         private static int CheckFormat(string format)
         {
             if (format == null)
