@@ -73,7 +73,7 @@ namespace quaridex.HelperClasses
                 TlvEncoding.WriteTlv(localMS, 0x81, System.Text.Encoding.ASCII.GetBytes( clientId ));
                 TlvEncoding.WriteTlv(localMS, 0x82, processData ); 
                 TlvEncoding.WriteTlv(localMS, 0x83, System.Text.Encoding.ASCII.GetBytes( processType ));
-                TlvEncoding.WriteTlv(localMS, 0x85, GetByteArrayFromInt( transactionNumber, true ) );
+                TlvEncoding.WriteTlv(localMS, 0x85, GetByteArrayFromInt( transactionNumber ) );
                 TlvEncoding.WriteTlv(localMS, 0x04, GetByteArrayFromHexString(serialNumber)); //SERIALNUMBER
                 byte[] sigAlgoByteArray;
                 using (MemoryStream sigAlgoLocalMS = new MemoryStream())
@@ -82,7 +82,7 @@ namespace quaridex.HelperClasses
                     sigAlgoByteArray = sigAlgoLocalMS.ToArray();
                 }
                 TlvEncoding.WriteTlv(localMS, 0x30,sigAlgoByteArray); //SIGNATUREALGO
-                TlvEncoding.WriteTlv(localMS, 0x02, GetByteArrayFromInt( sigCounter, false ) );
+                TlvEncoding.WriteTlv(localMS, 0x02, GetByteArrayFromInt( sigCounter ) );
                 TlvEncoding.WriteTlv(localMS, 0x02, GetByteArrayFromDate( date, timeformat));
 
                 return localMS.ToArray();
@@ -108,7 +108,7 @@ namespace quaridex.HelperClasses
             return arr;
         }
 
-        private static byte[] GetByteArrayFromInt( int i, bool isTransaction )
+        private static byte[] GetByteArrayFromInt( int i )
         {
             string hex = i.ToString("X");
             if (hex.Length % 2 != 0)
@@ -128,7 +128,7 @@ namespace quaridex.HelperClasses
         private static byte[] GetByteArrayFromDate( DateTime date, String type )
         {
             if( type == "unixTime")
-                return GetByteArrayFromInt( (int) date.ToUniversalTime().Subtract(new DateTime(1970, 01, 01)).TotalSeconds, false );
+                return GetByteArrayFromInt( (int) date.ToUniversalTime().Subtract(new DateTime(1970, 01, 01)).TotalSeconds );
             return null;
         }
 
