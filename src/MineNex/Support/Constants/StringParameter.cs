@@ -396,10 +396,9 @@ namespace MineNex.Support.Constants
         public const string DatasetFinanceTypeName = "financetype.name";
         public const string DatasetFinanceCategoryNumber = "financecat.number";
         /// <summary>
-        /// Its value is "financecat.number", the same as DatasetFinanceCategoryNumber, so a lookup
-        /// with either key returns the same entry.
+        /// Its value is "financecat.name", the name entry that pairs with DatasetFinanceCategoryNumber.
         /// </summary>
-        public const string DatasetFinanceCategoryName = "financecat.number";
+        public const string DatasetFinanceCategoryName = "financecat.name";
 
         //Book
         public const string BookDate = "book.date";
