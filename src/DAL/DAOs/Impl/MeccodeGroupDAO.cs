@@ -74,9 +74,9 @@ namespace quaridex.DAL.daos.impl
 
         public List<MeccodeGroupDTO> ReadByName(string name, bool fullName, bool isVisible, params string[] includes)
         {
-            Expression<Func<Meccodegroup, bool>> filter = group => fullName
+            Expression<Func<Meccodegroup, bool>> filter = group => (fullName
                 ? group.Name == name
-                : group.Name.Contains(name) && (isVisible ? group.Visible == "Y" : true);
+                : group.Name.Contains(name)) && (isVisible ? group.Visible == "Y" : true);
             return Read(filter, includes.ToList());
         }
 
