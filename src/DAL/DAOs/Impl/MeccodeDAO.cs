@@ -109,9 +109,9 @@ namespace quaridex.DAL.daos.impl
         public List<MeccodeDTO> ReadByGroupName(string name, bool fullName, bool isActive, bool isVisible,
             params string[] includes)
         {
-            Expression<Func<Meccode, bool>> filter = m => fullName
+            Expression<Func<Meccode, bool>> filter = m => (fullName
                 ? m.Meccodegroup.Name == name
-                : m.Meccodegroup.Name.Contains(name) && (isActive ? m.IsActive == "Y" : true) && (isVisible
+                : m.Meccodegroup.Name.Contains(name)) && (isActive ? m.IsActive == "Y" : true) && (isVisible
                                                                ? m.Visible == "Y"
                                                                : true);
             return Read(filter, includes.ToList(), mc => mc.Priority == 0 ? 9999 : mc.Priority);
