@@ -172,10 +172,7 @@ namespace MineNex.Support.Constants
         public const string UpperCaseGroup = "GROUP";
         public const string UpperCaseAuto = "AUTO";
         public const string UpperCaseMonitoring = "MONITORING";
-        /// <summary>
-        /// The constant name reads "Inzoe" but the value is "INZONE".
-        /// </summary>
-        public const string UpperCaseInzoe = "INZONE";
+        public const string UpperCaseInZone = "INZONE";
         public const string Energy = "energy";
         public const string Fat = "fat";
         public const string SaturatedFat = "saturatedfat";
