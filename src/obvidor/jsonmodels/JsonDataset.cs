@@ -960,9 +960,9 @@ namespace obvidor.jsonmodels
         /// </summary>
         [JsonLongName] 
         [Newtonsoft.Json.JsonProperty(PropertyName = "article.quantitywarning", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public double? ArticleQuantityWarninig { get; set; }
+        public double? ArticleQuantityWarning { get; set; }
         [Newtonsoft.Json.JsonProperty(PropertyName = "aqw", NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
-        public double? aqw { get { return ArticleQuantityWarninig; } set { ArticleQuantityWarninig = value; } }
+        public double? aqw { get { return ArticleQuantityWarning; } set { ArticleQuantityWarning = value; } }
         /// <summary>
         /// Variabler Artikelpreis beim Kassensysteme
         /// </summary>
