@@ -60,7 +60,7 @@ namespace quaridex.HelperClasses
             return format;
         }
 
-        public static long Substract(long firstOperand, long secondOperand, string format)
+        public static long Subtract(long firstOperand, long secondOperand, string format)
         {
             CheckFormat(format);
             return firstOperand - secondOperand;
@@ -84,7 +84,7 @@ namespace quaridex.HelperClasses
             return result;
         }
 
-        public static long Divid(long firstOperand, long secondOperand, string format)
+        public static long Divide(long firstOperand, long secondOperand, string format)
         {
             int decimals = CheckFormat(format);
             double quotient = (double)firstOperand / (double)secondOperand;
