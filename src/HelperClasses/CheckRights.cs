@@ -18,7 +18,7 @@ namespace quaridex.HelperClasses
         /// <summary>
         /// The parameter key that, when present on a finance command, skips the claim checks.
         /// </summary>
-        private static string IGNORCLAIM = "IGNORECLAIM";
+        private static string IGNORECLAIM = "IGNORECLAIM";
 
         /// <summary>
         /// The order matters: session, then terminal, then the open table and its blocking. type 3
@@ -205,12 +205,12 @@ namespace quaridex.HelperClasses
             return null;
         }
 
-        public static asql.Result CheckIgnorClaim(asql.Command command, TableHeaderDTO table, FinanceTypeDTO financeType, bool useCoverInhouse, long sessionBalance)
+        public static asql.Result CheckIgnoreClaim(asql.Command command, TableHeaderDTO table, FinanceTypeDTO financeType, bool useCoverInhouse, long sessionBalance)
         {
             // A command already carrying IGNORECLAIM (the parser stores it as "ignoreclaim") skips
             // every claim check. The functions offered below resend finance with that flag, so the
             // second attempt passes.
-            if (!command.parameters.ContainsKey(CheckRights.IGNORCLAIM.ToLowerInvariant()))
+            if (!command.parameters.ContainsKey(CheckRights.IGNORECLAIM.ToLowerInvariant()))
             {
                 // && binds tighter than ||, so useCoverInhouse alone triggers the prompt. A
                 // negative balance triggers it only when the table has a cover charge.
@@ -222,8 +222,8 @@ namespace quaridex.HelperClasses
                     List<Function> functions = new List<Function>();
                     // The first choice books finance type 14 with the claim ignored. The second
                     // repeats the requested finance (command.id) with the claim ignored.
-                    functions.Add(new Function("0", "Mindestverzehr", "finance 14 " + CheckRights.IGNORCLAIM + ";"));
-                    functions.Add(new Function("0", financeType.Name, "finance " + command.id + " " + CheckRights.IGNORCLAIM + ";"));
+                    functions.Add(new Function("0", "Mindestverzehr", "finance 14 " + CheckRights.IGNORECLAIM + ";"));
+                    functions.Add(new Function("0", financeType.Name, "finance " + command.id + " " + CheckRights.IGNORECLAIM + ";"));
                     return CheckRights.GetResult(command, CodeDefinition.FINANCE_COVER_CHARGE_IGNORE, asql.Severity.INFO, asql.Code.NOT_ALLOWED, null, new object[]
                     {
                         functions

@@ -110,7 +110,7 @@ namespace quaridex.asql
             long balance = Balance(table);
             Result result = CheckRights.IsMixedFinanceAllowed(command, table, finance) ?? CheckRights.SubTotalNecessary(command, session, table)
                 ?? CheckRights.CheckAccountIdAndAddInfo(command, true, finance)
-                ?? CheckRights.CheckIgnorClaim(command, table, finance, false, balance - (table.CoverCharge ?? 0));
+                ?? CheckRights.CheckIgnoreClaim(command, table, finance, false, balance - (table.CoverCharge ?? 0));
             if (result != null) return new List<Result> { result };
             if (balance == 0) return Fail(command, CodeDefinition.FINANCE_OPEN_BALANCE_ZERO, Code.NOTPOSSIBLE, Severity.INFO);
             long amount = balance;
