@@ -232,15 +232,15 @@ namespace quaridex.HelperClasses
                 if (FinanceTypeManager.GetInstance().IsCaptiveSupply(financeType))
                 {
                     List<Function> list = new List<Function>();
-                    List<ITableDataRef> list2 = CompressionManagerImpl.GetInstance().GetCompressed(table.Tabledatas.ToList<TableDataDTO>(), true);
-                    List<Function> list3 = new List<Function>();
+                    List<ITableDataRef> tableDataRefs = CompressionManagerImpl.GetInstance().GetCompressed(table.Tabledatas.ToList<TableDataDTO>(), true);
+                    List<Function> acquireFunctions = new List<Function>();
                     bool openAcquireArticle = false;
-                    foreach (ITableDataRef tableDataRef in list2)
+                    foreach (ITableDataRef tableDataRef in tableDataRefs)
                     {
                         if (tableDataRef._mainTableData.Article != null && tableDataRef._mainTableData.Article.Type.Equals(SalesArticleType.COURSE_COMPILATION.ToString()) && CourseRequirementArticleHandler.GetInstance().GetArticles4Acquire(tableDataRef) != null)
                         {
                             Function function = new Function("900", "Anspruch Artikel", null);
-                            list3.Add(function);
+                            acquireFunctions.Add(function);
                             openAcquireArticle = true;
                         }
                     }
@@ -249,7 +249,7 @@ namespace quaridex.HelperClasses
                         command.parameters.Add("SHOWFUNCLIST", true);
                         return CheckRights.GetResult(command, CodeDefinition.ARTICLE_BOOK_ACQUIREARTICLE, asql.Severity.FAIL, asql.Code.NOT_ALLOWED, null, new object[]
                         {
-                            list3
+                            acquireFunctions
                         });
                     }
                 }
@@ -516,16 +516,16 @@ namespace quaridex.HelperClasses
                 return null;
             }
             // An open-table account is refused outright, before any finance row is examined.
-            bool accType = amaSession.Tableheader.AccountingType.Equals(AccountingType.OPENTABLE.ToString());
-            if (accType)
+            bool isOpenTable = amaSession.Tableheader.AccountingType.Equals(AccountingType.OPENTABLE.ToString());
+            if (isOpenTable)
             {
                 return CheckRights.GetResult(command, CodeDefinition.ARTICLE_CANCEL_NOT_AFTER_FINANCE, asql.Severity.FAIL, asql.Code.INVALID_INPUT, null, null);
             }
-            ICollection<TableDataDTO> tables4 = amaSession.Tableheader.Tabledatas;
+            ICollection<TableDataDTO> tableDatas = amaSession.Tableheader.Tabledatas;
             // This maps the ReferenceId of each finance row to the id of the row that references
             // it. Of two finance rows with the same ReferenceId the later one is kept.
             Dictionary<long, long> childedReferences = new Dictionary<long, long>();
-            foreach (TableDataDTO td in tables4)
+            foreach (TableDataDTO td in tableDatas)
             {
                 if (td.Article == null || td.Article.Id == 0)
                 {
@@ -535,7 +535,7 @@ namespace quaridex.HelperClasses
                     }
                 }
             }
-            foreach (TableDataDTO td in tables4)
+            foreach (TableDataDTO td in tableDatas)
             {
                 if (td.Article == null || td.Article.Id == 0)
                 {
