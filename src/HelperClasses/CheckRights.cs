@@ -262,10 +262,10 @@ namespace quaridex.HelperClasses
             if ("Y".Equals(AmadeusSessionManager.GetInstance().GetParameter(amaSession, ParameterDefinition.WaiterRolePermissions.WR_SUBTOTAL_REQUIRED.ToString())))
             {
                 List<TableDataDTO> tableDataSubTotal = table.Tabledatas.ToList<TableDataDTO>();
-                long lastFinancSubTotalId = CompressionManagerImpl.GetInstance().LastFinanceSubTotalId(amaSession, tableDataSubTotal);
+                long lastFinanceSubTotalId = CompressionManagerImpl.GetInstance().LastFinanceSubTotalId(amaSession, tableDataSubTotal);
                 // A subtotal is required only when the newest table-data row is not the last
                 // finance subtotal. An empty table passes.
-                if (tableDataSubTotal != null && tableDataSubTotal.Count != 0 && lastFinancSubTotalId != tableDataSubTotal[tableDataSubTotal.Count - 1].Id)
+                if (tableDataSubTotal != null && tableDataSubTotal.Count != 0 && lastFinanceSubTotalId != tableDataSubTotal[tableDataSubTotal.Count - 1].Id)
                 {
                     return CheckRights.GetResult(command, CodeDefinition.FINANCE_OPEN_SUBTOTAL_NECESSARY, asql.Severity.FAIL, asql.Code.NOT_ALLOWED, null, null);
                 }
