@@ -150,7 +150,7 @@ namespace quaridex.HelperClasses
                             // Finance type numbers 2, 21, 22, 23 and 26 already on the table never
                             // block mixing. Any other finance on the table needs UseMixedAllowed
                             // "Y" on both that finance and the new one.
-                            if (!(number == 21 || number == 22 || number == 23 || number == 26 || number == 2))
+                            if (!(number == (int)FinanceTypes.FINANCE_TYPE_DRAWBACK || number == (int)FinanceTypes.FINANCE_TYPE_TABLE_HANDOVER || number == (int)FinanceTypes.FINANCE_TYPE_TABLE_TAKEOVER || number == (int)FinanceTypes.FINANCE_TYPE_SUBTOTAL || number == (int)FinanceTypes.FINANCE_TYPE_ROUNDINGDIFF))
                             {
                                 if (!"Y".Equals(financetype.UseMixedAllowed) || !"Y".Equals(td.Financetype.UseMixedAllowed))
                                 {
@@ -198,7 +198,7 @@ namespace quaridex.HelperClasses
         {
             // Finance type 14 may always drive the balance negative. Other types need
             // NegativeBalanceAllowed "Y".
-            if (balance < 0L && finance.Number != 14 && !"Y".Equals(finance.NegativeBalanceAllowed))
+            if (balance < 0L && finance.Number != (int)FinanceTypes.FINANCE_TYPE_COVER_CHARGE && !"Y".Equals(finance.NegativeBalanceAllowed))
             {
                 return CheckRights.GetResult(command, CodeDefinition.FINANCE_OPEN_INVALID_INPUT, asql.Severity.FAIL, asql.Code.INVALID_INPUT, null, null);
             }
@@ -542,7 +542,7 @@ namespace quaridex.HelperClasses
                     // A finance row already referenced by another row, a type-26 row and any row
                     // that itself references another are skipped. Only the remaining finance types
                     // are asked whether booking after them is allowed.
-                    if (td.Financetype.Number != 26 && !childedReferences.ContainsKey(td.Id))
+                    if (td.Financetype.Number != (int)FinanceTypes.FINANCE_TYPE_SUBTOTAL && !childedReferences.ContainsKey(td.Id))
                     {
                         if (td.ReferenceId == null && !FinanceTypeManager.GetInstance().IsBookAfterFinanceAllowed(td.Financetype))
                         {
@@ -697,7 +697,7 @@ namespace quaridex.HelperClasses
             int? number = td.Financetype.Number;
             // Finance type numbers 10, 11 and 13 are treated as cancellations themselves, so they
             // cannot be cancelled again.
-            if (number == 11 || number == 10 || number == 13)
+            if (number == (int)FinanceTypes.FINANCE_TYPE_CANCELLATION || number == (int)FinanceTypes.FINANCE_TYPE_DIRECT_CANCELLATION || number == (int)FinanceTypes.FINANCE_TYPE_MENU_CANCELLATION)
             {
                 return CheckRights.GetResult(command, CodeDefinition.ARTICLE_CANCEL_NOT_ALLOWED, asql.Severity.FAIL, asql.Code.INVALID_INPUT, new object[]
                 {
@@ -725,7 +725,7 @@ namespace quaridex.HelperClasses
             }
             // FinancetypeId 22 and 23 have their own error code, separate from the captive-supply
             // check above.
-            if (tdRef._mainTableData != null && (tdRef._mainTableData.FinancetypeId == 22 || tdRef._mainTableData.FinancetypeId == 23))
+            if (tdRef._mainTableData != null && (tdRef._mainTableData.FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_TABLE_HANDOVER || tdRef._mainTableData.FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_TABLE_TAKEOVER))
             {
                 return CheckRights.GetResult(command, CodeDefinition.ARTICLE_CANCEL_FINANCE_22_23_NOT_ALLOWED, asql.Severity.FAIL, asql.Code.INVALID_INPUT, new object[]
                 {
@@ -897,7 +897,7 @@ namespace quaridex.HelperClasses
         public static asql.Result IsTenderForDataValid(asql.Command command, TableDataDTO forData, SalesArticleDTO article)
         {
             // The row to tender against must be a MAIN article booked with finance type id 1.
-            if (forData == null || forData.ArticleId == 0 || (!SalesArticleType.MAIN.ToString().Equals(forData.Article.Type) || forData.FinancetypeId != 1))
+            if (forData == null || forData.ArticleId == 0 || (!SalesArticleType.MAIN.ToString().Equals(forData.Article.Type) || forData.FinancetypeId != (int)FinanceTypes.FINANCE_TYPE_SALES))
             {
                 return CheckRights.GetResult(command, CodeDefinition.ARTICLE_BOOK_TENDER_ARTICLE_NOT_FOUND, asql.Severity.FAIL, asql.Code.INVALID_INPUT, new object[]
                 {
