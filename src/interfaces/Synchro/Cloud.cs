@@ -160,7 +160,7 @@ namespace quaridex.interfaces.Synchro
                     Logger.Log(LogLevel.Trace, "360-Sync-Stammdaten Daten zusammengestellt");
                     // Upload()
                     Logger.Log(LogLevel.Trace, "360-Sync-Stammdaten Upload: ");
-                    var upload_stammdaten_response = Upload((string)data, base_url, shakey, "QUARIDEX-SLAVE-LOGS", debug);
+                    var upload_stammdaten_response = Upload(data, base_url, shakey, "QUARIDEX-SLAVE-LOGS", debug);
                     Logger.Log(LogLevel.Trace, "360-Sync-Stammdaten Upload durchgeführt.");
                     Logger.Log(LogLevel.Trace, "360-Sync-Stammdaten Antwort: " + upload_stammdaten_response);
                 }
