@@ -495,13 +495,13 @@ namespace quaridex.interfaces.Synchro
             var data = new StringBuilder();
 
             Logger.Log(LogLevel.Trace, "Http-Get Starte mit Lesen...");
-            Stopwatch repsonseTimeout = new Stopwatch();
-            repsonseTimeout.Start();
+            Stopwatch responseTimeout = new Stopwatch();
+            responseTimeout.Start();
             using (var reader = new StreamReader(stream, Encoding.UTF8))
             {
                 while (!reader.EndOfStream)
                 {
-                    if (repsonseTimeout.Elapsed.CompareTo(ReadTimeout) > 0)
+                    if (responseTimeout.Elapsed.CompareTo(ReadTimeout) > 0)
                     {
                         throw new TimeoutException("Read Timeout reached!");
                     }
@@ -1083,14 +1083,14 @@ namespace quaridex.interfaces.Synchro
             FillUmsatzDaten(pos_dict, listofrevs, listoftisch, ping_res_sync.closebusinesslogid, ping_res_sync.max_sync.closebusinesslog, false);
         }
 
-        private void FillUmsatzDaten(Dictionary<string, object> pos_dict, List<revenue_json> listofrevs, List<revenue_table_json> listoftisch, int closeBuisinessMax, int closeBusinessLimit, bool resync = true)
+        private void FillUmsatzDaten(Dictionary<string, object> pos_dict, List<revenue_json> listofrevs, List<revenue_table_json> listoftisch, int closeBusinessMax, int closeBusinessLimit, bool resync = true)
         {
             pos_dict["curr_zcount"] = orga.zcount;
             pos_dict["pos"] = listofrevs;
             pos_dict["resync"] = resync;
             pos_dict["pos_table"] = listoftisch;
             pos_dict["timetrack"] = JSONModelManager.GetInstance().List_timetracker(orga.zcount - 1);
-            pos_dict["closebusinesslog"] = JSONModelManager.GetInstance().List_closeBusinesslog(closeBuisinessMax, closeBusinessLimit);
+            pos_dict["closebusinesslog"] = JSONModelManager.GetInstance().List_closeBusinesslog(closeBusinessMax, closeBusinessLimit);
         }
 
         private void FirstStep(List<revenue_json> listofrevs, List<revenue_table_json> listoftisch)
@@ -1206,7 +1206,7 @@ namespace quaridex.interfaces.Synchro
             return true;
         }
 
-        private void FourthStep(List<revenue_json> listofrevs, List<revenue_table_json> listoftisch, List<int> listofCheckedZounts, int min_zcount, int headerArchiveLimit, int dataArchiveLimit)
+        private void FourthStep(List<revenue_json> listofrevs, List<revenue_table_json> listoftisch, List<int> listofCheckedZcounts, int min_zcount, int headerArchiveLimit, int dataArchiveLimit)
         {
 
             Dictionary<int, long> zcountCheckOrder = new Dictionary<int, long>();
@@ -1218,7 +1218,7 @@ namespace quaridex.interfaces.Synchro
                 {
                     break;
                 }
-                if (listofCheckedZounts.Contains(min_zcount))
+                if (listofCheckedZcounts.Contains(min_zcount))
                 {
                     min_zcount++;
                     continue;
