@@ -810,12 +810,12 @@ namespace quaridex.interfaces.Synchro
                 errors.Add("courseentries", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.courseentries));
                 LogErrorsImport(errors["courseentries"], "courseentries");
 
-                List<int> allArtices = amaArticleData.prices?.Select(a => a.id).ToList() ?? new List<int>();
+                List<int> articlePriceIds = amaArticleData.prices?.Select(a => a.id).ToList() ?? new List<int>();
 
-                errors.Add("chainassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.chainassociations, allArtices));
+                errors.Add("chainassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.chainassociations, articlePriceIds));
                 LogErrorsImport(errors["chainassociations"], "chainassociations");
 
-                errors.Add("autotenderassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.autotenderassociations, allArtices));
+                errors.Add("autotenderassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.autotenderassociations, articlePriceIds));
                 LogErrorsImport(errors["autotenderassociations"], "autotenderassociations");
 
                 errors.Add("ddmodes", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.ddmodes));
@@ -824,13 +824,13 @@ namespace quaridex.interfaces.Synchro
                 errors.Add("meccodessalesarticles", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.meccodessalesarticles, amaArticleData.articles?.Select(a => a.ID).ToList() ?? new List<int>()));
                 LogErrorsImport(errors["meccodessalesarticles"], "meccodessalesarticles");
 
-                errors.Add("tenderassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.tenderassociations, allArtices));
+                errors.Add("tenderassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.tenderassociations, articlePriceIds));
                 LogErrorsImport(errors["tenderassociations"], "tenderassociations");
 
-                errors.Add("tenderexclusiveassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.tenderexclusiveassociations, allArtices));
+                errors.Add("tenderexclusiveassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.tenderexclusiveassociations, articlePriceIds));
                 LogErrorsImport(errors["tenderexclusiveassociations"], "tenderexclusiveassociations");
 
-                errors.Add("tendermecassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.tendermecassociations, allArtices));
+                errors.Add("tendermecassociations", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.tendermecassociations, articlePriceIds));
                 LogErrorsImport(errors["tendermecassociations"], "tendermecassociations");
 
                 errors.Add("debitors", ImportJsonData.GetInstance().ImportJSONObject(amaArticleData.debitors));
