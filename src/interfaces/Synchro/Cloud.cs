@@ -1338,17 +1338,17 @@ namespace quaridex.interfaces.Synchro
 
         private string GetSerialNumber()
         {
-            string diskDrive = "";
+            string boardSerial = "";
             ManagementObjectSearcher search = new ManagementObjectSearcher("Select * From Win32_BaseBoard");
-            foreach (ManagementObject wmi_HD in search.Get())
+            foreach (ManagementObject board in search.Get())
             {
-                diskDrive = wmi_HD["SerialNumber"].ToString();
+                boardSerial = board["SerialNumber"].ToString();
                 break;
             }
 
             using (MD5 md5Hash = MD5.Create())
             {
-                string hash = BitConverter.ToString(md5Hash.ComputeHash(Encoding.UTF8.GetBytes(diskDrive.Trim()))).Replace("-", "").ToLower();
+                string hash = BitConverter.ToString(md5Hash.ComputeHash(Encoding.UTF8.GetBytes(boardSerial.Trim()))).Replace("-", "").ToLower();
                 // String To byte Array.
                 byte[] b = Encoding.UTF8.GetBytes(hash);
                 // byte Array to long.
