@@ -376,7 +376,7 @@ namespace quaridex.json_models
             }
             return results;
         }
-        public List<jurisiticperson_json> List_jurisitcpersons()
+        public List<jurisiticperson_json> List_juristicpersons()
         {
             var results = new List<jurisiticperson_json>();
             var jurisiticpersons = JuristicPersonDAO.GetInstance().ReadAll();
@@ -809,7 +809,7 @@ namespace quaridex.json_models
             return results;
         }
 
-        public List<general_param_json> List_gerneralParams()
+        public List<general_param_json> List_generalParams()
         {
             var results = new List<general_param_json>();
             var generalParams = GeneralParamDAO.GetInstance().ReadAll();

@@ -977,7 +977,7 @@ namespace quaridex.interfaces.Synchro
             pos_dict["waiters"] = JSONModelManager.GetInstance().List_waiters();
             pos_dict["debitors"] = JSONModelManager.GetInstance().List_debitors();
             pos_dict["naturalpersons"] = JSONModelManager.GetInstance().List_naturalpersons();
-            pos_dict["jusriticpersons"] = JSONModelManager.GetInstance().List_jurisitcpersons();
+            pos_dict["jusriticpersons"] = JSONModelManager.GetInstance().List_juristicpersons();
             pos_dict["postaladdresses"] = JSONModelManager.GetInstance().List_postaladdresses();
             pos_dict["financialserviceproviders"] = JSONModelManager.GetInstance().List_financialserviceproviders();
             pos_dict["sortorders"] = JSONModelManager.GetInstance().List_sortorders();
@@ -988,7 +988,7 @@ namespace quaridex.interfaces.Synchro
             pos_dict["inhousecards"] = JSONModelManager.GetInstance().List_inhousecards();
             pos_dict["inhousecardroles_inhousecardgroups"] = JSONModelManager.GetInstance().List_inhousecardroles_inhousecardgroups();
             pos_dict["aktions"] = JSONModelManager.GetInstance().List_aktions();
-            pos_dict["gerneralparams"] = JSONModelManager.GetInstance().List_gerneralParams();
+            pos_dict["gerneralparams"] = JSONModelManager.GetInstance().List_generalParams();
             pos_dict["monitormonitors"] = JSONModelManager.GetInstance().List_monitorMonitors();
             pos_dict["monitorstates"] = JSONModelManager.GetInstance().List_monitorStates();
             pos_dict["reportjournalfavs"] = JSONModelManager.GetInstance().List_reportJournalFavs();
