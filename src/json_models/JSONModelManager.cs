@@ -376,16 +376,16 @@ namespace quaridex.json_models
             }
             return results;
         }
-        public List<jurisiticperson_json> List_juristicpersons()
+        public List<juristicperson_json> List_juristicpersons()
         {
-            var results = new List<jurisiticperson_json>();
-            var jurisiticpersons = JuristicPersonDAO.GetInstance().ReadAll();
+            var results = new List<juristicperson_json>();
+            var juristicpersons = JuristicPersonDAO.GetInstance().ReadAll();
 
-            foreach (var item in jurisiticpersons.ToList())
+            foreach (var item in juristicpersons.ToList())
             {
-                var jurisiticpersons_json = new jurisiticperson_json(item);
+                var juristicpersons_json = new juristicperson_json(item);
 
-                results.Add(jurisiticpersons_json);
+                results.Add(juristicpersons_json);
             }
             return results;
         }

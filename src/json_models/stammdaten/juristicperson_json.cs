@@ -7,7 +7,7 @@ namespace quaridex.json_models.stammdaten
     /// <summary>
     /// JSON model for a juristic person, carrying a company name and an optional source number.
     /// </summary>
-    public class jurisiticperson_json : ICompareDTO<JuristicPersonDTO>
+    public class juristicperson_json : ICompareDTO<JuristicPersonDTO>
     {
         public int id { get; set; }
         public string active { get; set; }
@@ -16,9 +16,9 @@ namespace quaridex.json_models.stammdaten
         public string description { get; set; }
         public string companyname { get; set; }
         public int? sourceNumber { get; set; }
-        public jurisiticperson_json() { }
+        public juristicperson_json() { }
         
-        public jurisiticperson_json(JuristicPersonDTO item)
+        public juristicperson_json(JuristicPersonDTO item)
         {
             this.id = item.Id;
             this.active = item.IsActive;
