@@ -445,14 +445,14 @@ namespace quaridex.DAL
         /// Same clear-and-refill pattern, keyed by article price id. The caller's list is extended
         /// in place.
         /// </summary>
-        public Dictionary<long, string> ImportJSONObject(List<tenderassocitaions_json> infos, List<int> articlePriceIds)
+        public Dictionary<long, string> ImportJSONObject(List<tenderassociations_json> infos, List<int> articlePriceIds)
         {
             if (infos == null)
             {
                 return new Dictionary<long, string>();
             }
 
-            foreach (tenderassocitaions_json info in infos)
+            foreach (tenderassociations_json info in infos)
             {
                 if (!articlePriceIds.Contains(info.article_price_id))
                 {

@@ -517,13 +517,13 @@ namespace quaridex.json_models
 
             return results;
         }
-        public List<tenderassocitaions_json> List_tenderassociations()
+        public List<tenderassociations_json> List_tenderassociations()
         {
-            var results = new List<tenderassocitaions_json>();
+            var results = new List<tenderassociations_json>();
             var tenderassociations = TenderAssociationDAO.GetInstance().ReadAll();
             foreach (var item in tenderassociations.ToList())
             {
-                var tenderassociations_json = new tenderassocitaions_json(item);
+                var tenderassociations_json = new tenderassociations_json(item);
                 results.Add(tenderassociations_json);
             }
             return results;

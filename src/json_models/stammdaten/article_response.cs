@@ -37,11 +37,7 @@ namespace quaridex.json_models.stammdaten
         /// key is what the wire carries.
         /// </summary>
         public List<salesarticle_mec_json> meccodessalesarticles { get; set; }
-        /// <summary>
-        /// The type name is spelled tenderassocitaions_json; keep that spelling when referring to
-        /// it.
-        /// </summary>
-        public List<tenderassocitaions_json> tenderassociations { get; set; }
+        public List<tenderassociations_json> tenderassociations { get; set; }
         public List<tenderexclusiveassociations_json> tenderexclusiveassociations { get; set; }
         public List<tendermecassociations_json> tendermecassociations { get; set; }
         public List<autotenderassociations_json> autotenderassociations { get; set; }

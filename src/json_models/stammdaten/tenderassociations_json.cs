@@ -6,7 +6,7 @@ namespace quaridex.json_models.stammdaten
     /// <summary>
     /// Link between an article price and a tender article, identified only by that pair.
     /// </summary>
-    public class tenderassocitaions_json : ICompareDTO<TenderAssociationDTO>
+    public class tenderassociations_json : ICompareDTO<TenderAssociationDTO>
     {
         public Int32 article_price_id { get; set; }
         public Int32 tender_article_id { get; set; }
@@ -15,11 +15,11 @@ namespace quaridex.json_models.stammdaten
         /**
          * Konstruktor ohne Parameter kann für Erzeugung vom JSON Gerüst benötigt werden
          */
-        public tenderassocitaions_json()
+        public tenderassociations_json()
         {
         }
 
-        public tenderassocitaions_json(TenderAssociationDTO item)
+        public tenderassociations_json(TenderAssociationDTO item)
         {
             article_price_id = item.ArticlePriceId;
             tender_article_id = item.TenderArticleId;
