@@ -292,14 +292,14 @@ namespace quaridex.json_models
         }
         public List<sortorder_json> List_sortorders()
         {
-            var resuts = new List<sortorder_json>();
+            var results = new List<sortorder_json>();
             var sortorders = SortOrderDAO.GetInstance().ReadAll();
             foreach (var item in sortorders.ToList())
             {
                 var sortorder_json = new sortorder_json(item);
-                resuts.Add(sortorder_json);
+                results.Add(sortorder_json);
             }
-            return resuts;
+            return results;
         }
         public List<documenttemplate_json> List_documenttemplates()
         {
@@ -610,9 +610,9 @@ namespace quaridex.json_models
         public List<inhousecardroles_inhousecardgroups_json> List_inhousecardroles_inhousecardgroups()
         {
             var results = new List<inhousecardroles_inhousecardgroups_json>();
-            var inhousecardroles_inhouseecardgroups = InhouseCardRolesInhouseCardGroupDAO.GetInstance().ReadAll();
+            var inhousecardroles_inhousecardgroups = InhouseCardRolesInhouseCardGroupDAO.GetInstance().ReadAll();
 
-            foreach (var item in inhousecardroles_inhouseecardgroups.ToList())
+            foreach (var item in inhousecardroles_inhousecardgroups.ToList())
             {
                 var item_json = new inhousecardroles_inhousecardgroups_json(item);
                 results.Add(item_json);
@@ -624,8 +624,8 @@ namespace quaridex.json_models
         public List<floatingguestchecknumber_json> List_floatingguestchecknumbers()
         {
             var results = new List<floatingguestchecknumber_json>();
-            var floatingguestchecksnumbers = FloatingGuestCheckNumberDAO.GetInstance().ReadAll();
-            foreach (var item in floatingguestchecksnumbers.ToList())
+            var floatingguestchecknumbers = FloatingGuestCheckNumberDAO.GetInstance().ReadAll();
+            foreach (var item in floatingguestchecknumbers.ToList())
             {
                 var item_json = new floatingguestchecknumber_json(item);
                 results.Add(item_json);
