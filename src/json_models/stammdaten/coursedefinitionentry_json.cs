@@ -122,7 +122,7 @@ namespace quaridex.json_models.stammdaten
         /// </summary>
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>

@@ -105,7 +105,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace quaridex.json_models.stammdaten
         /// </summary>
         public long? GetNumberForCheck()
         {
-            return (long?)number;
+            return number;
         }
     }
 }

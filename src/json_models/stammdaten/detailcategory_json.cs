@@ -76,7 +76,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetNumberForCheck()
         {
-            return (long?)number;
+            return number;
         }
     }
 }

@@ -200,7 +200,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetNumberForCheck()
         {
-            return (long?)number;
+            return number;
         }
     }
 }

@@ -116,7 +116,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetNumberForCheck()
         {
-            return (long?)number;
+            return number;
         }
     }
 }

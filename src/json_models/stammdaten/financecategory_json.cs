@@ -78,7 +78,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetNumberForCheck()
         {
-            return (long?)number;
+            return number;
         }
     }
 }

@@ -175,7 +175,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetID()
         {
-            return (long?)id;
+            return id;
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace quaridex.json_models.stammdaten
 
         public long? GetNumberForCheck()
         {
-            return (long?)number;
+            return number;
         }
     }
 }
