@@ -151,8 +151,8 @@ namespace Support.Extensions
 
             var stringBytes = Encoding.UTF8.GetBytes(source);
             using var stream = new MemoryStream();
-            using (var brotliStream = new GZipStream(stream, CompressionMode.Compress, true))
-                brotliStream.Write(stringBytes, 0, stringBytes.Length);
+            using (var gzipStream = new GZipStream(stream, CompressionMode.Compress, true))
+                gzipStream.Write(stringBytes, 0, stringBytes.Length);
             return stream.ToArray();
         }
 
