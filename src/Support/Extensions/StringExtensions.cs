@@ -175,8 +175,8 @@ namespace Support.Extensions
         {
             try
             {
-                var decoder = Base64.Decode(source);
-                return Encoding.UTF8.GetString(decoder);
+                var bytes = Base64.Decode(source);
+                return Encoding.UTF8.GetString(bytes);
             }
             catch (Exception)
             {
