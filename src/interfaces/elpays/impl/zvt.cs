@@ -619,21 +619,21 @@ namespace quaridex.interfaces.elpays.impl
                                     }
                                     if (read.Substring(6, 2).Equals("27", StringComparison.InvariantCultureIgnoreCase))
                                     {
-                                        var bankCancelPayment = read.Substring(8, 2);
-                                        if (bankCancelPayment.Equals("00", StringComparison.InvariantCultureIgnoreCase) || bankCancelPayment.Equals("37", StringComparison.InvariantCultureIgnoreCase))
+                                        var resultCode = read.Substring(8, 2);
+                                        if (resultCode.Equals("00", StringComparison.InvariantCultureIgnoreCase) || resultCode.Equals("37", StringComparison.InvariantCultureIgnoreCase))
                                         {
                                             paymentok = true;
                                             logger.Log(NLog.LogLevel.Info, "ElPay", " Result bei Buchung OK");
                                             k = 0;//Bebuchung in Warteschleife
                                             break;
                                         }
-                                        else if ("6C".Equals(bankCancelPayment.ToUpper()))
+                                        else if ("6C".Equals(resultCode.ToUpper()))
                                         {
                                             logger.Log(NLog.LogLevel.Info, "ElPay", " Vorgang wurde abgebrochen");
                                             k = 3;
                                             break;
                                         }
-                                        logger.Log(NLog.LogLevel.Info, "ElPay", " Fehlercode " + bankCancelPayment + " erhalten ");
+                                        logger.Log(NLog.LogLevel.Info, "ElPay", " Fehlercode " + resultCode + " erhalten ");
                                         valid = true;
                                     }
                                 }
