@@ -188,7 +188,7 @@ namespace quaridex.interfaces.hotels.impl
         {
             // Reloads the file at once so a guest added since the last poll is found; the device
             // must have been started first or the lookup throws.
-            _rThreads[(long)device.Id].UpdateGuests();
+            _rThreads[device.Id].UpdateGuests();
             if (GuestDAO.GetInstance().ReadByReservationPeri(accountId, device.Id) == null)
             {
                 return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Gast nicht gefunden.");
