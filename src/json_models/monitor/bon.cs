@@ -43,13 +43,10 @@ namespace quaridex.json_models.monitor
 
             get
             {
-                List<monitor_article> retval = articles_dict
+                return articles_dict
                     .Select(c => c.Value)
                     .OrderByDescending(c => c.show_here)
                     .ToList();
-
-
-                return retval;
             }
             // Articles assigned during deserialization are discarded here, so a read-back bon has
             // none.
