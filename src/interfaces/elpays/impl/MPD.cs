@@ -65,7 +65,6 @@ namespace quaridex.interfaces.elpays.impl
             try
             {
                 int index_proc = startIndex;
-                _ = readbytes.Count;
                 int tag;
                 bool cr;
                 // 0x00, 0x80 and 0xFF are rejected as tags; 0x7F introduces a two-byte tag.
