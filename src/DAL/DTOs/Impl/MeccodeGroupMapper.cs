@@ -72,8 +72,8 @@ namespace quaridex.DAL.dtos.impl
                         if (str.StartsWith("Organization."))
                         {
                             // For example, "Organization.Sites" is passed on as "Sites".
-                            var agreatbigfatu = str.Substring("Organization".Length+1);
-                            forOrganization.Add(agreatbigfatu);
+                            var subInclude = str.Substring("Organization".Length+1);
+                            forOrganization.Add(subInclude);
                         }
                     }
                     model.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, forOrganization);
@@ -90,8 +90,8 @@ namespace quaridex.DAL.dtos.impl
                   {
                         // For example, "Meccodes.Salesarticles" becomes "Salesarticles" for each
                         // code's own include list.
-                        var agreatbigfatu = str.Substring("Meccodes".Length+1);
-                        forMeccodes.Add(agreatbigfatu);
+                        var subInclude = str.Substring("Meccodes".Length+1);
+                        forMeccodes.Add(subInclude);
                   }
                 }
                 List<MeccodeDTO> fororoax = new List<MeccodeDTO>();

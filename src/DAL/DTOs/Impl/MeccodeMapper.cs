@@ -81,8 +81,8 @@ namespace quaridex.DAL.dtos.impl
                         {
                             // The substring start is the prefix length plus one for the dot. For
                             // example, "Organization.Sites" becomes "Sites".
-                            var agreatbigfatu = str.Substring("Organization".Length+1);
-                            forOrganization.Add(agreatbigfatu);
+                            var subInclude = str.Substring("Organization".Length+1);
+                            forOrganization.Add(subInclude);
                         }
                     }
                     model.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, forOrganization);
@@ -98,8 +98,8 @@ namespace quaridex.DAL.dtos.impl
                     {
                         if (str.StartsWith("Meccodegroup."))
                         {
-                            var agreatbigfatu = str.Substring("Meccodegroup".Length+1);
-                            forMeccodegroup.Add(agreatbigfatu);
+                            var subInclude = str.Substring("Meccodegroup".Length+1);
+                            forMeccodegroup.Add(subInclude);
                         }
                     }
                     model.Meccodegroup = MeccodeGroupMapper.StatMapToDTO(entity.Meccodegroup, forMeccodegroup);
@@ -114,8 +114,8 @@ namespace quaridex.DAL.dtos.impl
                 {
                   if (str.StartsWith("MeccodesSalesarticles."))
                   {
-                        var agreatbigfatu = str.Substring("MeccodesSalesarticles".Length+1);
-                        forMeccodesSalesarticles.Add(agreatbigfatu);
+                        var subInclude = str.Substring("MeccodesSalesarticles".Length+1);
+                        forMeccodesSalesarticles.Add(subInclude);
                   }
                 }
                 // A new list is built every time, so the DTO never shares a list instance with the
@@ -136,8 +136,8 @@ namespace quaridex.DAL.dtos.impl
                 {
                   if (str.StartsWith("CoursedefinitionentryMeccodeNavigations."))
                   {
-                        var agreatbigfatu = str.Substring("CoursedefinitionentryMeccodeNavigations".Length+1);
-                        forCoursedefinitionentryMeccodeNavigations.Add(agreatbigfatu);
+                        var subInclude = str.Substring("CoursedefinitionentryMeccodeNavigations".Length+1);
+                        forCoursedefinitionentryMeccodeNavigations.Add(subInclude);
                   }
                 }
                 // This collection is stored in CoursedefinitionentrysMeccodeoption, not in a
@@ -158,8 +158,8 @@ namespace quaridex.DAL.dtos.impl
                 {
                   if (str.StartsWith("Salesarticles."))
                   {
-                        var agreatbigfatu = str.Substring("Salesarticles".Length+1);
-                        forSalesarticles.Add(agreatbigfatu);
+                        var subInclude = str.Substring("Salesarticles".Length+1);
+                        forSalesarticles.Add(subInclude);
                   }
                 }
                 List<SalesArticleDTO> fororoax = new List<SalesArticleDTO>();
@@ -181,8 +181,8 @@ namespace quaridex.DAL.dtos.impl
                 {
                   if (str.StartsWith("CoursedefinitionentryMeccodes."))
                   {
-                        var agreatbigfatu = str.Substring("CoursedefinitionentryMeccodes".Length+1);
-                        forCoursedefinitionentryMeccodes.Add(agreatbigfatu);
+                        var subInclude = str.Substring("CoursedefinitionentryMeccodes".Length+1);
+                        forCoursedefinitionentryMeccodes.Add(subInclude);
                   }
                 }
                 List<CourseDefinitionEntryDTO> fororoax = new List<CourseDefinitionEntryDTO>();
@@ -201,8 +201,8 @@ namespace quaridex.DAL.dtos.impl
                 {
                   if (str.StartsWith("Tendermecassociations."))
                   {
-                        var agreatbigfatu = str.Substring("Tendermecassociations".Length+1);
-                        forTendermecassociations.Add(agreatbigfatu);
+                        var subInclude = str.Substring("Tendermecassociations".Length+1);
+                        forTendermecassociations.Add(subInclude);
                   }
                 }
                 List<TenderMecAssociationDTO> fororoax = new List<TenderMecAssociationDTO>();
@@ -221,8 +221,8 @@ namespace quaridex.DAL.dtos.impl
                 {
                   if (str.StartsWith("Salesarticletransfers."))
                   {
-                        var agreatbigfatu = str.Substring("Salesarticletransfers".Length+1);
-                        forSalesarticletransfers.Add(agreatbigfatu);
+                        var subInclude = str.Substring("Salesarticletransfers".Length+1);
+                        forSalesarticletransfers.Add(subInclude);
                   }
                 }
                 List<SalesArticleTransferDTO> fororoax = new List<SalesArticleTransferDTO>();
