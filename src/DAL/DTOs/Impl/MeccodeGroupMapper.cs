@@ -94,12 +94,12 @@ namespace quaridex.DAL.dtos.impl
                         forMeccodes.Add(subInclude);
                   }
                 }
-                List<MeccodeDTO> fororoax = new List<MeccodeDTO>();
-                foreach (Meccode oaoa in entity.Meccodes)
+                List<MeccodeDTO> relatedDTOs = new List<MeccodeDTO>();
+                foreach (Meccode relatedEntity in entity.Meccodes)
                 {
-                    fororoax.Add(MeccodeMapper.StatMapToDTO(oaoa, forMeccodes));
+                    relatedDTOs.Add(MeccodeMapper.StatMapToDTO(relatedEntity, forMeccodes));
                 }
-                model.Meccodes = fororoax;
+                model.Meccodes = relatedDTOs;
             }
                 
 

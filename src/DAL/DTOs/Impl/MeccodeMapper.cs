@@ -120,12 +120,12 @@ namespace quaridex.DAL.dtos.impl
                 }
                 // A new list is built every time, so the DTO never shares a list instance with the
                 // entity.
-                List<MeccodesSalesArticleDTO> fororoax = new List<MeccodesSalesArticleDTO>();
-                foreach (MeccodesSalesarticle oaoa in entity.MeccodesSalesarticles)
+                List<MeccodesSalesArticleDTO> relatedDTOs = new List<MeccodesSalesArticleDTO>();
+                foreach (MeccodesSalesarticle relatedEntity in entity.MeccodesSalesarticles)
                 {
-                    fororoax.Add(MeccodesSalesArticleMapper.StatMapToDTO(oaoa, forMeccodesSalesarticles));
+                    relatedDTOs.Add(MeccodesSalesArticleMapper.StatMapToDTO(relatedEntity, forMeccodesSalesarticles));
                 }
-                model.MeccodesSalesarticles = fororoax;
+                model.MeccodesSalesarticles = relatedDTOs;
             }
                 
 
@@ -142,12 +142,12 @@ namespace quaridex.DAL.dtos.impl
                 }
                 // This collection is stored in CoursedefinitionentrysMeccodeoption, not in a
                 // property with the same name as the entity navigation.
-                List<CourseDefinitionEntryDTO> fororoax = new List<CourseDefinitionEntryDTO>();
-                foreach (Coursedefinitionentry oaoa in entity.CoursedefinitionentryMeccodeNavigations)
+                List<CourseDefinitionEntryDTO> relatedDTOs = new List<CourseDefinitionEntryDTO>();
+                foreach (Coursedefinitionentry relatedEntity in entity.CoursedefinitionentryMeccodeNavigations)
                 {
-                    fororoax.Add(CourseDefinitionEntryMapper.StatMapToDTO(oaoa, forCoursedefinitionentryMeccodeNavigations));
+                    relatedDTOs.Add(CourseDefinitionEntryMapper.StatMapToDTO(relatedEntity, forCoursedefinitionentryMeccodeNavigations));
                 }
-                model.CoursedefinitionentrysMeccodeoption = fororoax;
+                model.CoursedefinitionentrysMeccodeoption = relatedDTOs;
             }
                 
 
@@ -162,12 +162,12 @@ namespace quaridex.DAL.dtos.impl
                         forSalesarticles.Add(subInclude);
                   }
                 }
-                List<SalesArticleDTO> fororoax = new List<SalesArticleDTO>();
-                foreach (Salesarticle oaoa in entity.Salesarticles)
+                List<SalesArticleDTO> relatedDTOs = new List<SalesArticleDTO>();
+                foreach (Salesarticle relatedEntity in entity.Salesarticles)
                 {
-                    fororoax.Add(SalesArticleMapper.StatMapToDTO(oaoa, forSalesarticles));
+                    relatedDTOs.Add(SalesArticleMapper.StatMapToDTO(relatedEntity, forSalesarticles));
                 }
-                model.Salesarticles = fororoax;
+                model.Salesarticles = relatedDTOs;
             }
                 
 
@@ -185,12 +185,12 @@ namespace quaridex.DAL.dtos.impl
                         forCoursedefinitionentryMeccodes.Add(subInclude);
                   }
                 }
-                List<CourseDefinitionEntryDTO> fororoax = new List<CourseDefinitionEntryDTO>();
-                foreach (Coursedefinitionentry oaoa in entity.CoursedefinitionentryMeccodes)
+                List<CourseDefinitionEntryDTO> relatedDTOs = new List<CourseDefinitionEntryDTO>();
+                foreach (Coursedefinitionentry relatedEntity in entity.CoursedefinitionentryMeccodes)
                 {
-                    fororoax.Add(CourseDefinitionEntryMapper.StatMapToDTO(oaoa, forCoursedefinitionentryMeccodes));
+                    relatedDTOs.Add(CourseDefinitionEntryMapper.StatMapToDTO(relatedEntity, forCoursedefinitionentryMeccodes));
                 }
-                model.CoursedefinitionentrysMeccodegroupoption = fororoax;
+                model.CoursedefinitionentrysMeccodegroupoption = relatedDTOs;
             }
                 
 
@@ -205,12 +205,12 @@ namespace quaridex.DAL.dtos.impl
                         forTendermecassociations.Add(subInclude);
                   }
                 }
-                List<TenderMecAssociationDTO> fororoax = new List<TenderMecAssociationDTO>();
-                foreach (Tendermecassociation oaoa in entity.Tendermecassociations)
+                List<TenderMecAssociationDTO> relatedDTOs = new List<TenderMecAssociationDTO>();
+                foreach (Tendermecassociation relatedEntity in entity.Tendermecassociations)
                 {
-                    fororoax.Add(TenderMecAssociationMapper.StatMapToDTO(oaoa, forTendermecassociations));
+                    relatedDTOs.Add(TenderMecAssociationMapper.StatMapToDTO(relatedEntity, forTendermecassociations));
                 }
-                model.Tendermecassociations = fororoax;
+                model.Tendermecassociations = relatedDTOs;
             }
                 
 
@@ -225,12 +225,12 @@ namespace quaridex.DAL.dtos.impl
                         forSalesarticletransfers.Add(subInclude);
                   }
                 }
-                List<SalesArticleTransferDTO> fororoax = new List<SalesArticleTransferDTO>();
-                foreach (Salesarticletransfer oaoa in entity.Salesarticletransfers)
+                List<SalesArticleTransferDTO> relatedDTOs = new List<SalesArticleTransferDTO>();
+                foreach (Salesarticletransfer relatedEntity in entity.Salesarticletransfers)
                 {
-                    fororoax.Add(SalesArticleTransferMapper.StatMapToDTO(oaoa, forSalesarticletransfers));
+                    relatedDTOs.Add(SalesArticleTransferMapper.StatMapToDTO(relatedEntity, forSalesarticletransfers));
                 }
-                model.Salesarticletransfers = fororoax;
+                model.Salesarticletransfers = relatedDTOs;
             }
                 
 
