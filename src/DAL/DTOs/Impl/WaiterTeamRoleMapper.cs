@@ -85,8 +85,8 @@ namespace quaridex.DAL.dtos.impl
                         // Strips the prefix and its dot for the nested mapper, e.g.
                         // "Organization.Addresses" becomes "Addresses"; an include of just
                         // "Organization" adds no branch.
-                        var sgb = i.Substring("Organization".Length + 1);
-                        branchs.Add(sgb);
+                        var branch = i.Substring("Organization".Length + 1);
+                        branchs.Add(branch);
                     }
                 }
                 res.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, branchs);
@@ -103,8 +103,8 @@ namespace quaridex.DAL.dtos.impl
                     {
                         // Same prefix stripping: "Waiterteammemberships.Waiter" passes "Waiter" to
                         // every membership mapping.
-                        var sgb = i.Substring("Waiterteammemberships".Length + 1);
-                        branchs.Add(sgb);
+                        var branch = i.Substring("Waiterteammemberships".Length + 1);
+                        branchs.Add(branch);
                     }
                 }
     
