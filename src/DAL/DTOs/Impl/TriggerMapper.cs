@@ -34,13 +34,13 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public static TriggerDTO StatMapToDTO(Trigger entity, List<string> includes)
         {
-            TriggerDTO rret = new TriggerDTO(includes);
-            rret.Id = entity.Id;
-            rret.Version = entity.Version;
-            rret.OrganizationId = entity.OrganizationId;
-            rret.TriggerType = entity.TriggerType;
-            rret.TriggerTime = entity.TriggerTime;
-            if (rret.HasOr)
+            TriggerDTO dto = new TriggerDTO(includes);
+            dto.Id = entity.Id;
+            dto.Version = entity.Version;
+            dto.OrganizationId = entity.OrganizationId;
+            dto.TriggerType = entity.TriggerType;
+            dto.TriggerTime = entity.TriggerTime;
+            if (dto.HasOr)
             {
                 // A requested but null organization leaves the DTO property null rather than
                 // throwing, since the include flag is already set.
@@ -57,10 +57,10 @@ namespace quaridex.DAL.dtos.impl
                             organizationIncludes.Add(newInclude);
                         }
                     }
-                    rret.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, organizationIncludes);
+                    dto.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, organizationIncludes);
                 }
             }
-            if (rret.HasTi)
+            if (dto.HasTi)
             {
                 List<string> timerulesIncludes = new List<string>();
                 foreach (string inc in includes)
@@ -78,9 +78,9 @@ namespace quaridex.DAL.dtos.impl
                 {
                     lTimerules.Add(TimeRuleMapper.StatMapToDTO(subEntity, timerulesIncludes));
                 }
-                rret.Timerules = lTimerules;
+                dto.Timerules = lTimerules;
             }
-            return rret;
+            return dto;
         }
         public TriggerDTO MapToDTO(Trigger entity, List<string> includes)
         {

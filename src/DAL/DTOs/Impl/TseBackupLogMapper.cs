@@ -37,17 +37,17 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public static TseBackupLogDTO StatMapToDTO(Tsebackuplog entity, List<string> includes)
         {
-            TseBackupLogDTO rret = new TseBackupLogDTO(includes);
-            rret.Id = entity.Id;
-            rret.OrganizationId = entity.OrganizationId;
-            rret.Zcount = entity.Zcount;
-            rret.TseDeviceId = entity.TseDeviceId;
-            rret.TseLogId = entity.TseLogId;
-            rret.TseType = entity.TseType;
-            rret.TseSigcounter = entity.TseSigcounter;
-            rret.TseTxNumber = entity.TseTxNumber;
-            rret.TseLog = entity.TseLog;
-            if (rret.HasTs)
+            TseBackupLogDTO dto = new TseBackupLogDTO(includes);
+            dto.Id = entity.Id;
+            dto.OrganizationId = entity.OrganizationId;
+            dto.Zcount = entity.Zcount;
+            dto.TseDeviceId = entity.TseDeviceId;
+            dto.TseLogId = entity.TseLogId;
+            dto.TseType = entity.TseType;
+            dto.TseSigcounter = entity.TseSigcounter;
+            dto.TseTxNumber = entity.TseTxNumber;
+            dto.TseLog = entity.TseLog;
+            if (dto.HasTs)
             {
                 // A requested but null device leaves TseDevice null without throwing.
                 if (entity.Tsedevice != null)
@@ -63,10 +63,10 @@ namespace quaridex.DAL.dtos.impl
                             tsedeviceIncludes.Add(newInclude);
                         }
                     }
-                    rret.TseDevice = TseDeviceMapper.StatMapToDTO(entity.Tsedevice, tsedeviceIncludes);
+                    dto.TseDevice = TseDeviceMapper.StatMapToDTO(entity.Tsedevice, tsedeviceIncludes);
                 }
             }
-            return rret;
+            return dto;
         }
         public TseBackupLogDTO MapToDTO(Tsebackuplog entity, List<string> includes)
         {

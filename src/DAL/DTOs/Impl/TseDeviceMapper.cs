@@ -31,15 +31,15 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public static TseDeviceDTO StatMapToDTO(Tsedevice entity, List<string> includes)
         {
-            TseDeviceDTO rret = new TseDeviceDTO(includes);
-            rret.Id = entity.Id;
-            rret.OrganizationId = entity.OrganizationId;
-            rret.TseType = entity.TseType;
-            rret.Serialnumber = entity.Serialnumber;
-            rret.SignatureAlgorithm = entity.SignatureAlgorithm;
-            rret.LogTimeFormat = entity.LogTimeFormat;
-            rret.Certificate = entity.Certificate;
-            if (rret.HasTs)
+            TseDeviceDTO dto = new TseDeviceDTO(includes);
+            dto.Id = entity.Id;
+            dto.OrganizationId = entity.OrganizationId;
+            dto.TseType = entity.TseType;
+            dto.Serialnumber = entity.Serialnumber;
+            dto.SignatureAlgorithm = entity.SignatureAlgorithm;
+            dto.LogTimeFormat = entity.LogTimeFormat;
+            dto.Certificate = entity.Certificate;
+            if (dto.HasTs)
             {
                 List<string> tsetransactionsIncludes = new List<string>();
                 foreach (string inc in includes)
@@ -59,9 +59,9 @@ namespace quaridex.DAL.dtos.impl
                 {
                     lTsetransactions.Add(TseTransactionMapper.StatMapToDTO(subEntity, tsetransactionsIncludes));
                 }
-                rret.Tsetransactions = lTsetransactions;
+                dto.Tsetransactions = lTsetransactions;
             }
-            if (rret.HasTse)
+            if (dto.HasTse)
             {
                 List<string> tsebackuplogsIncludes = new List<string>();
                 foreach (string inc in includes)
@@ -79,9 +79,9 @@ namespace quaridex.DAL.dtos.impl
                 {
                     lTsebackuplogs.Add(TseBackupLogMapper.StatMapToDTO(subEntity, tsebackuplogsIncludes));
                 }
-                rret.Tsebackuplogs = lTsebackuplogs;
+                dto.Tsebackuplogs = lTsebackuplogs;
             }
-            return rret;
+            return dto;
         }
         public TseDeviceDTO MapToDTO(Tsedevice entity, List<string> includes)
         {
