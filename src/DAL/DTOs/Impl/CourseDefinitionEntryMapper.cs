@@ -166,7 +166,7 @@ namespace quaridex.DAL.dtos.impl {
         /// of throwing.
         /// </summary>
         public static CourseDefinitionEntryDTO StatMapToDTO(SyrotecModels.Models.Coursedefinitionentry entity, List<string> includes) {
-            CourseDefinitionEntryDTO rtr = new CourseDefinitionEntryDTO(includes) {
+            CourseDefinitionEntryDTO dto = new CourseDefinitionEntryDTO(includes) {
                 Id = entity.Id,
                 OrganizationId = entity.OrganizationId,
                 DefinitionId = entity.DefinitionId,
@@ -187,7 +187,7 @@ namespace quaridex.DAL.dtos.impl {
             // Include paths are passed down one level. For example, "Organization.Address.City"
             // becomes "Address.City" for the nested mapper. Entries without the "Organization."
             // prefix are dropped for this branch.
-            if(rtr.HasOr && entity.Organization != null) {
+            if(dto.HasOr && entity.Organization != null) {
 				List<string> subIncludes = new List<string>();
 				foreach(string i in includes) {
 					if(i.StartsWith("Organization.")) {
@@ -197,12 +197,12 @@ namespace quaridex.DAL.dtos.impl {
 						subIncludes.Add(sub);
 					}
 				}
-				rtr.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, subIncludes);
+				dto.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, subIncludes);
 			}
 
             // The include and entity property are named Salesarticle, but the DTO property it
             // fills is Articleoption.
-            if(rtr.HasAr && entity.Salesarticle != null) {
+            if(dto.HasAr && entity.Salesarticle != null) {
 				List<string> subIncludes = new List<string>();
 				foreach(string i in includes) {
 					if(i.StartsWith("Salesarticle.")) {
@@ -210,10 +210,10 @@ namespace quaridex.DAL.dtos.impl {
 						subIncludes.Add(sub);
 					}
 				}
-				rtr.Articleoption = SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subIncludes);
+				dto.Articleoption = SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subIncludes);
 			}
 
-            if(rtr.HasDe && entity.Coursedefinition != null) {
+            if(dto.HasDe && entity.Coursedefinition != null) {
 				List<string> subIncludes = new List<string>();
 				foreach(string i in includes) {
 					if(i.StartsWith("Coursedefinition.")) {
@@ -221,12 +221,12 @@ namespace quaridex.DAL.dtos.impl {
 						subIncludes.Add(sub);
 					}
 				}
-				rtr.Definition = CourseDefinitionMapper.StatMapToDTO(entity.Coursedefinition, subIncludes);
+				dto.Definition = CourseDefinitionMapper.StatMapToDTO(entity.Coursedefinition, subIncludes);
 			}
 
             // The entity's Meccode fills Meccodegroupoption, and MeccodeNavigation fills
             // Meccodeoption. Both are mapped by the same Meccode mapper.
-            if(rtr.HasMe && entity.Meccode != null) {
+            if(dto.HasMe && entity.Meccode != null) {
 				List<string> subIncludes = new List<string>();
 				foreach(string i in includes) {
 					if(i.StartsWith("Meccode.")) {
@@ -234,10 +234,10 @@ namespace quaridex.DAL.dtos.impl {
 						subIncludes.Add(sub);
 					}
 				}
-				rtr.Meccodegroupoption = MeccodeMapper.StatMapToDTO(entity.Meccode, subIncludes);
+				dto.Meccodegroupoption = MeccodeMapper.StatMapToDTO(entity.Meccode, subIncludes);
 			}
 
-            if(rtr.HasMec && entity.MeccodeNavigation != null) {
+            if(dto.HasMec && entity.MeccodeNavigation != null) {
 				List<string> subIncludes = new List<string>();
 				foreach(string i in includes) {
 					if(i.StartsWith("MeccodeNavigation.")) {
@@ -245,12 +245,12 @@ namespace quaridex.DAL.dtos.impl {
 						subIncludes.Add(sub);
 					}
 				}
-				rtr.Meccodeoption = MeccodeMapper.StatMapToDTO(entity.MeccodeNavigation, subIncludes);
+				dto.Meccodeoption = MeccodeMapper.StatMapToDTO(entity.MeccodeNavigation, subIncludes);
 			}
 
             // Relations not requested or not loaded leave their flag off or their value null, as
             // the guards above decide.
-            return rtr;
+            return dto;
         }
     }
 }
