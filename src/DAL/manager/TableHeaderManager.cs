@@ -118,10 +118,10 @@ namespace quaridex.DAL.manager
                   "Tabledatas.Salesarticle");
             // Entries of this waiter and terminal with event number 0, oldest first, expanded
             // through their reference groups.
-            List<TableDataDTO> unprintededDatas = table.Tabledatas.Where(t => t.EventNumber == 0 && t.ArticleId != 0 && t.WaiterId==waiterId && t.TerminalId==terminalId && t.ArticleId != 0)
+            List<TableDataDTO> unprintedDatas = table.Tabledatas.Where(t => t.EventNumber == 0 && t.ArticleId != 0 && t.WaiterId==waiterId && t.TerminalId==terminalId && t.ArticleId != 0)
              .OrderBy(t => t.Bookdatetime).ToList();
 
-            return GetTableDataRefList(unprintededDatas, false);
+            return GetTableDataRefList(unprintedDatas, false);
         }
 
         private List<TableDataDTO> GetTableDataRefList(List<TableDataDTO> datas, bool withcancel)
