@@ -63,41 +63,41 @@ namespace quaridex.DAL.dtos.impl
                 {
                     // Removes the prefix and the dot, for example "Organization.Vat" becomes "Vat"
                     // for the nested mapper. Other includes are not passed on.
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Organization."))
                         {
                             string subinclude = include.Substring("Organization".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Organization = global::quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subinludes);
+                    dto.Organization = global::quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subincludes);
 
                 }
 																if (dto.HasRe && entity.Recipe != null)
                 {
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Recipe."))
                         {
                             string subinclude = include.Substring("Recipe".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Recipe = global::quaridex.DAL.dtos.impl.RecipeMapper.StatMapToDTO(entity.Recipe, subinludes);
+                    dto.Recipe = global::quaridex.DAL.dtos.impl.RecipeMapper.StatMapToDTO(entity.Recipe, subincludes);
 
                 }
 																if (dto.HasSa && entity.Salesarticle != null)
                 {
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Salesarticle."))
                         {
                             string subinclude = include.Substring("Salesarticle".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Salesarticle = global::quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subinludes);
+                    dto.Salesarticle = global::quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subincludes);
 
                 }
 															

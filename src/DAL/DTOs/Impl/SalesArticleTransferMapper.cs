@@ -84,15 +84,15 @@ namespace quaridex.DAL.dtos.impl
                 {
                     // Nested includes are the ones with the "Organization." prefix, with that
                     // prefix and its dot removed.
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Organization."))
                         {
                             string subinclude = include.Substring("Organization".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Organization = global::quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subinludes);
+                    dto.Organization = global::quaridex.DAL.dtos.impl.OrganizationMapper.StatMapToDTO(entity.Organization, subincludes);
 
                 }
 																// The entity navigation Salesarticle fills the DTO
@@ -100,69 +100,69 @@ namespace quaridex.DAL.dtos.impl
 																// "Salesarticle.", not "Article.".
 																if (dto.HasAr && entity.Salesarticle != null)
                 {
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Salesarticle."))
                         {
                             string subinclude = include.Substring("Salesarticle".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Article = global::quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subinludes);
+                    dto.Article = global::quaridex.DAL.dtos.impl.SalesArticleMapper.StatMapToDTO(entity.Salesarticle, subincludes);
 
                 }
 																if (dto.HasDe && entity.Detailcategory != null)
                 {
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Detailcategory."))
                         {
                             string subinclude = include.Substring("Detailcategory".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Detailcategory = global::quaridex.DAL.dtos.impl.DetailCategoryMapper.StatMapToDTO(entity.Detailcategory, subinludes);
+                    dto.Detailcategory = global::quaridex.DAL.dtos.impl.DetailCategoryMapper.StatMapToDTO(entity.Detailcategory, subincludes);
 
                 }
 																if (dto.HasFi && entity.Financetype != null)
                 {
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Financetype."))
                         {
                             string subinclude = include.Substring("Financetype".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Financetype = global::quaridex.DAL.dtos.impl.FinanceTypeMapper.StatMapToDTO(entity.Financetype, subinludes);
+                    dto.Financetype = global::quaridex.DAL.dtos.impl.FinanceTypeMapper.StatMapToDTO(entity.Financetype, subincludes);
 
                 }
 																if (dto.HasMe && entity.Meccode != null)
                 {
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Meccode."))
                         {
                             string subinclude = include.Substring("Meccode".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Meccode = global::quaridex.DAL.dtos.impl.MeccodeMapper.StatMapToDTO(entity.Meccode, subinludes);
+                    dto.Meccode = global::quaridex.DAL.dtos.impl.MeccodeMapper.StatMapToDTO(entity.Meccode, subincludes);
 
                 }
 																if (dto.HasVa && entity.Vat != null)
                 {
-                    List<string> subinludes = new List<String>();
+                    List<string> subincludes = new List<String>();
                     foreach (var include in includes)
                         if (include.StartsWith("Vat."))
                         {
                             // Length plus one skips the dot, for example "Vat.Rate" becomes
                             // "Rate".
                             string subinclude = include.Substring("Vat".Length + 1);
-                            subinludes.Add(subinclude);
+                            subincludes.Add(subinclude);
                         }
 
-                    dto.Vat = global::quaridex.DAL.dtos.impl.VatMapper.StatMapToDTO(entity.Vat, subinludes);
+                    dto.Vat = global::quaridex.DAL.dtos.impl.VatMapper.StatMapToDTO(entity.Vat, subincludes);
 
                 }
 															
