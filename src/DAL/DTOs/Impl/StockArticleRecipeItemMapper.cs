@@ -67,7 +67,7 @@ namespace quaridex.DAL.dtos.impl
             // requested but null, the flag stays true and the getter returns null.
             if (dto.HasOr && entity.Organization != null)
             {
-                List<string> newIncluds = new List<string>();
+                List<string> newIncludes = new List<string>();
                 foreach (string include in includes)
                 {
 
@@ -77,49 +77,49 @@ namespace quaridex.DAL.dtos.impl
                     if (include.StartsWith("Organization."))
                     {
                         string str = include.Substring("Organization".Length + 1);
-                        newIncluds.Add(str);
+                        newIncludes.Add(str);
                     }
                 }
-                dto.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, newIncluds);
+                dto.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, newIncludes);
             }
 
 
             // The entity navigation is Stockarticlesupergroup, but the DTO stores it in Lager.
             if (dto.HasLa && entity.Stockarticlesupergroup != null)
             {
-                List<string> newIncluds = new List<string>();
+                List<string> newIncludes = new List<string>();
                 foreach (string include in includes)
                 {
 
                     if (include.StartsWith("Stockarticlesupergroup."))
                     {
                         string str = include.Substring("Stockarticlesupergroup".Length + 1);
-                        newIncluds.Add(str);
+                        newIncludes.Add(str);
                     }
                 }
-                dto.Lager = StockArticlesuperGroupMapper.StatMapToDTO(entity.Stockarticlesupergroup, newIncluds);
+                dto.Lager = StockArticlesuperGroupMapper.StatMapToDTO(entity.Stockarticlesupergroup, newIncludes);
             }
 
 
             if (dto.HasMe && entity.Menucard != null)
             {
-                List<string> newIncluds = new List<string>();
+                List<string> newIncludes = new List<string>();
                 foreach (string include in includes)
                 {
 
                     if (include.StartsWith("Menucard."))
                     {
                         string str = include.Substring("Menucard".Length + 1);
-                        newIncluds.Add(str);
+                        newIncludes.Add(str);
                     }
                 }
-                dto.Menucard = MenuCardMapper.StatMapToDTO(entity.Menucard, newIncluds);
+                dto.Menucard = MenuCardMapper.StatMapToDTO(entity.Menucard, newIncludes);
             }
 
 
             if (dto.HasSa && entity.Salesarticle != null)
             {
-                List<string> newIncluds = new List<string>();
+                List<string> newIncludes = new List<string>();
                 foreach (string include in includes)
                 {
 
@@ -128,48 +128,48 @@ namespace quaridex.DAL.dtos.impl
                     if (include.StartsWith("Salesarticle."))
                     {
                         string str = include.Substring("Salesarticle".Length + 1);
-                        newIncluds.Add(str);
+                        newIncludes.Add(str);
                     }
                 }
-                dto.Salesarticle = SalesArticleMapper.StatMapToDTO(entity.Salesarticle, newIncluds);
+                dto.Salesarticle = SalesArticleMapper.StatMapToDTO(entity.Salesarticle, newIncludes);
             }
 
 
             if (dto.HasSal && entity.Salesarticleprice != null)
             {
-                List<string> newIncluds = new List<string>();
+                List<string> newIncludes = new List<string>();
                 foreach (string include in includes)
                 {
 
                     if (include.StartsWith("Salesarticleprice."))
                     {
                         string str = include.Substring("Salesarticleprice".Length + 1);
-                        newIncluds.Add(str);
+                        newIncludes.Add(str);
                     }
                 }
-                dto.Salesarticleprice = SalesArticlePriceMapper.StatMapToDTO(entity.Salesarticleprice, newIncluds);
+                dto.Salesarticleprice = SalesArticlePriceMapper.StatMapToDTO(entity.Salesarticleprice, newIncludes);
             }
 
 
             if (dto.HasSi && entity.Site != null)
             {
-                List<string> newIncluds = new List<string>();
+                List<string> newIncludes = new List<string>();
                 foreach (string include in includes)
                 {
 
                     if (include.StartsWith("Site."))
                     {
                         string str = include.Substring("Site".Length + 1);
-                        newIncluds.Add(str);
+                        newIncludes.Add(str);
                     }
                 }
-                dto.Site = SiteMapper.StatMapToDTO(entity.Site, newIncluds);
+                dto.Site = SiteMapper.StatMapToDTO(entity.Site, newIncludes);
             }
 
 
             if (dto.HasSt && entity.Stockarticle != null)
             {
-                List<string> newIncluds = new List<string>();
+                List<string> newIncludes = new List<string>();
                 foreach (string include in includes)
                 {
 
@@ -178,10 +178,10 @@ namespace quaridex.DAL.dtos.impl
                     if (include.StartsWith("Stockarticle."))
                     {
                         string str = include.Substring("Stockarticle".Length + 1);
-                        newIncluds.Add(str);
+                        newIncludes.Add(str);
                     }
                 }
-                dto.Stockarticle = StockArticleMapper.StatMapToDTO(entity.Stockarticle, newIncluds);
+                dto.Stockarticle = StockArticleMapper.StatMapToDTO(entity.Stockarticle, newIncludes);
             }
 
 
