@@ -94,12 +94,12 @@ namespace quaridex.DAL.dtos.impl
                     }
                 }
                 {
-                    var assossiated = new List<CourseDefinitionEntryDTO>();
-                    foreach (var assosiatedEntity in entity.Coursedefinitionentries)
+                    var associated = new List<CourseDefinitionEntryDTO>();
+                    foreach (var associatedEntity in entity.Coursedefinitionentries)
                     {
-                        assossiated.Add(CourseDefinitionEntryMapper.StatMapToDTO(assosiatedEntity, subIncludesCo));
+                        associated.Add(CourseDefinitionEntryMapper.StatMapToDTO(associatedEntity, subIncludesCo));
                     }
-                    dto.Coursedefinitionentrys = assossiated;
+                    dto.Coursedefinitionentrys = associated;
                 }
             }
             return dto;
