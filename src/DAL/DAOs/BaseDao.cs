@@ -311,7 +311,7 @@ namespace quaridex.DAL.daos
             }
         }
 
-        protected void UseSQLStatment(string sql)
+        protected void UseSQLStatement(string sql)
         {
             using (var context = GetContext())
             {

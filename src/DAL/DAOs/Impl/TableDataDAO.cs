@@ -169,7 +169,7 @@ namespace quaridex.DAL.daos.impl
         {
             // The number is joined straight into the SQL text, and the next inserted row's id is
             // set from it.
-            UseSQLStatment("ALTER TABLE TableData AUTO_INCREMENT =" + number);
+            UseSQLStatement("ALTER TABLE TableData AUTO_INCREMENT =" + number);
         }
     }
 }

@@ -187,7 +187,7 @@ namespace quaridex.DAL.daos.impl
         /// </summary>
         public void SetAutoIncrementId(long number)
         {
-            UseSQLStatment("ALTER TABLE TableHeaders AUTO_INCREMENT =" + number);
+            UseSQLStatement("ALTER TABLE TableHeaders AUTO_INCREMENT =" + number);
         }
 
         /// <summary>
