@@ -20,7 +20,7 @@ namespace quaridex.DAL.manager
 		/// </summary>
 		public List<MeccodeDTO> ReadAllDynamic(bool useMenuCardOnly, int from, int until)
 		{
-            return MeccodeDAO.GetInstance().ReadByByGroupNumber(from, until, true, true);
+            return MeccodeDAO.GetInstance().ReadByGroupNumber(from, until, true, true);
 		}
 
 		/// <summary>

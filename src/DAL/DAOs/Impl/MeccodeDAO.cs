@@ -77,7 +77,7 @@ namespace quaridex.DAL.daos.impl
         /// Both bounds are inclusive on the group number. For example, from 3 until 5 matches
         /// groups 3, 4 and 5. The query goes through the Meccodegroup navigation.
         /// </summary>
-        public List<MeccodeDTO> ReadByByGroupNumber(int from, int until, bool isActive, bool isVisible,
+        public List<MeccodeDTO> ReadByGroupNumber(int from, int until, bool isActive, bool isVisible,
             params string[] includes)
         {
             // Passing false for isActive or isVisible drops that condition entirely. It does not
