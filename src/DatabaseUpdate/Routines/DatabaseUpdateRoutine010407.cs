@@ -223,10 +223,10 @@ namespace quaridex.DatabaseUpdate.Routines
 				// therefore always find a value, and zero means the column is missing.
 				var reader = command.ExecuteReader();
 				reader.Read();
-				int tableExists = reader.GetInt32(0);
+				int columnExists = reader.GetInt32(0);
 				reader.Close();
 
-				return tableExists != 0;
+				return columnExists != 0;
 			}
 		}
 

@@ -198,10 +198,10 @@ namespace quaridex.DatabaseUpdate.Routines
 				AddParameter(command, "@column", column);
 				var reader = command.ExecuteReader();
 				reader.Read();
-				int tableExists = reader.GetInt32(0);
+				int columnExists = reader.GetInt32(0);
 				reader.Close();
 
-				return tableExists != 0;
+				return columnExists != 0;
 			}
 		}
 
