@@ -33,7 +33,7 @@ namespace quaridex.DAL
             // Each JSON element type must implement ICompareDTO of the target DTO, or the list
             // copy will not compile. A null list stays null so the generic method returns an empty
             // error map.
-            return (dynamic) ImportJSONObjectDefault<SalesArticleDTO>(
+            return ImportJSONObjectDefault<SalesArticleDTO>(
                 SalesArticleDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<SalesArticleDTO>>(infos),
                 new SalesArticleDTO());
@@ -41,7 +41,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<article_price_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<SalesArticlePriceDTO>(
+            return ImportJSONObjectDefault<SalesArticlePriceDTO>(
                 SalesArticlePriceDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<SalesArticlePriceDTO>>(infos),
                 new SalesArticlePriceDTO());
@@ -49,7 +49,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<cancellationreasons_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<CancellationReasonDTO>(
+            return ImportJSONObjectDefault<CancellationReasonDTO>(
                 CancellationReasonDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<CancellationReasonDTO>>(infos),
                 new CancellationReasonDTO());
@@ -57,7 +57,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<category_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<CategoryDTO>(
+            return ImportJSONObjectDefault<CategoryDTO>(
                 CategoryDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<CategoryDTO>>(infos),
                 new CategoryDTO());
@@ -65,7 +65,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<coursedefinition_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<CourseDefinitionDTO>(
+            return ImportJSONObjectDefault<CourseDefinitionDTO>(
                 CourseDefinitionDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<CourseDefinitionDTO>>(infos),
                 new CourseDefinitionDTO());
@@ -73,7 +73,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<coursedefinitionentry_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<CourseDefinitionEntryDTO>(
+            return ImportJSONObjectDefault<CourseDefinitionEntryDTO>(
                 CourseDefinitionEntryDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<CourseDefinitionEntryDTO>>(infos),
                 new CourseDefinitionEntryDTO());
@@ -81,7 +81,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<detailcategory_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<DetailCategoryDTO>(
+            return ImportJSONObjectDefault<DetailCategoryDTO>(
                 DetailCategoryDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<DetailCategoryDTO>>(infos),
                 new DetailCategoryDTO());
@@ -89,7 +89,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<document_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<DocumentDTO>(
+            return ImportJSONObjectDefault<DocumentDTO>(
                 DocumentDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<DocumentDTO>>(infos),
                 new DocumentDTO());
@@ -97,7 +97,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<documenttemplate_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<DocumentTemplateDTO>(
+            return ImportJSONObjectDefault<DocumentTemplateDTO>(
                 DocumentTemplateDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<DocumentTemplateDTO>>(infos),
                 new DocumentTemplateDTO());
@@ -105,7 +105,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<financecategory_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<FinanceCategoryDTO>(
+            return ImportJSONObjectDefault<FinanceCategoryDTO>(
                 FinanceCategoryDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<FinanceCategoryDTO>>(infos),
                 new FinanceCategoryDTO());
@@ -113,7 +113,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<financetype_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<FinanceTypeDTO>(
+            return ImportJSONObjectDefault<FinanceTypeDTO>(
                 FinanceTypeDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<FinanceTypeDTO>>(infos),
                 new FinanceTypeDTO());
@@ -121,7 +121,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<grosscategory_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<GrossCategoryDTO>(
+            return ImportJSONObjectDefault<GrossCategoryDTO>(
                 GrossCategoryDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<GrossCategoryDTO>>(infos),
                 new GrossCategoryDTO());
@@ -130,7 +130,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<meccode_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<MeccodeDTO>(
+            return ImportJSONObjectDefault<MeccodeDTO>(
                 MeccodeDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MeccodeDTO>>(infos),
                 new MeccodeDTO());
@@ -138,7 +138,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<meccodegroup_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<MeccodeGroupDTO>(
+            return ImportJSONObjectDefault<MeccodeGroupDTO>(
                 MeccodeGroupDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MeccodeGroupDTO>>(infos),
                 new MeccodeGroupDTO());
@@ -146,14 +146,14 @@ namespace quaridex.DAL
         
         public Dictionary<long, string> ImportJSONObject(List<menucard_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<MenuCardDTO>(
+            return ImportJSONObjectDefault<MenuCardDTO>(
                 MenuCardDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MenuCardDTO>>(infos),
                 new MenuCardDTO());
         }
         public Dictionary<long, string> ImportJSONObject(List<operationsprofiles_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<OperationsProfileDTO>(
+            return ImportJSONObjectDefault<OperationsProfileDTO>(
                 OperationsProfileDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<OperationsProfileDTO>>(infos),
                 new OperationsProfileDTO());
@@ -161,7 +161,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<peripheralequipmentdevices_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<PeripheralEquipmentDeviceDTO>(
+            return ImportJSONObjectDefault<PeripheralEquipmentDeviceDTO>(
                 PeripheralEquipmentDeviceDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<PeripheralEquipmentDeviceDTO>>(infos),
                 new PeripheralEquipmentDeviceDTO());
@@ -169,7 +169,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<floatingguestchecknumber_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<FloatingGuestCheckNumberDTO>(
+            return ImportJSONObjectDefault<FloatingGuestCheckNumberDTO>(
                 FloatingGuestCheckNumberDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<FloatingGuestCheckNumberDTO>>(infos),
                 new FloatingGuestCheckNumberDTO());
@@ -177,7 +177,7 @@ namespace quaridex.DAL
         
         public Dictionary<long, string> ImportJSONObject(List<pricelevel_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<PriceLevelDTO>(
+            return ImportJSONObjectDefault<PriceLevelDTO>(
                 PriceLevelDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<PriceLevelDTO>>(infos),
                 new PriceLevelDTO());
@@ -185,7 +185,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<priceformula_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<PriceFormulaDTO>(
+            return ImportJSONObjectDefault<PriceFormulaDTO>(
                 PriceFormulaDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<PriceFormulaDTO>>(infos),
                 new PriceFormulaDTO());
@@ -193,7 +193,7 @@ namespace quaridex.DAL
         
         public Dictionary<long, string> ImportJSONObject(List<printerdevice_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<PrinterDeviceDTO>(
+            return ImportJSONObjectDefault<PrinterDeviceDTO>(
                 PrinterDeviceDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<PrinterDeviceDTO>>(infos),
                 new PrinterDeviceDTO());
@@ -201,7 +201,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<site_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<SiteDTO>(
+            return ImportJSONObjectDefault<SiteDTO>(
                 SiteDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<SiteDTO>>(infos),
                 new SiteDTO());
@@ -209,7 +209,7 @@ namespace quaridex.DAL
         
         public Dictionary<long, string> ImportJSONObject(List<terminal_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<TerminalDTO>(
+            return ImportJSONObjectDefault<TerminalDTO>(
                 TerminalDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<TerminalDTO>>(infos),
                 new TerminalDTO());
@@ -217,7 +217,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<vat_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<VatDTO>(
+            return ImportJSONObjectDefault<VatDTO>(
                 VatDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<VatDTO>>(infos),
                 new VatDTO());
@@ -225,7 +225,7 @@ namespace quaridex.DAL
         
         public Dictionary<long, string> ImportJSONObject(List<sortorder_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<SortOrderDTO>(
+            return ImportJSONObjectDefault<SortOrderDTO>(
                 SortOrderDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<SortOrderDTO>>(infos),
                 new SortOrderDTO());
@@ -233,7 +233,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<virtualdocument_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<VirtualDocumentDTO>(
+            return ImportJSONObjectDefault<VirtualDocumentDTO>(
                 VirtualDocumentDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<VirtualDocumentDTO>>(infos),
                 new VirtualDocumentDTO());
@@ -241,7 +241,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<waiterroles_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<WaiterRoleDTO>(
+            return ImportJSONObjectDefault<WaiterRoleDTO>(
                 WaiterRoleDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<WaiterRoleDTO>>(infos),
                 new WaiterRoleDTO());
@@ -249,7 +249,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<waiters_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<WaiterDTO>(
+            return ImportJSONObjectDefault<WaiterDTO>(
                 WaiterDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<WaiterDTO>>(infos),
                 new WaiterDTO());
@@ -257,7 +257,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<ddmode_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<SalesArticleDdmodeDTO>(
+            return ImportJSONObjectDefault<SalesArticleDdmodeDTO>(
                 SalesArticleDdmodeDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<SalesArticleDdmodeDTO>>(infos),
                 new SalesArticleDdmodeDTO());
@@ -265,7 +265,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<naturalpersons_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<NaturalPersonDTO>(
+            return ImportJSONObjectDefault<NaturalPersonDTO>(
                 NaturalPersonDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<NaturalPersonDTO>>(infos),
                 new NaturalPersonDTO());
@@ -273,7 +273,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<debitors_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<DebitorDTO>(
+            return ImportJSONObjectDefault<DebitorDTO>(
                 DebitorDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<DebitorDTO>>(infos),
                 new DebitorDTO());
@@ -281,7 +281,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<financialserviceprovider_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<FinancialServiceProviderDTO>(
+            return ImportJSONObjectDefault<FinancialServiceProviderDTO>(
                 FinancialServiceProviderDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<FinancialServiceProviderDTO>>(infos),
                 new FinancialServiceProviderDTO());
@@ -289,7 +289,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<tableprofileassociation_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<TableProfileAssociationDTO>(
+            return ImportJSONObjectDefault<TableProfileAssociationDTO>(
                 TableProfileAssociationDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<TableProfileAssociationDTO>>(infos),
                 new TableProfileAssociationDTO());
@@ -297,7 +297,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<inhousecards_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<InhouseCardDTO>(
+            return ImportJSONObjectDefault<InhouseCardDTO>(
                 InhouseCardDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<InhouseCardDTO>>(infos),
                 new InhouseCardDTO());
@@ -305,7 +305,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<inhousecardgroups_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<InhouseCardGroupDTO>(
+            return ImportJSONObjectDefault<InhouseCardGroupDTO>(
                 InhouseCardGroupDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<InhouseCardGroupDTO>>(infos),
                 new InhouseCardGroupDTO());
@@ -313,7 +313,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<inhousecardroles_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<InhouseCardRoleDTO>(
+            return ImportJSONObjectDefault<InhouseCardRoleDTO>(
                 InhouseCardRoleDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<InhouseCardRoleDTO>>(infos),
                 new InhouseCardRoleDTO());
@@ -321,7 +321,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<persistence_map_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<PersistentMapDTO>(
+            return ImportJSONObjectDefault<PersistentMapDTO>(
                 PersistentMapDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<PersistentMapDTO>>(infos),
                 new PersistentMapDTO());
@@ -329,7 +329,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<global_acf_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<DAL.DTOs.Impl.GlobalAcfDTO>(
+            return ImportJSONObjectDefault<DAL.DTOs.Impl.GlobalAcfDTO>(
                 DAL.DAOs.Impl.GlobalAcfDAO.Instance,
                 infos == null ? null : new List<ICompareDTO<DAL.DTOs.Impl.GlobalAcfDTO>>(infos),
                 new DAL.DTOs.Impl.GlobalAcfDTO());
@@ -337,7 +337,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<acf_instance_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<DAL.DTOs.Impl.AcfInstanceDTO>(
+            return ImportJSONObjectDefault<DAL.DTOs.Impl.AcfInstanceDTO>(
                 DAL.DAOs.Impl.AcfInstanceDAO.Instance,
                 infos == null ? null : new List<ICompareDTO<DAL.DTOs.Impl.AcfInstanceDTO>>(infos),
                 new DAL.DTOs.Impl.AcfInstanceDTO());
@@ -345,7 +345,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<aktion_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<AktionDTO>(
+            return ImportJSONObjectDefault<AktionDTO>(
                 AktionDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<AktionDTO>>(infos),
                 new AktionDTO());
@@ -353,7 +353,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<monitor_monitor_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<MonitorMonitorDTO>(
+            return ImportJSONObjectDefault<MonitorMonitorDTO>(
                 MonitorMonitorDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MonitorMonitorDTO>>(infos),
                 new MonitorMonitorDTO());
@@ -361,7 +361,7 @@ namespace quaridex.DAL
 
         public Dictionary<long, string> ImportJSONObject(List<report_journal_fav_json> infos)
         {
-            return (dynamic) ImportJSONObjectDefault<ReportJournalFavDTO>(
+            return ImportJSONObjectDefault<ReportJournalFavDTO>(
                 ReportJournalFavDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<ReportJournalFavDTO>>(infos),
                 new ReportJournalFavDTO());
@@ -373,7 +373,7 @@ namespace quaridex.DAL
         /// </summary>
         public Dictionary<long, string> ImportJSONObject(List<masterdataparameter_json> infos)
         {
-            return  (dynamic) ImportJSONObjectNoId<MasterDataParameterDTO>(
+            return  ImportJSONObjectNoId<MasterDataParameterDTO>(
                 MasterDataParameterDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MasterDataParameterDTO>>(infos),
                 new MasterDataParameterDTO());
@@ -384,7 +384,7 @@ namespace quaridex.DAL
         /// </summary>
         public Dictionary<long, string> ImportJSONObject(List<monitor_state_json> infos)
         {
-            return(dynamic) ImportJSONObjectNameAsKey<MonitorStateDTO>(
+            return ImportJSONObjectNameAsKey<MonitorStateDTO>(
                 MonitorStateDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MonitorStateDTO>>(infos),
                 new MonitorStateDTO());
@@ -396,7 +396,7 @@ namespace quaridex.DAL
         /// </summary>
         public Dictionary<long, string> ImportJSONObject(List<general_param_json> infos)
         {
-            return (dynamic) ImportJSONObjectNameAsKey<GeneralParamDTO>(
+            return ImportJSONObjectNameAsKey<GeneralParamDTO>(
                 GeneralParamDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<GeneralParamDTO>>(infos),
                 new GeneralParamDTO());
@@ -435,7 +435,7 @@ namespace quaridex.DAL
 
             // The null check here is always false, since null was handled at the start of the
             // method.
-            return (dynamic) ImportJSONObjectNtoM<MeccodesSalesArticleDTO>(
+            return ImportJSONObjectNtoM<MeccodesSalesArticleDTO>(
                 MeccodesSalesArticleDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MeccodesSalesArticleDTO>>(infos),
                 new MeccodesSalesArticleDTO());
@@ -470,7 +470,7 @@ namespace quaridex.DAL
             TenderAssociationDAO.GetInstance().DeleteSpecificEntries(articlePriceIds);
 
 
-            return (dynamic) ImportJSONObjectNtoM<TenderAssociationDTO>(
+            return ImportJSONObjectNtoM<TenderAssociationDTO>(
                 TenderAssociationDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<TenderAssociationDTO>>(infos),
                 new TenderAssociationDTO());
@@ -501,7 +501,7 @@ namespace quaridex.DAL
 
             TenderExclusiveAssociationDAO.GetInstance().DeleteSpecificEntries(articlePriceIds);
 
-            return (dynamic) ImportJSONObjectNtoM<TenderExclusiveAssociationDTO>(
+            return ImportJSONObjectNtoM<TenderExclusiveAssociationDTO>(
                 TenderExclusiveAssociationDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<TenderExclusiveAssociationDTO>>(infos),
                 new TenderExclusiveAssociationDTO());
@@ -532,7 +532,7 @@ namespace quaridex.DAL
 
             TenderMecAssociationDAO.GetInstance().DeleteSpecificEntries(articlePriceIds);
 
-            return (dynamic) ImportJSONObjectNtoM<TenderMecAssociationDTO>(
+            return ImportJSONObjectNtoM<TenderMecAssociationDTO>(
                 TenderMecAssociationDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<TenderMecAssociationDTO>>(infos),
                 new TenderMecAssociationDTO());
@@ -563,7 +563,7 @@ namespace quaridex.DAL
 
             MenuCardSiteDAO.GetInstance().DeleteSpecificEntries(menucardIds);
 
-            return (dynamic) ImportJSONObjectNtoM<MenuCardSiteDTO>(
+            return ImportJSONObjectNtoM<MenuCardSiteDTO>(
                 MenuCardSiteDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<MenuCardSiteDTO>>(infos),
                 new MenuCardSiteDTO());
@@ -595,7 +595,7 @@ namespace quaridex.DAL
 
             ChainAssociationDAO.GetInstance().DeleteSpecificEntries(articlePriceIds);
 
-            return (dynamic) ImportJSONObjectNtoM<ChainAssociationDTO>(
+            return ImportJSONObjectNtoM<ChainAssociationDTO>(
                 ChainAssociationDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<ChainAssociationDTO>>(infos),
                 new ChainAssociationDTO());
@@ -626,7 +626,7 @@ namespace quaridex.DAL
 
             AutoTenderAssociationDAO.GetInstance().DeleteSpecificEntries(articlePriceIds);
 
-            return (dynamic) ImportJSONObjectNtoM<AutoTenderAssociationDTO>(
+            return ImportJSONObjectNtoM<AutoTenderAssociationDTO>(
                 AutoTenderAssociationDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<AutoTenderAssociationDTO>>(infos),
                 new AutoTenderAssociationDTO());
@@ -657,7 +657,7 @@ namespace quaridex.DAL
 
             InhouseCardRolesInhouseCardGroupDAO.GetInstance().DeleteSpecificEntries(groupIds);
 
-            return (dynamic) ImportJSONObjectNtoM<InhouseCardRolesInhouseCardGroupDTO>(
+            return ImportJSONObjectNtoM<InhouseCardRolesInhouseCardGroupDTO>(
                 InhouseCardRolesInhouseCardGroupDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<InhouseCardRolesInhouseCardGroupDTO>>(infos),
                 new InhouseCardRolesInhouseCardGroupDTO());
@@ -688,7 +688,7 @@ namespace quaridex.DAL
 
             FinancialServiceProviderAssociationDAO.GetInstance().DeleteSpecificEntries(ftIds);
 
-            return (dynamic) ImportJSONObjectNtoM<FinancialServiceProviderAssociationDTO>(
+            return ImportJSONObjectNtoM<FinancialServiceProviderAssociationDTO>(
                 FinancialServiceProviderAssociationDAO.GetInstance(),
                 infos == null ? null : new List<ICompareDTO<FinancialServiceProviderAssociationDTO>>(infos),
                 new FinancialServiceProviderAssociationDTO());
