@@ -276,22 +276,22 @@ namespace quaridex.DAL.dtos.impl
             // The only non-zero numeric default. Rows created with this constructor carry
             // operations profile 2 unless it is overwritten.
             this.OperationsprofileId = 2;
-            this.Cancellationreason = ((int?)0);
+            this.Cancellationreason = 0;
             this.MenucardId = 0;
-            this.Amount = ((long?)0);
+            this.Amount = 0;
             this.PricelevelId = 0;
             this.SortorderId = 0;
             // The Y/N text columns start as "Y" for both relevance flags and "N" for the print and
             // provision flags.
             this.Relevant4balance = "Y";
-            this.MasterwaiterpersonId = ((int?)0);
+            this.MasterwaiterpersonId = 0;
             this.VatId = 0;
             this.ProvisionFree = "N";
             this.PrintedProdbon = "N";
-            this.EventNumber = ((int?)0);
+            this.EventNumber = 0;
             this.PrintOnhold = "N";
-            this.Version = ((int?)0);
-            this.BooknbrFrom = ((int?)0);
+            this.Version = 0;
+            this.BooknbrFrom = 0;
             this.Coursepriceprint = 0;
             this.ArticleId = 0;
             this.Printed = "N";
