@@ -23,7 +23,7 @@ namespace quaridex.DAL.dtos.impl
         {
 
 	        // Copies only the five scalar fields; no navigation data reaches the entity.
-	        Aktion dao = new Aktion
+	        return new Aktion
             {
 
 	               Aktionid = dto.Aktionid
@@ -33,8 +33,6 @@ namespace quaridex.DAL.dtos.impl
 	               ,AktionMecs = dto.AktionMecs
 
 	    	};
-
-	    	return dao;
         }
         public Aktion MapToEntity(AktionDTO dto)
         {
@@ -59,7 +57,7 @@ namespace quaridex.DAL.dtos.impl
 
 	        // The includes list reaches the DTO constructor; a null list would throw there when it
 	        // is iterated.
-	        AktionDTO dto = new AktionDTO(includes)
+	        return new AktionDTO(includes)
 	        {
 
 	               Aktionid = entity.Aktionid
@@ -69,8 +67,6 @@ namespace quaridex.DAL.dtos.impl
 	               ,AktionMecs = entity.AktionMecs
 
 	        };
-
-            return dto;
         }
         public AktionDTO MapToDTO(Aktion entity, List<string> includes)
         {

@@ -23,7 +23,7 @@ namespace quaridex.DAL.dtos.impl
 
 	        // All eight scalar fields are copied one to one, including Id and Version, so the
 	        // entity keeps the key and version that the DTO holds.
-	        Syrotecgroup dao = new Syrotecgroup
+	        return new Syrotecgroup
             {
 
 	               Id = dto.Id
@@ -36,8 +36,6 @@ namespace quaridex.DAL.dtos.impl
 	               ,Image = dto.Image
 
 	    	};
-
-	    	return dao;
         }
         public Syrotecgroup MapToEntity(AmadeusGroupDTO dto)
         {
@@ -62,7 +60,7 @@ namespace quaridex.DAL.dtos.impl
 
 	        // The includes-list constructor skips the default values, but every field is
 	        // overwritten right after, so the defaults do not matter here. A null list throws.
-	        AmadeusGroupDTO dto = new AmadeusGroupDTO(includes)
+	        return new AmadeusGroupDTO(includes)
 	        {
 
 	               Id = entity.Id
@@ -75,8 +73,6 @@ namespace quaridex.DAL.dtos.impl
 	               ,Image = entity.Image
 
 	        };
-
-            return dto;
         }
         public AmadeusGroupDTO MapToDTO(Syrotecgroup entity, List<string> includes)
         {

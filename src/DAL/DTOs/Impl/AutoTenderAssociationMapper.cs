@@ -19,7 +19,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public static Autotenderassociation StatMapToEntity(AutoTenderAssociationDTO dto)
         {
-            Autotenderassociation entity = new Autotenderassociation
+            return new Autotenderassociation
             {
                 Version = dto.Version,
                 Organization1Id = dto.Organization1Id,
@@ -28,9 +28,6 @@ namespace quaridex.DAL.dtos.impl
                 TenderArticleId = dto.TenderArticleId
 
             };
-
-
-            return entity;
         }
 
         public Autotenderassociation MapToEntity(AutoTenderAssociationDTO dto)

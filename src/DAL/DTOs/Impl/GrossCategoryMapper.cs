@@ -17,7 +17,7 @@ namespace quaridex.DAL.dtos.impl
         Expression<Func<Grosscategory, GrossCategoryDTO>> expression;
         public static Grosscategory StatMapToEntity(GrossCategoryDTO dto)
         {
-            Grosscategory grosscategory = new Grosscategory
+            return new Grosscategory
             {
                 Id = dto.Id,
                 Version = dto.Version,
@@ -28,7 +28,6 @@ namespace quaridex.DAL.dtos.impl
                 Description = dto.Description,
                 Image = dto.Image,
             };
-            return grosscategory;
         }
         public Grosscategory MapToEntity(GrossCategoryDTO dto)
         {

@@ -17,7 +17,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public static Guest StatMapToEntity(GuestDTO dto)
         {
-            Guest guest = new Guest
+            return new Guest
             {
                 Id = dto.Id,
                 Version = dto.Version,
@@ -31,7 +31,6 @@ namespace quaridex.DAL.dtos.impl
                 Reservationstatus = dto.Reservationstatus,
                 Parameter = dto.Parameter,
             };
-            return guest;
         }
         public Guest MapToEntity(GuestDTO dto)
         {

@@ -14,7 +14,7 @@ namespace quaridex.DAL.dtos.impl
         Expression<Func<Inhousecard, InhouseCardDTO>> expression;
         public static Inhousecard StatMapToEntity(InhouseCardDTO dto)
         {
-            Inhousecard inhousecard = new Inhousecard
+            return new Inhousecard
             {
                 Id = dto.Id,
                 Version = dto.Version,
@@ -26,7 +26,6 @@ namespace quaridex.DAL.dtos.impl
                 Image = dto.Image,
                 GroupId = dto.GroupId,
             };
-            return inhousecard;
         }
         public Inhousecard MapToEntity(InhouseCardDTO dto)
         {

@@ -37,7 +37,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public static Operationsprofile StatMapToEntity(OperationsProfileDTO dto)
         {
-            var operationsProfileModel = new Operationsprofile
+            return new Operationsprofile
             {
                 Id = dto.Id,
                 Version = dto.Version,
@@ -50,7 +50,6 @@ namespace quaridex.DAL.dtos.impl
                 Csvparameters = dto.Csvparameters,
                 LagerId = dto.LagerId
             };
-            return operationsProfileModel;
         }
         public Operationsprofile MapToEntity(OperationsProfileDTO dto)
         {

@@ -24,7 +24,7 @@ namespace quaridex.DAL.dtos.impl
         /// </summary>
         public static Salesarticleddmode StatMapToEntity(SalesArticleDdmodeDTO dto)
         {
-            Salesarticleddmode entity = new Salesarticleddmode()
+            return new Salesarticleddmode()
             {
                 		Id = dto.Id,
 		Version = dto.Version,
@@ -37,8 +37,6 @@ namespace quaridex.DAL.dtos.impl
 		DdId = dto.DdId,
 		WaiterId = dto.WaiterId,
             };
-
-            return entity;
         }
         public Salesarticleddmode MapToEntity(SalesArticleDdmodeDTO dto)
         {

@@ -13,9 +13,7 @@ namespace quaridex.DAL.dtos.impl
 		/// </summary>
 		public static Syrotecsession StatMapToEntity(SyrotecSessionDTO dto)
 		{
-			var entity = new Syrotecsession {Id = dto.Id, Version = dto.Version, OrganizationId = dto.OrganizationId, TerminalId = dto.TerminalId, TerminalaliasId = dto.TerminalaliasId, WaiterId = dto.WaiterId, MasterwaiterId = dto.MasterwaiterId, TableheaderId = dto.TableheaderId, SplittableIds = dto.SplittableIds, IsOpen = dto.IsOpen, IsMasterwaiterOverride = dto.IsMasterwaiterOverride, SiteId = dto.SiteId, SiteOverrideId = dto.SiteOverrideId, Balance = dto.Balance, TransactionId = dto.TransactionId, WaiterParameters = dto.WaiterParameters, TerminalParameters = dto.TerminalParameters, SiteParameters = dto.SiteParameters, OverrideProfile = dto.OverrideProfile, TableheaderarchiveId = dto.TableheaderarchiveId, TableProfile = dto.TableProfile};
-
-			return entity;
+			return new Syrotecsession {Id = dto.Id, Version = dto.Version, OrganizationId = dto.OrganizationId, TerminalId = dto.TerminalId, TerminalaliasId = dto.TerminalaliasId, WaiterId = dto.WaiterId, MasterwaiterId = dto.MasterwaiterId, TableheaderId = dto.TableheaderId, SplittableIds = dto.SplittableIds, IsOpen = dto.IsOpen, IsMasterwaiterOverride = dto.IsMasterwaiterOverride, SiteId = dto.SiteId, SiteOverrideId = dto.SiteOverrideId, Balance = dto.Balance, TransactionId = dto.TransactionId, WaiterParameters = dto.WaiterParameters, TerminalParameters = dto.TerminalParameters, SiteParameters = dto.SiteParameters, OverrideProfile = dto.OverrideProfile, TableheaderarchiveId = dto.TableheaderarchiveId, TableProfile = dto.TableProfile};
 		}
 
 		public Syrotecsession MapToEntity(SyrotecSessionDTO dto)

@@ -19,7 +19,7 @@ namespace quaridex.DAL.dtos.impl
 		/// </summary>
 		public static Vouchertransaction StatMapToEntity(VoucherTransActionDTO dto)
 		{
-			var entity = new Vouchertransaction
+			return new Vouchertransaction
 			{
 				Id = dto.Id,
 				Version = dto.Version,
@@ -35,7 +35,6 @@ namespace quaridex.DAL.dtos.impl
 				Count = dto.Count,
 				SalesarticleId = dto.SalesarticleId,
 			};
-			return entity;
 		}
 		public Vouchertransaction MapToEntity(VoucherTransActionDTO dto)
 		{

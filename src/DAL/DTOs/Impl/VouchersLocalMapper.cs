@@ -22,7 +22,7 @@ namespace quaridex.DAL.dtos.impl
 		/// </summary>
 		public static Voucherslocal StatMapToEntity(VouchersLocalDTO dto)
 		{
-			var entity = new Voucherslocal
+			return new Voucherslocal
 			{
 				Id = dto.Id,
 				Version = dto.Version,
@@ -41,7 +41,6 @@ namespace quaridex.DAL.dtos.impl
 				Created = dto.Created,
 				ValidUntil = dto.ValidUntil,
 			};
-			return entity;
 		}
 		public Voucherslocal MapToEntity(VouchersLocalDTO dto)
 		{
