@@ -143,9 +143,7 @@ public int VatRateType { get; set; }
 		{
 			// The column order must match the value order in GetValues exactly, one entry for each
 			// of the 16 columns.
-			const string retVal = "id, version, organization_id, is_active, number, name, description, image, factor, label, description1, description2, description3, description4, description5, vat_rate_type";
-			
-			return retVal;
+			return "id, version, organization_id, is_active, number, name, description, image, factor, label, description1, description2, description3, description4, description5, vat_rate_type";
 		}
 
 		/// <summary>
