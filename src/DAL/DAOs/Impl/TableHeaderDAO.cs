@@ -199,7 +199,7 @@ namespace quaridex.DAL.daos.impl
             var include = includes.ToList();
             // The result is the last row under the Documentdate ordering that Read applies (the
             // latest document), or null when nothing matches.
-            var result = Read(
+            return Read(
                     t => (t.Document != 0 &&
                     (t.AccountingType.Equals(AccountingType.BILL.ToString()) || (withCancelledBill ? t.AccountingType.Equals(AccountingType.CANCELEDBILL.ToString()) : false))
                     && (null != waiterId ? t.WaiterId == waiterId : true)
@@ -208,7 +208,6 @@ namespace quaridex.DAL.daos.impl
                     t => t.Documentdate
                 )
                 .LastOrDefault();
-            return result;
         }
 
         /// <summary>
