@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using quaridex.SyrotecModels.Models;
 using quaridex.DAL.dtos.impl;
+using quaridex.enums;
 
 namespace quaridex.DAL.daos.impl
 {
@@ -94,7 +95,7 @@ namespace quaridex.DAL.daos.impl
         public List<FinanceTypeDTO> ReadAllActiveInCat(bool isActiveWithDrawBack, params string[] includes)
         {
             return Read(f => f.Id != 0 &&
-                              (isActiveWithDrawBack ? f.IsActive == "Y" : f.Id != 21) &&
+                              (isActiveWithDrawBack ? f.IsActive == "Y" : f.Id != (int)FinanceTypes.FINANCE_TYPE_DRAWBACK) &&
                               (f.Financecategory.Cattype == "CASH" || f.Financecategory.Cattype == "NONCASH" ||
                                f.Financecategory.Cattype == "PAYMENT" || f.Financecategory.Cattype == "CAPTIVE_SUPPLY"),
                 includes.ToList());
