@@ -105,7 +105,7 @@ namespace quaridex.DAL.manager
             if (!table.HasTa) table = TableHeaderDAO.GetInstance().ReadById(table.Id, "Tabledatas", "Tabledatas.Salesarticle",
                   "Tabledatas.Salesarticle");
             // Oldest unprinted root article entry of finance type 1.
-            List<TableDataDTO> current = table.Tabledatas.Where(t => "N".Equals(t.Printed) && t.FinancetypeId == 1 &&
+            List<TableDataDTO> current = table.Tabledatas.Where(t => "N".Equals(t.Printed) && t.FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_SALES &&
           !t.ReferenceId.HasValue && t.ArticleId != 0)
           .OrderBy(t => t.Bookdatetime).ToList();
             if (current == null || current.Count == 0) return null;
