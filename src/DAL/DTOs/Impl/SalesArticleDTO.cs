@@ -2,6 +2,7 @@ using System;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using quaridex;
+using quaridex.enums;
 
 namespace quaridex.DAL.dtos.impl
 {
@@ -71,7 +72,7 @@ namespace quaridex.DAL.dtos.impl
             QuantityTimestamp = 0;
             StandardQuantity = 0;
             // A new article starts with finance type 1.
-            FinancetypeId = 1;
+            FinancetypeId = (int)FinanceTypes.FINANCE_TYPE_SALES;
             IsActive = "Y";
             Minusprice = "N";
             Priority = 0;
