@@ -99,7 +99,7 @@ namespace quaridex.DAL.dtos.impl
                 // removed, so "Organization.Sites.Recipes" becomes "Sites.Recipes" for the nested
                 // mapper. Entries without the dot, such as "Organization" itself, add nothing to
                 // the child list.
-                System.Collections.Generic.List<string> newChildIncludeList598 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("Organization."))
@@ -107,27 +107,27 @@ namespace quaridex.DAL.dtos.impl
                         // The extra one skips the dot; "Organization".Length is 12, so
                         // Substring(13) of "Organization.X" yields "X".
                         string newChildInclude = include.Substring("Organization".Length + 1);
-                        newChildIncludeList598.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
-                dto.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, newChildIncludeList598);
+                dto.Organization = OrganizationMapper.StatMapToDTO(entity.Organization, newChildIncludeList);
             }
             if (dto.HasPr && entity.Pricelevel != null)
             {
-                System.Collections.Generic.List<string> newChildIncludeList512 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("Pricelevel."))
                     {
                         string newChildInclude = include.Substring("Pricelevel".Length + 1);
-                        newChildIncludeList512.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
-                dto.Pricelevel = PriceLevelMapper.StatMapToDTO(entity.Pricelevel, newChildIncludeList512);
+                dto.Pricelevel = PriceLevelMapper.StatMapToDTO(entity.Pricelevel, newChildIncludeList);
             }
             if (dto.HasPro && entity.Operationsprofile != null)
             {
-                System.Collections.Generic.List<string> newChildIncludeList356 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     // The prefix matched here is "Operationsprofile." while the result goes to
@@ -136,22 +136,22 @@ namespace quaridex.DAL.dtos.impl
                     if (include.StartsWith("Operationsprofile."))
                     {
                         string newChildInclude = include.Substring("Operationsprofile".Length + 1);
-                        newChildIncludeList356.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
-                dto.Profile = OperationsProfileMapper.StatMapToDTO(entity.Operationsprofile, newChildIncludeList356);
+                dto.Profile = OperationsProfileMapper.StatMapToDTO(entity.Operationsprofile, newChildIncludeList);
             }
             // Collection relations have no null check on the entity side: with the flag set, the
             // navigation collection is enumerated as is and must be loaded or at least non-null.
             if (dto.HasTa)
             {
-                System.Collections.Generic.List<string> newChildIncludeList339 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("TabledataarchiveSites."))
                     {
                         string newChildInclude = include.Substring("TabledataarchiveSites".Length + 1);
-                        newChildIncludeList339.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 // The list is always created when the flag is set, so an empty navigation gives an
@@ -161,7 +161,7 @@ namespace quaridex.DAL.dtos.impl
                 // receive the same nested depth.
                 foreach (var e in entity.TabledataarchiveSites)
                 {
-                    dto.TabledataarchivesSite.Add(TableDataArchiveMapper.StatMapToDTO(e, newChildIncludeList339));
+                    dto.TabledataarchivesSite.Add(TableDataArchiveMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             // TabledataarchiveSiteNavigations fills TabledataarchivesSituation, while
@@ -169,157 +169,157 @@ namespace quaridex.DAL.dtos.impl
             // TableDataArchiveDTO items and are told apart only by the include name.
             if (dto.HasTab)
             {
-                System.Collections.Generic.List<string> newChildIncludeList317 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("TabledataarchiveSiteNavigations."))
                     {
                         string newChildInclude = include.Substring("TabledataarchiveSiteNavigations".Length + 1);
-                        newChildIncludeList317.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.TabledataarchivesSituation = new System.Collections.Generic.List<TableDataArchiveDTO>();
                 foreach (var e in entity.TabledataarchiveSiteNavigations)
                 {
-                    dto.TabledataarchivesSituation.Add(TableDataArchiveMapper.StatMapToDTO(e, newChildIncludeList317));
+                    dto.TabledataarchivesSituation.Add(TableDataArchiveMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             if (dto.HasAm)
             {
-                System.Collections.Generic.List<string> newChildIncludeList310 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("AmadeussessionSites."))
                     {
                         string newChildInclude = include.Substring("AmadeussessionSites".Length + 1);
-                        newChildIncludeList310.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.AmadeussessionsSite = new System.Collections.Generic.List<AmadeusSessionDTO>();
                 foreach (var e in entity.SyrotecsessionSites)
                 {
-                    dto.AmadeussessionsSite.Add(AmadeusSessionMapper.StatMapToDTO(e, newChildIncludeList310));
+                    dto.AmadeussessionsSite.Add(AmadeusSessionMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             if (dto.HasSt)
             {
-                System.Collections.Generic.List<string> newChildIncludeList276 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("Stockarticlerecipeitems."))
                     {
                         string newChildInclude = include.Substring("Stockarticlerecipeitems".Length + 1);
-                        newChildIncludeList276.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.Stockarticlerecipeitems = new System.Collections.Generic.List<StockArticleRecipeItemDTO>();
                 foreach (var e in entity.Stockarticlerecipeitems)
                 {
-                    dto.Stockarticlerecipeitems.Add(StockArticleRecipeItemMapper.StatMapToDTO(e, newChildIncludeList276));
+                    dto.Stockarticlerecipeitems.Add(StockArticleRecipeItemMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             if (dto.HasTabl)
             {
-                System.Collections.Generic.List<string> newChildIncludeList223 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("TabledataSiteNavigations."))
                     {
                         string newChildInclude = include.Substring("TabledataSiteNavigations".Length + 1);
-                        newChildIncludeList223.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.TabledatasSituation = new System.Collections.Generic.List<TableDataDTO>();
                 foreach (var e in entity.TabledataSiteNavigations)
                 {
-                    dto.TabledatasSituation.Add(TableDataMapper.StatMapToDTO(e, newChildIncludeList223));
+                    dto.TabledatasSituation.Add(TableDataMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             if (dto.HasRe)
             {
-                System.Collections.Generic.List<string> newChildIncludeList208 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("Recipes."))
                     {
                         string newChildInclude = include.Substring("Recipes".Length + 1);
-                        newChildIncludeList208.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.Recipes = new System.Collections.Generic.List<RecipeDTO>();
                 foreach (var e in entity.Recipes)
                 {
-                    dto.Recipes.Add(RecipeMapper.StatMapToDTO(e, newChildIncludeList208));
+                    dto.Recipes.Add(RecipeMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             if (dto.HasSa)
             {
-                System.Collections.Generic.List<string> newChildIncludeList192 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("Salesarticleddmodes."))
                     {
                         string newChildInclude = include.Substring("Salesarticleddmodes".Length + 1);
-                        newChildIncludeList192.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.Salesarticleddmodes = new System.Collections.Generic.List<SalesArticleDdmodeDTO>();
                 foreach (var e in entity.Salesarticleddmodes)
                 {
-                    dto.Salesarticleddmodes.Add(SalesArticleDdmodeMapper.StatMapToDTO(e, newChildIncludeList192));
+                    dto.Salesarticleddmodes.Add(SalesArticleDdmodeMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             if (dto.HasSal)
             {
-                System.Collections.Generic.List<string> newChildIncludeList175 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("Salesarticleprices."))
                     {
                         string newChildInclude = include.Substring("Salesarticleprices".Length + 1);
-                        newChildIncludeList175.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.Salesarticleprices = new System.Collections.Generic.List<SalesArticlePriceDTO>();
                 foreach (var e in entity.Salesarticleprices)
                 {
-                    dto.Salesarticleprices.Add(SalesArticlePriceMapper.StatMapToDTO(e, newChildIncludeList175));
+                    dto.Salesarticleprices.Add(SalesArticlePriceMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             // AmadeussessionSiteNavigations fills AmadeussessionsSiteOverride, separate from
             // AmadeussessionsSite filled from AmadeussessionSites.
             if (dto.HasAma)
             {
-                System.Collections.Generic.List<string> newChildIncludeList168 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("AmadeussessionSiteNavigations."))
                     {
                         string newChildInclude = include.Substring("AmadeussessionSiteNavigations".Length + 1);
-                        newChildIncludeList168.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.AmadeussessionsSiteOverride = new System.Collections.Generic.List<AmadeusSessionDTO>();
                 foreach (var e in entity.SyrotecsessionSiteNavigations)
                 {
-                    dto.AmadeussessionsSiteOverride.Add(AmadeusSessionMapper.StatMapToDTO(e, newChildIncludeList168));
+                    dto.AmadeussessionsSiteOverride.Add(AmadeusSessionMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             if (dto.HasTable)
             {
-                System.Collections.Generic.List<string> newChildIncludeList148 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> newChildIncludeList = new System.Collections.Generic.List<string>();
                 foreach (var include in includes)
                 {
                     if (include.StartsWith("TabledataSites."))
                     {
                         string newChildInclude = include.Substring("TabledataSites".Length + 1);
-                        newChildIncludeList148.Add(newChildInclude);
+                        newChildIncludeList.Add(newChildInclude);
                     }
                 }
                 dto.TabledatasSite = new System.Collections.Generic.List<TableDataDTO>();
                 foreach (var e in entity.TabledataSites)
                 {
-                    dto.TabledatasSite.Add(TableDataMapper.StatMapToDTO(e, newChildIncludeList148));
+                    dto.TabledatasSite.Add(TableDataMapper.StatMapToDTO(e, newChildIncludeList));
                 }
             }
             return dto;
