@@ -381,7 +381,7 @@ public class AsqlChecker
             results.setResultList(resultList);
             // Subject sections are added only when the last result's code is 0; any other code
             // sends the status section alone.
-            if (((int)lastResult.code) == 0)
+            if (lastResult.code == Code.SUCCESS)
             {
                 JsonSection sectionSubject = null;
                 switch (lastResult.subject)
