@@ -376,7 +376,7 @@ namespace quaridex.asql {
 							data.Count=icount;
 							data.PricePerUnit=t.PricePerUnit;
 							data.Balance=t.PricePerUnit*icount*(-1);
-							data.FinancetypeId=10;
+							data.FinancetypeId=(int)FinanceTypes.FINANCE_TYPE_DIRECT_CANCELLATION;
 							data.PricelevelId=t.PricelevelId;
 							data.SiteId=t.SiteId;
 							data.MenucardId=t.MenucardId;
@@ -448,7 +448,7 @@ namespace quaridex.asql {
 							WaiterpersonId=amaSession.WaiterId.GetValueOrDefault(),
 							MasterwaiterId=amaSession.MasterwaiterId.GetValueOrDefault(),
 							MasterwaiterpersonId=amaSession.MasterwaiterId.GetValueOrDefault(),
-							FinancetypeId=11,
+							FinancetypeId=(int)FinanceTypes.FINANCE_TYPE_CANCELLATION,
 							BooknbrFrom=0,
 							BooknbrUntil=0,
 							EventNumber=0,
@@ -613,7 +613,7 @@ namespace quaridex.asql {
 
 				List<ITableDataRef> tdata=CompressionManagerImpl.GetInstance().GetCompressed(tdataobjects, false);
 
-				if(tdata!=null && tdata.Count!=0 && tdata[0]._mainTableData.FinancetypeId==1 && tdata[0]._mainTableData.Count>0) { //CAPTIVE ARTICLE -> CANCEL ID
+				if(tdata!=null && tdata.Count!=0 && tdata[0]._mainTableData.FinancetypeId==(int)FinanceTypes.FINANCE_TYPE_SALES && tdata[0]._mainTableData.Count>0) { //CAPTIVE ARTICLE -> CANCEL ID
 					long refid=tdata[0]._mainTableData.Id;
 					id=refid.ToString();
 				} else  {				
@@ -655,9 +655,9 @@ namespace quaridex.asql {
 			//COMMON STUFF
 			if(canceltable!=null && canceled!=null) {
 				if(canceled==true) {
-					canceltable._mainTableData.FinancetypeId=10; //CANCEL PRINTED BEFORE
+					canceltable._mainTableData.FinancetypeId=(int)FinanceTypes.FINANCE_TYPE_DIRECT_CANCELLATION; //CANCEL PRINTED BEFORE
 				} else {
-					canceltable._mainTableData.FinancetypeId=11; //CANCEL FOR BILLING
+					canceltable._mainTableData.FinancetypeId=(int)FinanceTypes.FINANCE_TYPE_CANCELLATION; //CANCEL FOR BILLING
 				}
 
 				canceltable._mainTableData.EventNumber=0;
