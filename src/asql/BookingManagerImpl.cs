@@ -376,7 +376,7 @@ namespace quaridex.asql
             }
             foreach (ITableDataRef dataRef in data)
             {
-                if (dataRef._mainTableData.FinancetypeId != 22 && dataRef._mainTableData.FinancetypeId != 23)
+                if (dataRef._mainTableData.FinancetypeId != (int)FinanceTypes.FINANCE_TYPE_TABLE_HANDOVER && dataRef._mainTableData.FinancetypeId != (int)FinanceTypes.FINANCE_TYPE_TABLE_TAKEOVER)
                 {
                     return false;
                 }
@@ -404,7 +404,7 @@ namespace quaridex.asql
             Dictionary<long, long> references = new Dictionary<long, long>();
             foreach (TableDataDTO td in data)
             {
-                if (td.FinancetypeId != 23 && td.FinancetypeId != 22 && td.ArticleId == 0)
+                if (td.FinancetypeId != (int)FinanceTypes.FINANCE_TYPE_TABLE_TAKEOVER && td.FinancetypeId != (int)FinanceTypes.FINANCE_TYPE_TABLE_HANDOVER && td.ArticleId == 0)
                 {
                     if (td.ReferenceId.HasValue)
                     {
@@ -414,7 +414,7 @@ namespace quaridex.asql
             }
             foreach (TableDataDTO td in data)
             {
-                if (td.FinancetypeId != 23 && td.FinancetypeId != 22 && td.ArticleId == 0)
+                if (td.FinancetypeId != (int)FinanceTypes.FINANCE_TYPE_TABLE_TAKEOVER && td.FinancetypeId != (int)FinanceTypes.FINANCE_TYPE_TABLE_HANDOVER && td.ArticleId == 0)
                 {
                     if (td.ReferenceId.HasValue && !references.ContainsKey(td.Id))
                     {
