@@ -249,7 +249,7 @@ namespace quaridex.Booking
                         // When withcancel is false, finance types 10 and 11 are offset against the
                         // main line rather than listed. Count is subtracted and Balance added, so
                         // the cancel line's balance is assumed to carry the opposite sign.
-                        if (!withcancel && (references[i].FinancetypeId == 10 || references[i].FinancetypeId == 11))
+                        if (!withcancel && (references[i].FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_DIRECT_CANCELLATION || references[i].FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_CANCELLATION))
                         {
                             tdref._mainTableData.Count -= references[i].Count;
                             tdref._mainTableData.Balance += references[i].Balance;
@@ -271,7 +271,7 @@ namespace quaridex.Booking
                 for (int i = references.Count - 1; i >= 0; i--)
                 {
                     TableDataDTO tender = references[i];
-                    if (!withcancel && (tender.FinancetypeId == 10 || tender.FinancetypeId == 11))
+                    if (!withcancel && (tender.FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_DIRECT_CANCELLATION || tender.FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_CANCELLATION))
                     {
                         TableDataDTO mainx = datas.Find(d => d.Id == tender.ReferenceId);
                         if (mainx != null)
@@ -281,7 +281,7 @@ namespace quaridex.Booking
                             {
                                 foreach (TableDataDTO article in main._refTableData)
                                 {
-                                    if (article.ArticleId == tender.ArticleId && article.FinancetypeId == 1)
+                                    if (article.ArticleId == tender.ArticleId && article.FinancetypeId == (int)FinanceTypes.FINANCE_TYPE_SALES)
                                     {
                                         article.Count -= tender.Count;
                                         article.Balance += tender.Balance;
