@@ -96,7 +96,7 @@ namespace quaridex.asql
 
             // The first row decides the title: finance type 1 prints BON, any other STORNO. An
             // empty list throws here.
-            if (datas[0].FinancetypeId != 1)
+            if (datas[0].FinancetypeId != (int)enums.FinanceTypes.FINANCE_TYPE_SALES)
             {
                 output = "&INIT&&NEWLINE&&FONT2&&DOUBLE&STORNO&NEWLINE&";
             }
