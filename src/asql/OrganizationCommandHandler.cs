@@ -24,7 +24,7 @@ namespace quaridex.asql
         public List<Result> handleCommand(Command command)
         {
             DebugUtil.Debug_Command("OrganizationCommandHandler()", command);
-            OrganizationsDTO inUse = OrganizationsDAO.GetInstance().ReadById(-orga.organization_number);
+            OrganizationsDTO inUse = OrganizationsDAO.GetInstance().ReadById(orga.GetOrgNumberNegative());
             if (inUse == null && command.action != Actions.INITIALIZE)
                 return Fail(command, Code.NO_ORGANIZATION_IN_USE);
             switch (command.action)

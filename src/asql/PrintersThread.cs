@@ -56,7 +56,7 @@ namespace quaridex.asql
                 Params = "text=" + Createbon(table, datas),
                 GlobalAcf = 2,
                 Pushdatetime = DateTimeOffset.Now.ToUnixTimeMilliseconds(),
-                OrganizationId = orga.organization_number*-1
+                OrganizationId = orga.GetOrgNumberNegative()
             };
 
             ServerProvider.ServerPushTaskThread.GetInstance().PrintBon(bonMessage);

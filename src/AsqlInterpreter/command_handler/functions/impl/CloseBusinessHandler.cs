@@ -68,7 +68,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
             // The organisation lives in the master database, outside the batch's transaction.
             using (TransactionScope scope = new TransactionScope(TransactionScopeOption.Suppress))
             {
-                OrganizationsDTO organization = OrganizationsDAO.GetInstance().ReadById(orga.organization_number * -1);
+                OrganizationsDTO organization = OrganizationsDAO.GetInstance().ReadById(orga.GetOrgNumberNegative());
                 if (organization != null)
                 {
                     organization.BusinessDate = log.NewDate;
