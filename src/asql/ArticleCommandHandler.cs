@@ -825,7 +825,7 @@ namespace quaridex.asql {
 
 			SalesArticleDTO article=null;
 
-			int? number=(int?)0;
+			int? number=0;
 			if(serialnr!=null && serialnr.Trim().Length>0) {
 				int parsednumber;
 				number=int.TryParse(serialnr, out parsednumber)?(int?)parsednumber:null;
