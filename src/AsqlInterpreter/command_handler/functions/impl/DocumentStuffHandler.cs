@@ -139,7 +139,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                         {
                             // Each list entry re-sends the same function with the bill number
                             // appended, so choosing it comes back here by way of the p1 branch.
-                            string amount = MathImpl.Convert((long)doc.Balance).ToString() ?? "";
+                            string amount = MathImpl.Convert(doc.Balance).ToString() ?? "";
                             list.Add(new Function(funcStr + " " + doc.Document, doc.Document + ": T" + doc.TableNumber + " " + amount + ",- " + doc.DocumentDate, null));
                             count++;
                         }
