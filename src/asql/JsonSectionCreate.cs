@@ -108,7 +108,7 @@ namespace quaridex.asql
         /// </summary>
         private static JsonDataset ArticleDataSet(TableDataDTO td)
         {
-            var jd = new JsonDataset
+            return new JsonDataset
             {
                 Type = "article",
                 TabledataId = (int) td.Id,
@@ -122,7 +122,6 @@ namespace quaridex.asql
                 ArticlePriority = td.Article.Priority,
                 ArticleType = td.Article.Type
             };
-            return jd;
         }
 
         /// <summary>
@@ -155,7 +154,7 @@ namespace quaridex.asql
                 // give a total of 350 before conversion.
                 total += td.Balance.GetValueOrDefault();
             }
-            var jd = new JsonDataset
+            return new JsonDataset
             {
                 Type = "table",
                 TableNumber = t.TableNumber,
@@ -169,7 +168,6 @@ namespace quaridex.asql
                 TableFirstbookdatetime = first,
                 TableLastbookdatetime = last
             };
-            return jd;
         }
 
         /// <summary>
