@@ -83,8 +83,7 @@ namespace quaridex.asql
             {
                 foreach (var command in commands)
                 {
-                    var res = Process(command);
-                    results.AddRange(res);
+                    results.AddRange(Process(command));
                 }
 
                 // Reached only if no handler threw. If one throws, the scope is disposed without
