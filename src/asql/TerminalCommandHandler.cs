@@ -121,8 +121,7 @@ namespace quaridex.asql
 
                 if (amaSession.WaiterId.HasValue)
                 {
-                    Command cmd1 = new Command(Actions.INITIALIZE, Subjects.WAITER, "", null, cmd.deviceId, null, null);
-                    WaiterCommandHandler.GetInstance().HandleCommand(cmd1);
+                    WaiterCommandHandler.GetInstance().HandleCommand(new Command(Actions.INITIALIZE, Subjects.WAITER, "", null, cmd.deviceId, null, null));
                 }
             }
             else
