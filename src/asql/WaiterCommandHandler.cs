@@ -323,9 +323,7 @@ namespace quaridex.asql
 
                 if (npPin != null)
                 {
-                    int personId = npPin.PersonId;
-
-                    return WaiterDAO.GetInstance().ReadByPersonId(personId, new string[] { "Operationsprofile", "Waiterrole" });
+                    return WaiterDAO.GetInstance().ReadByPersonId(npPin.PersonId, new string[] { "Operationsprofile", "Waiterrole" });
                 }
             }
             catch (Exception ex)
