@@ -82,8 +82,7 @@ namespace quaridex.asql
         /// </summary>
         public bool FinalizeBookingsAllTablesWaitersTerminals(AmadeusSessionDTO amaSession, bool synchron, bool deleteempty)
         {
-            List<TableHeaderDTO> tables = new List<TableHeaderDTO>();
-            return FinalizeBookings(amaSession, tables, synchron, deleteempty, null);
+            return FinalizeBookings(amaSession, new List<TableHeaderDTO>(), synchron, deleteempty, null);
         }
 
         /// <summary>
