@@ -385,15 +385,13 @@ namespace quaridex.asql {
 							data.SituationId=t.SiteId;
 							data.ReferenceId=t.Id;
 							BookingManagerImpl.GetInstance().StoreBooking(data);
-							CodeDefinition codedef=CodeDefinition.ARTICLE_CANCEL_OK;
-							resultList.Add(CheckRights.GetResult(command, codedef, Severity.INFO, Code.SUCCESS, null, null));
+							resultList.Add(CheckRights.GetResult(command, CodeDefinition.ARTICLE_CANCEL_OK, Severity.INFO, Code.SUCCESS, null, null));
 							return null;
 						}
 					}
 				}
 
-				CodeDefinition code=CodeDefinition.ARTICLE_CANCEL_NOT_ALLOWED;
-				Result res = CheckRights.GetResult(command, code, Severity.FAIL, Code.NOT_ALLOWED, null, null);
+				Result res = CheckRights.GetResult(command, CodeDefinition.ARTICLE_CANCEL_NOT_ALLOWED, Severity.FAIL, Code.NOT_ALLOWED, null, null);
 				resultList.Add(res);
 				return null;
 			}
@@ -1133,8 +1131,7 @@ namespace quaridex.asql {
 				BookingManagerImpl.GetInstance().BookCaptiveSupply(financetypesupply, data, tdata.Id);
 			}
 
-			CodeDefinition codedef=CodeDefinition.ARTICLE_BOOK_OK;
-			res2=CheckRights.GetResult(command, codedef, Severity.INFO, Code.SUCCESS, new object[]{ command.id, article.Name} , null);
+			res2=CheckRights.GetResult(command, CodeDefinition.ARTICLE_BOOK_OK, Severity.INFO, Code.SUCCESS, new object[]{ command.id, article.Name} , null);
 			ret.Add(res2);
 			return ret;
 		}
