@@ -531,9 +531,7 @@ namespace quaridex.asql {
 			cancel._mainTableData.ReferenceId=cancel._mainTableData.Id;
 			cancel._mainTableData.Id=0;
 			foreach(TableDataDTO refdata in cancel._refTableData) {
-				long? ppu=refdata.PricePerUnit;
-				long? refcount=refdata.Count;
-				refdata.Balance=ppu*refcount*(-1);
+				refdata.Balance=refdata.PricePerUnit*refdata.Count*(-1);
 				refdata.Id=0;
 			}
 
