@@ -610,8 +610,7 @@ namespace quaridex.asql {
 				List<ITableDataRef> tdata=CompressionManagerImpl.GetInstance().GetCompressed(tdataobjects, false);
 
 				if(tdata!=null && tdata.Count!=0 && tdata[0]._mainTableData.FinancetypeId==(int)FinanceTypes.FINANCE_TYPE_SALES && tdata[0]._mainTableData.Count>0) { //CAPTIVE ARTICLE -> CANCEL ID
-					long refid=tdata[0]._mainTableData.Id;
-					id=refid.ToString();
+					id=tdata[0]._mainTableData.Id.ToString();
 				} else  {				
 					canceltable=CancelPlu(command, amaSession, article, resultList);
 					canceled=false;
