@@ -1013,7 +1013,6 @@ namespace quaridex.asql {
 			string text=null;
 			if(!isall) {
 				bool textsearch=command.parameters.ContainsKey("text") && command.parameters["text"].Equals("Y");
-				Dictionary<string, int> number2fromuntil=new Dictionary<string, int>();
 				if(!textsearch) {
 					GetNumberFromUntil(command.id, infos);
 				} else {
