@@ -30,7 +30,7 @@ namespace quaridex.Booking
         /// </summary>
         public List<ITableDataRef> GetCompressed(List<ITableDataRef> datas, bool withcancel)
         {
-            return this.CompresseReflist(datas, withcancel);
+            return this.CompressReflist(datas, withcancel);
         }
 
         public ITableDataRef getTableDataRefListNOTCompressed(TableHeaderDTO table, long mainid, bool withcancel)
@@ -76,7 +76,7 @@ namespace quaridex.Booking
             if (refList.Count != 0)
             {
 
-                List<ITableDataRef> compressedReflist = this.CompresseReflist(refList, false);
+                List<ITableDataRef> compressedReflist = this.CompressReflist(refList, false);
                 foreach (ITableDataRef obj in compressedReflist)
                 {
                     logger.Trace("Mira: compressed " + obj._mainTableData.Count + " " + obj._mainTableData.Articlename);
@@ -131,7 +131,7 @@ namespace quaridex.Booking
         /// first group found. Course compilations are never merged. A null list is returned as
         /// null.
         /// </summary>
-        private List<ITableDataRef> CompresseReflist(List<ITableDataRef> reflist, bool withcancelv)
+        private List<ITableDataRef> CompressReflist(List<ITableDataRef> reflist, bool withcancelv)
         {
             List<ITableDataRef> result = new List<ITableDataRef>();
 
