@@ -131,7 +131,7 @@ namespace quaridex.Booking
         /// first group found. Course compilations are never merged. A null list is returned as
         /// null.
         /// </summary>
-        private List<ITableDataRef> CompressReflist(List<ITableDataRef> reflist, bool withcancelv)
+        private List<ITableDataRef> CompressReflist(List<ITableDataRef> reflist, bool withcancel)
         {
             List<ITableDataRef> result = new List<ITableDataRef>();
 
