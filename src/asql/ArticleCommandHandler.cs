@@ -400,8 +400,8 @@ namespace quaridex.asql {
 			MenuCardDTO menucard=AmadeusSessionManager.GetInstance().GetMenucard(amaSession);
 			SalesArticlePriceDTO price=SalesArticleManager.GetInstance().GetPriceFromPlu(amaSession, menucard.Id, amaSession.SiteId.Value,id );
 			
-			int hotkey=AmadeusSessionManager.GetInstance().GetPriceLevel(amaSession);
-			PriceLevelDTO pricelevel=PriceLevelDAO.GetInstance().ReadByNumber(hotkey);
+			int priceLevelNumber=AmadeusSessionManager.GetInstance().GetPriceLevel(amaSession);
+			PriceLevelDTO pricelevel=PriceLevelDAO.GetInstance().ReadByNumber(priceLevelNumber);
 
 			result=CheckRights.IsNull(command, price, CodeDefinition.ARTICLE_BOOK_NOT_ALLOWED);
 			if(result!=null) {
@@ -411,7 +411,7 @@ namespace quaridex.asql {
 
 			article=SalesArticleDAO.GetInstance().ReadById(price.ArticleId, new string[]{"Salesarticleprices"});
 
-			long? finalprice=SalesArticleManager.GetInstance().GetRightPriceLong(amaSession, article, article.Type, menucard.Id, site.Id, hotkey);
+			long? finalprice=SalesArticleManager.GetInstance().GetRightPriceLong(amaSession, article, article.Type, menucard.Id, site.Id, priceLevelNumber);
 
 			int vatlevel=AmadeusSessionManager.GetInstance().GetVatLevel(amaSession);
 			int vatid=0;
@@ -839,8 +839,8 @@ namespace quaridex.asql {
 			
 			SalesArticlePriceDTO price=SalesArticleManager.GetInstance().GetPriceFromPlu(amaSession, menucard.Id, amaSession.SiteId.Value, serialnr);
 
-			int hotkey=AmadeusSessionManager.GetInstance().GetPriceLevel(amaSession);
-			PriceLevelDTO pricelevel=PriceLevelDAO.GetInstance().ReadByNumber(hotkey);
+			int priceLevelNumber=AmadeusSessionManager.GetInstance().GetPriceLevel(amaSession);
+			PriceLevelDTO pricelevel=PriceLevelDAO.GetInstance().ReadByNumber(priceLevelNumber);
 
 			result=CheckRights.IsNull(command, price, CodeDefinition.ARTICLE_BOOK_NOT_ALLOWED);
 			if(result!=null) {
@@ -850,7 +850,7 @@ namespace quaridex.asql {
 
 			article=SalesArticleDAO.GetInstance().ReadById(price.ArticleId, new string[]{"Salesarticleprices"} );
 
-			long? finalprice = SalesArticleManager.GetInstance().GetRightPriceLong(amaSession, article, article.Type, menucard.Id, site.Id, hotkey);
+			long? finalprice = SalesArticleManager.GetInstance().GetRightPriceLong(amaSession, article, article.Type, menucard.Id, site.Id, priceLevelNumber);
 			
 			int vatlevel=AmadeusSessionManager.GetInstance().GetVatLevel(amaSession);
 			int vatid=0;
