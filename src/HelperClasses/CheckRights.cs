@@ -169,7 +169,7 @@ namespace quaridex.HelperClasses
             // The account id is required only when isSpNull is false. Add-info is required only
             // when the finance type has AddinfoRequired "Y". Both count as missing when the
             // parameter is absent or only whitespace.
-            bool accountIdBool = !isSpNull && (!command.parameters.ContainsKey("accountdid") || ((string)command.parameters["accountdid"]).Trim().Length == 0);
+            bool accountIdBool = !isSpNull && (!command.parameters.ContainsKey("accountid") || ((string)command.parameters["accountid"]).Trim().Length == 0);
             bool addInfoBool = "Y".Equals(finance.AddinfoRequired) && (!command.parameters.ContainsKey("addinfo") || ((string)command.parameters["addinfo"]).Trim().Length == 0);
             if (accountIdBool || addInfoBool)
             {
@@ -177,7 +177,7 @@ namespace quaridex.HelperClasses
                 {
                     finance.Number.ToString(),
                     finance.Name,
-                    (!command.parameters.ContainsKey("accountdid") || ((string)command.parameters["accountdid"]).Trim().Length == 0) ? "--" : ((string)command.parameters["accountdid"]),
+                    (!command.parameters.ContainsKey("accountid") || ((string)command.parameters["accountid"]).Trim().Length == 0) ? "--" : ((string)command.parameters["accountid"]),
                     "--"
                 };
                 // The missing data is not reported as a failure. It goes back as an INFO/SUCCESS
