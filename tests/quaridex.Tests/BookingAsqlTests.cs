@@ -159,6 +159,26 @@ namespace quaridex.Tests
             Assert.Equal(CodeDefinition.FUNCTION_NO_PERMISSION.ToString(), Ask("FUNCTION 212").amadeusCode);
         }
 
+        [Fact]
+        public void AnAccountIdPaidWithoutTheRequiredAddInfoComesBackInTheFinanceList()
+        {
+            var finance = new FinanceTypeDTO { OrganizationId = -7, Number = 7600000 + Rnd.Next(0, 99999), Name = "Room", CategoryId = 1, AddinfoRequired = "Y" };
+            finance.Id = (int)FinanceTypeDAO.GetInstance().CreateUpdate(finance).Value;
+            try
+            {
+                Ask("TABLE " + N());
+                Ask("PLU PLU " + articles[0]);
+                Result result = Ask("FINANCE " + finance.Number + " ID 4711 XML X");
+
+                Assert.Equal(CodeDefinition.FINANCE_LIST_OK.ToString(), result.amadeusCode);
+                Assert.Equal("4711", ((List<global::quaridex.HelperClasses.FinanceTypeForJson>)result.parameters[0]).Single().Balance);
+            }
+            finally
+            {
+                FinanceTypeDAO.GetInstance().Delete(FinanceTypeDAO.GetInstance().ReadById(finance.Id));
+            }
+        }
+
         [Theory]
         [InlineData("FUNCTION 613 4", "FUNCTION_EXECUTED", "adults")]
         [InlineData("FUNCTION 27 {n}", "FUNCTION_EXECUTED", "pager")]
