@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Antlr.Runtime;
-using Slang = Antlr.Runtime;
 using IList = System.Collections.IList;
 using ArrayList = System.Collections.ArrayList;
 
