@@ -75,7 +75,7 @@ namespace quaridex.interfaces.hotels.impl
                         // The guests belong to this device (the lookups go by reservation and device).
                         GuestDTO guest = _parent.CreateGuestFromFile(line);
                         guest.PeripheralequipmentdeviceId = (int)_perId;
-                        guest.OrganizationId = orga.organization_number * -1;
+                        guest.OrganizationId = orga.GetOrgNumberNegative();
                         guests.Add(guest);
                     }
                     // All guests of this device are deleted before the file's guests are written,
