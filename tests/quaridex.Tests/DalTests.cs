@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using quaridex.DAL.daos;
 using quaridex.DAL.daos.impl;
 using quaridex.DAL.dtos.impl;
+using quaridex.DAL.manager;
 using quaridex.SyrotecDatastoreModels;
 using quaridex.SyrotecMasterModels.Models;
 using quaridex.SyrotecModels.Models;
@@ -88,6 +90,18 @@ namespace quaridex.Tests
             Assert.DoesNotContain(withoutZero, v => v.Id == 0);
             Assert.Contains(withoutZero, v => v.Id == other.Id);
             vats.Delete(other);
+        }
+
+        /// <summary>The stammdaten import writes rows with CreateAllSQL; a Windows path keeps its backslashes.</summary>
+        [Fact]
+        public void MonitorStateImportKeepsBackslashesInItsPicturePath()
+        {
+            var states = MonitorStateDAO.GetInstance();
+            var state = new MonitorStateDTO { Statename = "dal test 7100001", Statenumber = 7100001, Statepic = @"C:\pics\open.png", WorkflowTo = "", StatepicSchank = "", WorkflowToSchank = "" };
+            states.CreateAllSQL(new List<MonitorStateDTO> { state });
+            var read = states.ReadAll().Single(s => s.Statename == state.Statename);
+            states.Delete(state);
+            Assert.Equal(@"C:\pics\open.png", read.Statepic);
         }
 
         private sealed class ContextProbe<TDb> : BaseDao<VatDTO, Vat, VatMapper, TDb> where TDb : DbContext, new()

@@ -37,9 +37,9 @@ namespace quaridex.DAL.dtos.impl {
         }
         public string GetValues() {
             // Values must stay in the same order as GetColumns. Strings are quoted with inner
-            // quotes doubled, e.g. O'Brien becomes 'O''Brien', and a null string becomes the bare
-            // literal null. Statenumber is an int and is always written.
-            return (this.Statename == null ? "null" : "'" + this.Statename.Replace("'", "''") + "'") + ", " + this.Statenumber + ", " + (this.Statepic == null ? "null" : "'" + this.Statepic.Replace("'", "''") + "'") + ", " + (this.WorkflowTo == null ? "null" : "'" + this.WorkflowTo.Replace("'", "''") + "'") + ", " + (this.StatepicSchank == null ? "null" : "'" + this.StatepicSchank.Replace("'", "''") + "'") + ", " + (this.WorkflowToSchank == null ? "null" : "'" + this.WorkflowToSchank.Replace("'", "''") + "'");
+            // backslashes and quotes doubled, e.g. O'Brien becomes 'O''Brien', and a null string
+            // becomes the bare literal null. Statenumber is an int and is always written.
+            return (this.Statename == null ? "null" : "'" + this.Statename.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + this.Statenumber + ", " + (this.Statepic == null ? "null" : "'" + this.Statepic.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (this.WorkflowTo == null ? "null" : "'" + this.WorkflowTo.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (this.StatepicSchank == null ? "null" : "'" + this.StatepicSchank.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (this.WorkflowToSchank == null ? "null" : "'" + this.WorkflowToSchank.Replace("\\", "\\\\").Replace("'", "''") + "'");
         }
     }
     public class MonitorStateMapper : IMap<MonitorStateDTO, MonitorState> {
