@@ -94,6 +94,17 @@ namespace quaridex.Tests
 
         /// <summary>The stammdaten import writes rows with CreateAllSQL; a Windows path keeps its backslashes.</summary>
         [Fact]
+        public void SiteImportKeepsBackslashesInItsImagePath()
+        {
+            var sites = SiteDAO.GetInstance();
+            var site = new SiteDTO { Id = 7100001, OrganizationId = -7, Number = 7100001, Name = "dal test", Image = @"C:\pics\site.png" };
+            sites.CreateAllSQL(new List<SiteDTO> { site });
+            var read = sites.ReadById(site.Id);
+            sites.Delete(site);
+            Assert.Equal(@"C:\pics\site.png", read.Image);
+        }
+
+        [Fact]
         public void MonitorStateImportKeepsBackslashesInItsPicturePath()
         {
             var states = MonitorStateDAO.GetInstance();
