@@ -125,7 +125,7 @@ namespace quaridex.DAL.dtos.impl
         {
             // Values come out in the same order as GetColumns, and the two must stay aligned.
             // Nullable ints become the literal null. Dates become quoted 'yyyy-MM-dd HH:mm:ss'
-            // with no fractions. Strings are quoted with embedded quotes doubled, so it's becomes
+            // with no fractions. Strings are quoted with embedded backslashes and quotes doubled, so it's becomes
             // 'it''s'.
             return Id + ", " +
                 (Version.HasValue ? Version.ToString() : "null") + ", " +
@@ -138,9 +138,9 @@ namespace quaridex.DAL.dtos.impl
                 "'" + OriginalDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " +
                 "'" + NewDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " +
                 NewZcount + ", " +
-                 (Closetables == null ? "null" : "'" + Closetables.Replace("'", "''") + "'") + ", " +
-                 (Signature == null ? "null" : "'" + Signature.Replace("'", "''") + "'") + ", " +
-                 (Insikadata == null ? "null" : "'" + Insikadata.Replace("'", "''") + "'")
+                 (Closetables == null ? "null" : "'" + Closetables.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +
+                 (Signature == null ? "null" : "'" + Signature.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +
+                 (Insikadata == null ? "null" : "'" + Insikadata.Replace("\\", "\\\\").Replace("'", "''") + "'")
                 ;
         }
 

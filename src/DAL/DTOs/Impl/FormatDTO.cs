@@ -92,13 +92,13 @@ public Int32? Sortnumber { get; set; }
         }
         
         /// <summary>
-        /// Values follow the order of GetColumns. Strings are quoted with single quotes doubled, so
+        /// Values follow the order of GetColumns. Strings are quoted with backslashes and single quotes doubled, so
         /// O'Neil becomes 'O''Neil'. Null strings and a null Version or Sortnumber are written as a
         /// bare null.
         /// </summary>
         public string GetValues()
         {        
-            return Id + ", " + ( Version.HasValue ? Version.ToString() : "null" ) + ", " + OrganizationId + ", " + ( IsActive == null ? "null" : "'" + IsActive.Replace("'", "''") + "'" ) + ", " + Number + ", " + ( Name == null ? "null" : "'" + Name.Replace("'", "''") + "'" ) + ", " + ( Description == null ? "null" : "'" + Description.Replace("'", "''") + "'" ) + ", " + ( Image == null ? "null" : "'" + Image.Replace("'", "''") + "'" ) + ", " + DocumentSectionId + ", " + ( Criteria == null ? "null" : "'" + Criteria.Replace("'", "''") + "'" ) + ", " + ( Formats == null ? "null" : "'" + Formats.Replace("'", "''") + "'" ) + ", " + Fontsize + ", " + ( Ignoreformat == null ? "null" : "'" + Ignoreformat.Replace("'", "''") + "'" ) + ", " + ( Sortnumber.HasValue ? Sortnumber.ToString() : "null" );
+            return Id + ", " + ( Version.HasValue ? Version.ToString() : "null" ) + ", " + OrganizationId + ", " + ( IsActive == null ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + Number + ", " + ( Name == null ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + ( Description == null ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + ( Image == null ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + DocumentSectionId + ", " + ( Criteria == null ? "null" : "'" + Criteria.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + ( Formats == null ? "null" : "'" + Formats.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + Fontsize + ", " + ( Ignoreformat == null ? "null" : "'" + Ignoreformat.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + ( Sortnumber.HasValue ? Sortnumber.ToString() : "null" );
         }
         
         

@@ -62,7 +62,7 @@ public String Paramwert { get; set; }
         
         public string GetValues()
         {        
-            return ( Paramflag == null ? "null" : "'" + Paramflag.Replace("'", "''") + "'" ) + ", " + ( Paramwert == null ? "null" : "'" + Paramwert.Replace("'", "''") + "'" );
+            return ( Paramflag == null ? "null" : "'" + Paramflag.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + ( Paramwert == null ? "null" : "'" + Paramwert.Replace("\\", "\\\\").Replace("'", "''") + "'" );
         }
         
         

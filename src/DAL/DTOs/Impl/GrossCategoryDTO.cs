@@ -78,10 +78,10 @@ public String Image { get; set; }
         
         public string GetValues()
         {        
-            // Column order matches GetColumns. Strings are quoted with single quotes doubled, and
+            // Column order matches GetColumns. Strings are quoted with backslashes and single quotes doubled, and
             // nulls are written as a bare null. For example, Id 3 with a null Version begins "3,
             // null, ...".
-            return Id + ", " + ( Version.HasValue ? Version.ToString() : "null" ) + ", " + OrganizationId + ", " + ( IsActive == null ? "null" : "'" + IsActive.Replace("'", "''") + "'" ) + ", " + Number + ", " + ( Name == null ? "null" : "'" + Name.Replace("'", "''") + "'" ) + ", " + ( Description == null ? "null" : "'" + Description.Replace("'", "''") + "'" ) + ", " + ( Image == null ? "null" : "'" + Image.Replace("'", "''") + "'" );
+            return Id + ", " + ( Version.HasValue ? Version.ToString() : "null" ) + ", " + OrganizationId + ", " + ( IsActive == null ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + Number + ", " + ( Name == null ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + ( Description == null ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'" ) + ", " + ( Image == null ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'" );
         }
         
         

@@ -88,9 +88,9 @@ namespace quaridex.DAL.dtos.impl
 		}
 		public string GetValues() 
 		{
-			// Text values are quoted with embedded single quotes doubled, e.g. O'Neil becomes
+			// Text values are quoted with embedded backslashes and single quotes doubled, e.g. O'Neil becomes
 			// 'O''Neil'; null text and null numbers become the literal null.
-			return  Id.ToString() + ", " +  (Version == null  ? "null" : "" + Version) + ", " +  OrganizationId.ToString() + ", " +  (IsActive == null  ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", " +  Number.ToString() + ", " +  (Name == null  ? "null" : "'" + Name.Replace("'", "''") + "'") + ", " +  (Description == null  ? "null" : "'" + Description.Replace("'", "''") + "'") + ", " +  (Image == null  ? "null" : "'" + Image.Replace("'", "''") + "'") + ", " +  (Sourcenumber == null  ? "null" : "" + Sourcenumber) + ", " +  (Companyname == null  ? "null" : "'" + Companyname.Replace("'", "''") + "'");
+			return  Id.ToString() + ", " +  (Version == null  ? "null" : "" + Version) + ", " +  OrganizationId.ToString() + ", " +  (IsActive == null  ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  Number.ToString() + ", " +  (Name == null  ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Description == null  ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Image == null  ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Sourcenumber == null  ? "null" : "" + Sourcenumber) + ", " +  (Companyname == null  ? "null" : "'" + Companyname.Replace("\\", "\\\\").Replace("'", "''") + "'");
 		}
 
 	}

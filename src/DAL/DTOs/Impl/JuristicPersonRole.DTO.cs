@@ -71,9 +71,9 @@ namespace quaridex.DAL.dtos.impl
 		}
 		public string GetValues() 
 		{
-			// Text is wrapped in single quotes with inner quotes doubled; null values are written
+			// Text is wrapped in single quotes with inner backslashes and quotes doubled; null values are written
 			// as null without quotes.
-			return  Id.ToString() + ", " +  (Version == null  ? "null" : "" + Version) + ", " +  OrganizationId.ToString() + ", " +  (IsActive == null  ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", " +  Number.ToString() + ", " +  (Name == null  ? "null" : "'" + Name.Replace("'", "''") + "'") + ", " +  (Description == null  ? "null" : "'" + Description.Replace("'", "''") + "'") + ", " +  (Image == null  ? "null" : "'" + Image.Replace("'", "''") + "'");
+			return  Id.ToString() + ", " +  (Version == null  ? "null" : "" + Version) + ", " +  OrganizationId.ToString() + ", " +  (IsActive == null  ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  Number.ToString() + ", " +  (Name == null  ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Description == null  ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Image == null  ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'");
 		}
 
 	}

@@ -84,9 +84,9 @@ namespace quaridex.DAL.dtos.impl
 		}
 		public string GetValues() 
 		{
-			// Text fields get single quotes with inner quotes doubled; nulls are written as the
+			// Text fields get single quotes with inner backslashes and quotes doubled; nulls are written as the
 			// bare word null.
-			return  Id.ToString() + ", " +  (Version == null  ? "null" : "" + Version) + ", " +  OrganizationId.ToString() + ", " +  (IsActive == null  ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", " +  Number.ToString() + ", " +  (Name == null  ? "null" : "'" + Name.Replace("'", "''") + "'") + ", " +  (Description == null  ? "null" : "'" + Description.Replace("'", "''") + "'") + ", " +  (Image == null  ? "null" : "'" + Image.Replace("'", "''") + "'") + ", " +  (Macro1 == null  ? "null" : "'" + Macro1.Replace("'", "''") + "'");
+			return  Id.ToString() + ", " +  (Version == null  ? "null" : "" + Version) + ", " +  OrganizationId.ToString() + ", " +  (IsActive == null  ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  Number.ToString() + ", " +  (Name == null  ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Description == null  ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Image == null  ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " +  (Macro1 == null  ? "null" : "'" + Macro1.Replace("\\", "\\\\").Replace("'", "''") + "'");
 		}
 
 	}

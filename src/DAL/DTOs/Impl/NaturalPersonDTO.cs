@@ -156,9 +156,9 @@ namespace quaridex.DAL.dtos.impl
         {
             // Order must match GetColumns. Id, OrganizationId and Number are non-nullable and
             // always written, as 0 when unset. Nullable ints become null when empty and their
-            // number otherwise. Strings are quoted with inner quotes doubled. For example, Version
+            // number otherwise. Strings are quoted with inner backslashes and quotes doubled. For example, Version
             // null and LastName O'Neil give null and 'O''Neil'.
-            return "" + Id + ", " + (Version.HasValue ? ((Version.ToString()) ?? "") : "null") + ", " + OrganizationId + ", " + (IsActive == null ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", " + Number + ", " + (Name == null ? "null" : "'" + Name.Replace("'", "''") + "'") + ", " + (Description == null ? "null" : "'" + Description.Replace("'", "''") + "'") + ", " + (Image == null ? "null" : "'" + Image.Replace("'", "''") + "'") + ", " + (FirstName == null ? "null" : "'" + FirstName.Replace("'", "''") + "'") + ", " + (MiddleName == null ? "null" : "'" + MiddleName.Replace("'", "''") + "'") + ", " + (LastName == null ? "null" : "'" + LastName.Replace("'", "''") + "'") + ", " + (Sourcenumber.HasValue ? ((Sourcenumber.ToString()) ?? "") : "null");
+            return "" + Id + ", " + (Version.HasValue ? ((Version.ToString()) ?? "") : "null") + ", " + OrganizationId + ", " + (IsActive == null ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + Number + ", " + (Name == null ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Description == null ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Image == null ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (FirstName == null ? "null" : "'" + FirstName.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (MiddleName == null ? "null" : "'" + MiddleName.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (LastName == null ? "null" : "'" + LastName.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Sourcenumber.HasValue ? ((Sourcenumber.ToString()) ?? "") : "null");
         }
         private OrganizationDTO _Organization;
         /// <summary>

@@ -96,20 +96,20 @@ namespace quaridex.DAL.dtos.impl
 
 		public string GetValues()
 		{
-			// The order must match GetColumns. Single quotes inside strings are doubled, so O'Neil
+			// The order must match GetColumns. Backslashes and single quotes inside strings are doubled, so O'Neil
 			// becomes 'O''Neil'. A null value becomes the SQL literal null.
 			return Id + ", "
 				+ (Version != null ? Version.ToString() : "null") + ", "
 				+ OrganizationId + ", "
-				+ (IsActive == null ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", "
+				+ (IsActive == null ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
 				+ Number + ", "
-				+ (Name == null ? "null" : "'" + Name.Replace("'", "''") + "'") + ", "
-				+ (Description == null ? "null" : "'" + Description.Replace("'", "''") + "'") + ", "
-				+ (Image == null ? "null" : "'" + Image.Replace("'", "''") + "'") + ", "
+				+ (Name == null ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+				+ (Description == null ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+				+ (Image == null ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
 				+ Base + ", "
 				+ Factor + ", "
 				+ Addition + ", "
-				+ (MainarticleOnly == null ? "null" : "'" + MainarticleOnly.Replace("'", "''") + "'") ;
+				+ (MainarticleOnly == null ? "null" : "'" + MainarticleOnly.Replace("\\", "\\\\").Replace("'", "''") + "'") ;
 		}
 
 		private OrganizationDTO _Organization;

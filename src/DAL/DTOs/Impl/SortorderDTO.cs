@@ -209,11 +209,11 @@ using System.Collections.Generic;
     
         public string GetValues()
         {
-                        // Strings are wrapped in single quotes with embedded quotes doubled, so
+                        // Strings are wrapped in single quotes with embedded backslashes and quotes doubled, so
                         // O'Brien becomes 'O''Brien'. Null strings and a null Version are written
                         // as bare null. The order must match GetColumns, and adding a column means
                         // changing both methods.
-                        return Id.ToString() + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + OrganizationId.ToString() + ", " + (IsActive == null ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", " + Number.ToString() + ", " + (Name == null ? "null" : "'" + Name.Replace("'", "''") + "'") + ", " + (Description == null ? "null" : "'" + Description.Replace("'", "''") + "'") + ", " + (Image == null ? "null" : "'" + Image.Replace("'", "''") + "'") + ", " + (ManualPrinting == null ? "null" : "'" + ManualPrinting.Replace("'", "''") + "'") + ", " + (Code == null ? "null" : "'" + Code.Replace("'", "''") + "'");
+                        return Id.ToString() + ", " + (Version.HasValue ? Version.ToString() : "null") + ", " + OrganizationId.ToString() + ", " + (IsActive == null ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + Number.ToString() + ", " + (Name == null ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Description == null ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Image == null ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (ManualPrinting == null ? "null" : "'" + ManualPrinting.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Code == null ? "null" : "'" + Code.Replace("\\", "\\\\").Replace("'", "''") + "'");
         }
   }
 }

@@ -91,8 +91,8 @@ namespace quaridex.DAL.dtos.impl
         }
 
         /// <summary>
-        /// Values line up one to one with GetColumns. Strings are quoted with embedded single
-        /// quotes doubled, so O'Hara becomes 'O''Hara'; null fields render as the bare word null.
+        /// Values line up one to one with GetColumns. Strings are quoted with embedded backslashes
+        /// and single quotes doubled, so O'Hara becomes 'O''Hara'; null fields render as the bare word null.
         /// </summary>
         public string GetValues()
         {
@@ -100,10 +100,10 @@ namespace quaridex.DAL.dtos.impl
                  + ((Version == null) ? "null" : Version + "") + ", "
                  + OrganizationId + ", "
                  + TimeruleId + ", "
-                 + ((Target == null) ? "null" : "'" + Target.Replace("'", "''") + "'") + ", "
+                 + ((Target == null) ? "null" : "'" + Target.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
                  + ((Number == null) ? "null" : Number + "") + ", "
-                 + ((Parameter == null) ? "null" : "'" + Parameter.Replace("'", "''") + "'") + ", "
-                 + ((Value == null) ? "null" : "'" + Value.Replace("'", "''") + "'") 
+                 + ((Parameter == null) ? "null" : "'" + Parameter.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+                 + ((Value == null) ? "null" : "'" + Value.Replace("\\", "\\\\").Replace("'", "''") + "'") 
                  ;
         }
 

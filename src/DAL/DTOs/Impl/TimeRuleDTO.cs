@@ -133,17 +133,17 @@ namespace quaridex.DAL.dtos.impl
             return Id + ", "
                  + ((Version == null) ? "null" : Version + "") + ", "
                  + OrganizationId + ", "
-                 + ((IsActive == null) ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", "
-                 + ((Name == null) ? "null" : "'" + Name.Replace("'", "''") + "'") + ", "
+                 + ((IsActive == null) ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+                 + ((Name == null) ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
                  + MacroId + ", "
                  + RecurrenceId + ", "
                  + TriggerId + ", "
-                 + ((Selector == null) ? "null" : "'" + Selector.Replace("'", "''") + "'") + ", "
+                 + ((Selector == null) ? "null" : "'" + Selector.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
                  + ((Number == null) ? "null" : Number + "") + ", "
-                 + ((Parameter == null) ? "null" : "'" + Parameter.Replace("'", "''") + "'") + ", "
-                 + ((Value == null) ? "null" : "'" + Value.Replace("'", "''") + "'") + ", "
-                 + ((Description == null) ? "null" : "'" + Description.Replace("'", "''") + "'") + ", "
-                 + ((Image == null) ? "null" : "'" + Image.Replace("'", "''") + "'") 
+                 + ((Parameter == null) ? "null" : "'" + Parameter.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+                 + ((Value == null) ? "null" : "'" + Value.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+                 + ((Description == null) ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+                 + ((Image == null) ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'") 
                  ;
         }
 

@@ -92,8 +92,8 @@ namespace quaridex.DAL.dtos.impl
             return Id + ", "
                  + ((Version == null) ? "null" : Version + "") + ", "
                  + OrganizationId + ", "
-                 + ((TriggerType == null) ? "null" : "'" + TriggerType.Replace("'", "''") + "'") + ", "
-                 + ((TriggerTime == null) ? "null" : "'" + TriggerTime.Replace("'", "''") + "'") 
+                 + ((TriggerType == null) ? "null" : "'" + TriggerType.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", "
+                 + ((TriggerTime == null) ? "null" : "'" + TriggerTime.Replace("\\", "\\\\").Replace("'", "''") + "'") 
                  ;
         }
 

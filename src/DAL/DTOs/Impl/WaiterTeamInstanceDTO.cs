@@ -76,11 +76,11 @@ namespace quaridex.DAL.dtos.impl {
 
         /// <summary>
         /// Produces literal SQL text. Nullable values become the word null, strings are
-        /// single-quoted with embedded quotes doubled ("O'Neil" becomes 'O''Neil'), and dates are
+        /// single-quoted with embedded backslashes and quotes doubled ("O'Neil" becomes 'O''Neil'), and dates are
         /// written to the second, so milliseconds are dropped.
         /// </summary>
         public string GetValues() {
-            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + TeamId + ", " + (Instancetype == null ? "null" : "'" + Instancetype.Replace("'", "''") + "'") + ", '" + Opened.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " + OpenedWaiterId + ", " + OpenedPersonId + ", " + (Closed == null ? "null" : "'" + Closed?.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + ", " + (ClosedWaiterId != null ? "" + ClosedWaiterId : "null") + ", " + (ClosedPersonId != null ? "" + ClosedPersonId : "null") + ", " + (TableRegions == null ? "null" : "'" + TableRegions.Replace("'", "''") + "'") + "";
+            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + TeamId + ", " + (Instancetype == null ? "null" : "'" + Instancetype.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", '" + Opened.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "', " + OpenedWaiterId + ", " + OpenedPersonId + ", " + (Closed == null ? "null" : "'" + Closed?.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'") + ", " + (ClosedWaiterId != null ? "" + ClosedWaiterId : "null") + ", " + (ClosedPersonId != null ? "" + ClosedPersonId : "null") + ", " + (TableRegions == null ? "null" : "'" + TableRegions.Replace("\\", "\\\\").Replace("'", "''") + "'") + "";
         }
         /// <summary>
         /// Setting the value does not set HasOr. A value assigned to an object built without the

@@ -63,12 +63,12 @@ namespace quaridex.DAL.dtos.impl {
         }
 
         /// <summary>
-        /// Strings are quoted with embedded single quotes doubled. A null IsActive, Name,
+        /// Strings are quoted with embedded backslashes and single quotes doubled. A null IsActive, Name,
         /// Description or Image becomes the word null. Number is never null, so it is always
         /// written as a digit string.
         /// </summary>
         public string GetValues() {
-            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + (IsActive == null ? "null" : "'" + IsActive.Replace("'", "''") + "'") + ", " + Number + ", " + (Name == null ? "null" : "'" + Name.Replace("'", "''") + "'") + ", " + (Description == null ? "null" : "'" + Description.Replace("'", "''") + "'") + ", " + (Image == null ? "null" : "'" + Image.Replace("'", "''") + "'") + "";
+            return Id + ", " + (Version != null ? "" + Version : "null") + ", " + OrganizationId + ", " + (IsActive == null ? "null" : "'" + IsActive.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + Number + ", " + (Name == null ? "null" : "'" + Name.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Description == null ? "null" : "'" + Description.Replace("\\", "\\\\").Replace("'", "''") + "'") + ", " + (Image == null ? "null" : "'" + Image.Replace("\\", "\\\\").Replace("'", "''") + "'") + "";
         }
         public virtual OrganizationDTO Organization {
             get {
