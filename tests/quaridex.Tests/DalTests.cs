@@ -115,6 +115,20 @@ namespace quaridex.Tests
             Assert.Equal(@"C:\pics\open.png", read.Statepic);
         }
 
+        /// <summary>A parameter created for a missing name gets a number that no other parameter of the organisation has.</summary>
+        [Fact]
+        public void GetMasterDataOrCreateGivesAnUnusedNumber()
+        {
+            var parameters = MasterDataParameterDAO.GetInstance();
+            var existing = new MasterDataParameterDTO { OrganizationId = -7, Number = 7100002, Name = "dal test existing", IsActive = "Y" };
+            existing.Id = (int)parameters.CreateUpdate(existing).Value;
+            var created = MasterDataManager.GetInstance().GetMasterDataOrCreate("dal test " + Rnd.Next());
+            var sameNumber = parameters.ReadAll().Count(p => p.OrganizationId == -7 && p.Number == created.Number);
+            parameters.Delete(created);
+            parameters.Delete(existing);
+            Assert.Equal(1, sameNumber);
+        }
+
         private sealed class ContextProbe<TDb> : BaseDao<VatDTO, Vat, VatMapper, TDb> where TDb : DbContext, new()
         {
             public string Database() { using (var c = GetContext()) return c.Database.GetDbConnection().Database; }

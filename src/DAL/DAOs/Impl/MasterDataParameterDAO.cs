@@ -85,10 +85,10 @@ namespace quaridex.DAL.daos.impl
         }
 
         /// <summary>
-        /// Returns the highest Number in this organization, or 1 when it has none. With 5 as the
-        /// highest it returns 5, not 6. This call does not suppress the surrounding transaction.
+        /// Returns one above the highest Number in this organization, or 1 when it has none. With 5
+        /// as the highest it returns 6. This call does not suppress the surrounding transaction.
         /// </summary>
-        public long GetNextAvailableNumber() => GetMaxInt(pa => pa.OrganizationId == orga.GetOrgNumberNegative(), pa => pa.Number) ?? 1;
+        public long GetNextAvailableNumber() => GetMaxInt(pa => pa.OrganizationId == orga.GetOrgNumberNegative(), pa => pa.Number) + 1 ?? 1;
 
         public static MasterDataParameterDAO GetInstance() { return _instance; }
     }
