@@ -129,6 +129,13 @@ namespace quaridex.Tests
             Assert.Equal(1, sameNumber);
         }
 
+        [Fact]
+        public void CoverChargeRoleOfATableWithoutCardAndDebitorIsNull()
+        {
+            var table = new TableHeaderDTO(new List<string> { "DebitorNavigation" }) { IsInHouseCard = "N" };
+            Assert.Null(TableHeaderManager.GetInstance().GetRoleForCoverCharge(table));
+        }
+
         private sealed class ContextProbe<TDb> : BaseDao<VatDTO, Vat, VatMapper, TDb> where TDb : DbContext, new()
         {
             public string Database() { using (var c = GetContext()) return c.Database.GetDbConnection().Database; }

@@ -38,7 +38,7 @@ namespace quaridex.DAL.manager
             }
             else
             {
-                group = table.Debitor.Inhousecardgroup;
+                group = table.Debitor?.Inhousecardgroup;
             }
 
             return null;
