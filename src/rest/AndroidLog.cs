@@ -13,6 +13,9 @@ namespace quaridex.rest
     [RestResource]
     class AndroidLog
     {
+        // far above any terminal log; a larger upload is answered with an error, not unpacked further
+        private const int MaxLogBytes = 100 * 1024 * 1024;
+
         [RestRoute(PathInfo = "/logUpload")]
         public IHttpContext UploadLog(IHttpContext context)
         {
@@ -51,6 +54,8 @@ namespace quaridex.rest
                         if (read > 0)
                         {
                             ms.Write(data, 0, read);
+                            if (ms.Length > MaxLogBytes)
+                                throw new InvalidDataException("log is larger than " + MaxLogBytes + " bytes");
                         }
                     } while (read > 0);
                     return ms.ToArray();

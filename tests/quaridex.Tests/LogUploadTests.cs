@@ -59,6 +59,20 @@ namespace quaridex.Tests
             File.Delete(file);
         }
 
+        [Fact] // a few hundred bytes of request unpacked to any size in memory
+        public async Task UploadLargerThanAnyTerminalLogGivesAnErrorReply()
+        {
+            var line = Encoding.UTF8.GetBytes("2026-12-13 10:00 terminal 3: printer offline\n");
+            var packed = new MemoryStream();
+            using (var brotli = new BrotliStream(packed, CompressionLevel.Optimal, true))
+                for (var n = 0; n <= 101 * 1024 * 1024; n += line.Length) brotli.Write(line);
+
+            var reply = await client.GetStringAsync("/logUpload?name=pos-" + Guid.NewGuid().ToString("N") + ".log&data="
+                + Uri.EscapeDataString(Convert.ToBase64String(packed.ToArray())));
+
+            Assert.StartsWith("Error: ", reply);
+        }
+
         [Theory]
         [InlineData("/logUpload?name=a.log&data=not%20base64!", HttpStatusCode.OK, "Error: ")]
         [InlineData("/noSuchRoute", HttpStatusCode.NotFound, "Not Found")]
