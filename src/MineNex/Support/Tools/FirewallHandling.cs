@@ -10,23 +10,25 @@ namespace MineNex.Support.Tools
         private static readonly string BACKUPFILEPATH = Environment.ExpandEnvironmentVariables(@"%TEMP%\changefirewall.cmd");
         private const string FILENAME = @".\changefirewall.cmd";
 
-        //creats a file and writes command to it
-        private static bool CreateFile(string command)
+        //creats a file and writes command to it; returns the file written, null when none was
+        private static string CreateFile(string command)
         {
+            var fileName = FILENAME;
             try
             {
                 File.WriteAllText(FILENAME, command);
             }
             catch (UnauthorizedAccessException e)
             {
+                fileName = BACKUPFILEPATH;
                 File.WriteAllText(BACKUPFILEPATH, command);
             }
             catch (Exception e)
             {
-                return false;
+                return null;
             }
 
-            return true;
+            return fileName;
         }
 
         //Deletes the created file
@@ -62,13 +64,13 @@ namespace MineNex.Support.Tools
         //Execute a file as admin
         public static void RunScriptAsAdmin(string command)
         {
-            CreateFile(command);
+            var written = CreateFile(command);
 
-            if (File.Exists(FILENAME))
+            if (written == FILENAME)
             {
                 ExecuteAsAdmin(FILENAME);
             }
-            else if (File.Exists(BACKUPFILEPATH))
+            else if (written == BACKUPFILEPATH)
             {
                 ExecuteAsAdmin(BACKUPFILEPATH);
             }
@@ -79,17 +81,17 @@ namespace MineNex.Support.Tools
             ruleName = SanitizeRuleName(ruleName);
             var command = $"netsh advfirewall firewall add rule name = \"{ruleName}\" dir =in action = allow protocol = TCP localport = {port}";
 
-            CreateFile(command);
+            var written = CreateFile(command);
 
             if (executeDirect)
             {
-                if (File.Exists(FILENAME))
+                if (written == FILENAME)
                 {
                     ExecuteAsAdmin(FILENAME);
                     return command;
                 }
 
-                if (File.Exists(BACKUPFILEPATH)) ExecuteAsAdmin(BACKUPFILEPATH);
+                if (written == BACKUPFILEPATH) ExecuteAsAdmin(BACKUPFILEPATH);
             }
 
             return command;
@@ -100,17 +102,17 @@ namespace MineNex.Support.Tools
             ruleName = SanitizeRuleName(ruleName);
             var command = "netsh advfirewall firewall delete rule name=\"" + ruleName + "\"";
 
-            CreateFile(command);
+            var written = CreateFile(command);
 
             if (executeDirect)
             {
-                if (File.Exists(FILENAME))
+                if (written == FILENAME)
                 {
                     ExecuteAsAdmin(FILENAME);
                     return command;
                 }
 
-                if (File.Exists(BACKUPFILEPATH)) ExecuteAsAdmin(BACKUPFILEPATH);
+                if (written == BACKUPFILEPATH) ExecuteAsAdmin(BACKUPFILEPATH);
             }
 
             return command;
