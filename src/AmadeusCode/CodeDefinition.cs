@@ -697,7 +697,7 @@ namespace quaridex.AmadeusCode
         public static CodeDefinition DEBITOR_ASSIGN_ALREADYSET = new CodeDefinition(SEVERITY_FAIL + APPLAYER_ASQL + CATEGORY_TABLE + SUBCATEGORY_DEBITOR + 3);
         public static CodeDefinition DEBITOR_NOTFOUND = new CodeDefinition(SEVERITY_FAIL + APPLAYER_ASQL + CATEGORY_TABLE + SUBCATEGORY_DEBITOR + 4);
         public static CodeDefinition DEBITOR_NOT_EVEN_ONE_FOUND = new CodeDefinition(SEVERITY_FAIL + APPLAYER_ASQL + CATEGORY_TABLE + SUBCATEGORY_DEBITOR + 5);
-        public static CodeDefinition DEBITOR_NO_NAME = new CodeDefinition(SEVERITY_FAIL + APPLAYER_ASQL + CATEGORY_TABLE + SUBCATEGORY_DEBITOR + 6);
+        public static CodeDefinition DEBITOR_NO_NAME = new CodeDefinition(SEVERITY_FAIL + APPLAYER_ASQL + CATEGORY_TABLE + SUBCATEGORY_DEBITOR + 8);
         public static CodeDefinition DEBITOR_ERROR = new CodeDefinition(SEVERITY_FAIL + APPLAYER_ASQL + CATEGORY_TABLE + SUBCATEGORY_DEBITOR + 7);
 
         /// <summary>

@@ -114,6 +114,14 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void ADebitorWithoutANameGetsItsOwnCode()
+        {
+            string code = Run(DebitorHandler.GetInstance(), "616", "7500003");
+            Assert.Equal(CodeDefinition.DEBITOR_NO_NAME.ToString(), code);
+            Assert.NotEqual(CodeDefinition.TABLE_CLOSE_INVALID_SESSION.ToString(), code);
+        }
+
+        [Fact]
         public void AnArticleIsLockedAndUnlocked()
         {
             var article = new SalesArticleDTO { OrganizationId = -7, Number = Rnd.Next(100000, int.MaxValue), Name = "lock test", Type = "MAIN", IsActive = "Y", Locked = "N" };
