@@ -256,6 +256,37 @@ namespace quaridex.Tests
             Assert.Equal(CodeDefinition.FINANCE_DELETE_WAITER.ToString(), Call(read(), DocumentStuffHandler.GetInstance(), "212").amadeusCode);
         }
 
+        /// <summary>A finance type in a new payment category, served by a provider of the given type.</summary>
+        private static int PaymentType(string providerType)
+        {
+            var category = new FinanceCategoryDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(7500000, 7600000), Name = "payment", Cattype = "PAYMENT" };
+            var finance = new FinanceTypeDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(7500000, 7600000), Name = providerType, CategoryId = (int)FinanceCategoryDAO.GetInstance().CreateUpdate(category).Value };
+            var provider = new FinancialServiceProviderDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(7500000, 7600000), Name = providerType, Type = providerType };
+            finance.Id = (int)FinanceTypeDAO.GetInstance().CreateUpdate(finance).Value;
+            using (var context = new global::quaridex.SyrotecModels.Models.syrotec_xxx_context(7))
+            {
+                context.Add(new global::quaridex.SyrotecModels.Models.Financialserviceproviderassociation { Organization1Id = -7, Organization2Id = -7, FinancetypeId = finance.Id, FinancialserviceproviderId = (int)FinancialServiceProviderDAO.GetInstance().CreateUpdate(provider).Value });
+                context.SaveChanges();
+            }
+            return finance.Id;
+        }
+
+        [Fact]
+        public void BillDeleteWithACardPaymentRemovesNoPayment()
+        {
+            Book(table, 300);
+            TableDataDTO apos = Book(table, -100, financeType: PaymentType("APOS"));
+            Book(table, -200, financeType: PaymentType("ELPAY"));
+            // A table profile (the booking's operations profile) that allows reopening and cancelling payments.
+            var profile = new OperationsProfileDTO { OrganizationId = -7, IsActive = "Y", Number = Rnd.Next(7500000, 7600000), Name = "reopen", Csvparameters = "WR_REOPEN_DOCUMENT,NONE,Y\\nCANCEL_PAYMENTS,NONE,Y" };
+            session.TableProfile = (int)OperationsProfileDAO.GetInstance().CreateUpdate(profile).Value;
+            SyrotecSessionDAO.GetInstance().CreateUpdate(session);
+            AmadeusSessionDTO read = SyrotecSessionDAO.GetInstance().ReadById(session.Id, "Tableheader", "WaiterNavigation", "Waiter", "Operationsprofile");
+
+            Assert.Equal(CodeDefinition.FINANCE_DELETE_NOT_ALLOWED.ToString(), Call(read, DocumentStuffHandler.GetInstance(), "212").amadeusCode);
+            Assert.DoesNotContain(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => td.ReferenceId == apos.Id);
+        }
+
         [Theory]
         [InlineData("82", "FUNC_NO_BUSINESS_FOUND")]
         [InlineData("214", "FUNCTION_INVALID_TABLE")]

@@ -356,6 +356,7 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
         {
             // Card payments are refused outright. APOS payments are removed, subject to the
             // reference rule below. The result is success unless a card payment stops the loop.
+            List<TableDataDTO> paymentsToRemove = new List<TableDataDTO>();
             foreach (TableDataDTO tableData in table.Tabledatas)
             {
                 if (tableData.IsPayment())
@@ -365,8 +366,8 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                     foreach (FinancialServiceProviderAssociationDTO fspa in tableData.Financetype.Financialserviceproviderassociations)
                     {
                         // Any provider on the finance type that is not APOS marks it as a card
-                        // type. One such provider is enough to stop the whole removal, including
-                        // payments already removed earlier in this loop.
+                        // type. One such provider is enough to stop the whole removal: payments
+                        // are only removed after the loop, so none is removed then.
                         if (!fspa.Financialserviceprovider.Type.Equals(FinancialServiceProviderType.APOS.ToString()))
                         {
                             isCardFintype = true;
@@ -403,11 +404,15 @@ namespace quaridex.AsqlInterpreter.command_handler.functions.impl
                             table.NumberKids = 0;
                             table.NumberInfants = 0;
 
-                            TableDataManager.GetInstance().RemovePayment(tableData, amaSession, table);
+                            paymentsToRemove.Add(tableData);
                         }
                     }
                 }
 
+            }
+            foreach (TableDataDTO payment in paymentsToRemove)
+            {
+                TableDataManager.GetInstance().RemovePayment(payment, amaSession, table);
             }
             return CheckRights.GetResult(command, CodeDefinition.FUNCTION_EXECUTED, Severity.INFO, Code.SUCCESS, new object[] { functNbr }, functNbr, "okay");
 
