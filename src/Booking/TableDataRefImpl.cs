@@ -97,9 +97,9 @@ namespace quaridex.Booking
         }
 
         /// <summary>
-        /// Merges sub-lines that TableDataManager thinks are equal by summing count and balance in
-        /// place on the first DTO. Captive-supply lines with zero balance are skipped, and
-        /// zero-count results are removed.
+        /// Merges sub-lines that TableDataManager thinks are equal by summing count and balance on
+        /// a copy of the first DTO, so the sub-lines themselves stay as they are. Captive-supply
+        /// lines with zero balance are skipped, and zero-count results are removed.
         /// </summary>
         public List<TableDataDTO> GetCompressedTableDataRef()
         {
@@ -159,7 +159,7 @@ namespace quaridex.Booking
                 }
                 else
                 {
-                    compressed.Add(refs);
+                    compressed.Add(refs.Copy());
                 }
 
             }

@@ -122,6 +122,24 @@ namespace quaridex.Tests
             Assert.Null(CourseRequirementArticleHandler.GetInstance().GetArticles4Acquire(menuLine));
         }
 
+        /// <summary>A main line of the given article type with two equal sub-lines (no database).</summary>
+        private static TableDataRefImpl LineWithTwoEqualSubLines(string type)
+        {
+            var line = new TableDataRefImpl(new TableDataDTO(new List<string> { "Salesarticle" }) { ArticleId = 7500001, Count = 1, Article = new SalesArticleDTO { Type = type } });
+            for (int i = 0; i < 2; i++) line._refTableData.Add(new TableDataDTO { ArticleId = 7500002, FinancetypeId = 1, Count = 1, PricePerUnit = 250, Balance = 250 });
+            return line;
+        }
+
+        [Fact]
+        public void CompressingSubLinesAgainGivesTheSameSumsAndLeavesTheSubLines()
+        {
+            TableDataRefImpl line = LineWithTwoEqualSubLines("MAIN");
+            line.GetCompressedTableDataRef();
+            TableDataDTO merged = line.GetCompressedTableDataRef().Single();
+            Assert.Equal((2L, 500L), (merged.Count.Value, merged.Balance.Value));
+            Assert.All(line._refTableData, td => Assert.Equal((1L, 250L), (td.Count.Value, td.Balance.Value)));
+        }
+
         [Theory]
         [InlineData(new int[0], 0)]
         [InlineData(new[] { 20, 11 }, 0)]
