@@ -130,7 +130,7 @@ namespace quaridex.Booking
                 if (d != null)
                 {
                     //Course Compilation
-                    if (_mainTableData.Article.Type.Equals(SalesArticleType.COURSE_COMPILATION) && (refs.CaptiveSupplyFintypeId == null || refs.CaptiveSupplyFintypeId == 0))
+                    if (_mainTableData.Article.Type.Equals(SalesArticleType.COURSE_COMPILATION.ToString()) && (refs.CaptiveSupplyFintypeId == null || refs.CaptiveSupplyFintypeId == 0))
                     {
                         compressed.Add(refs);
                     }

@@ -140,6 +140,12 @@ namespace quaridex.Tests
             Assert.All(line._refTableData, td => Assert.Equal((1L, 250L), (td.Count.Value, td.Balance.Value)));
         }
 
+        [Fact]
+        public void EqualSubLinesOfACourseCompilationAreNotMerged()
+        {
+            Assert.Equal(2, LineWithTwoEqualSubLines("COURSE_COMPILATION").GetCompressedTableDataRef().Count);
+        }
+
         [Theory]
         [InlineData(new int[0], 0)]
         [InlineData(new[] { 20, 11 }, 0)]
