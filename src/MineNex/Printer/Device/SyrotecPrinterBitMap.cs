@@ -23,8 +23,8 @@ namespace MineNex.Printer.Device
                 var sb = new StringBuilder();
                 sb.Append((char) ((0xFF & _bytesX) >> 0));
                 sb.Append((char) ((0xFF00 & _bytesX) >> 8));
-                sb.Append((char) ((0xFF & _widthPoints) >> 0));
-                sb.Append((char) ((0xFF00 & _widthPoints) >> 8));
+                sb.Append((char) ((0xFF & _bytesY) >> 0));
+                sb.Append((char) ((0xFF00 & _bytesY) >> 8));
 
                 for (var i = 0; i < _graphBytes.Length; i++)
                     sb.Append((char) ((0xFF & _graphBytes[i]) >> 0));
