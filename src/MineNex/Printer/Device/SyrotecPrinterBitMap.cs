@@ -39,10 +39,10 @@ namespace MineNex.Printer.Device
             {
                 var sb = new StringBuilder();
                 var length = _graphBytes.Length / _bytesY;
-                var counter = 256;
 
-                for (var i = 0; i < 3; i++)
+                for (var i = 0; i < _bytesY; i++)
                 {
+                    var counter = i; // band i of column j is byte j * _bytesY + i
                     sb.Append('\0');
                     sb.Append((char) length);
                     sb.Append('\0');
@@ -53,7 +53,7 @@ namespace MineNex.Printer.Device
                             System.Console.WriteLine("Index" + counter + " Zeile " + i + " spalte " + j +
                                                       " Wert " + (int) _graphBytes[counter]);
                         sb.Append(_graphBytes[counter]);
-                        counter++;
+                        counter += _bytesY;
                     }
 
                     sb.Append('\r');
