@@ -129,6 +129,8 @@ namespace MineNex.Printer.Device
             var graphsize = _bytesX * _bytesY * 8; //Vorgabe des Gerätes
             _graphBytes = new char[graphsize];
             _needleLines = new List<IList<char>>();
+            for (var line = 0; line < _bytesY; line++) // one needle line per 8-dot band, blank ones too
+                _needleLines.Add(new char[_widthPoints]);
 
             for (var y = 0; y < height; y++)
             {
