@@ -47,6 +47,13 @@ namespace quaridex.asql
             // A null list prints nothing and marks nothing; table is still used below and must not
             // be null.
             if (datas == null) return;
+            // All rows of this slip share one new event number, one above the table's highest;
+            // it is the slip number printed on the bon.
+            int number = (int)(DAL.daos.impl.TableDataDAO.GetInstance().MaxEventNumber(table.Id).GetValueOrDefault() + 1);
+            datas.ForEach(td =>
+            {
+                td.EventNumber = number;
+            });
             DAL.dtos.impl.PushMessageDTO bonMessage = new DAL.dtos.impl.PushMessageDTO
             {
                 Action = "PRINT",
@@ -60,13 +67,6 @@ namespace quaridex.asql
             };
 
             ServerProvider.ServerPushTaskThread.GetInstance().PrintBon(bonMessage);
-
-            // All rows of this slip share one new event number, one above the table's highest.
-            int number = (int)(DAL.daos.impl.TableDataDAO.GetInstance().MaxEventNumber(table.Id).GetValueOrDefault() + 1);
-            datas.ForEach(td =>
-            {
-                td.EventNumber = number;
-            });
 
             datas.ForEach(td =>
             {
@@ -110,6 +110,8 @@ namespace quaridex.asql
                     + "&FONT1&------------------------------------------" 
                     + "&NEWLINE&"
                     + "&FONT2&&DOUBLE&1  &FONT1&";
+            // The footer names the waiter of the first row, as the first row also decides the title.
+            DAL.dtos.impl.WaiterDTO waiter = DAL.daos.impl.WaiterDAO.GetInstance().ReadById(datas[0].WaiterId);
             string header = "&FONT1&"
                     +"&FONT1&"
                     +"&DOUBLE&  &FONT1&"
@@ -120,12 +122,12 @@ namespace quaridex.asql
                     + "&FONT1&&NEWLINE&&NEWLINE&" 
                     + "&FONT1&&FONT1&------------------------------------------"
                     + "&NEWLINE&" 
-                    + "&FONT1&02.03.2017 "
+                    + "&FONT1&" + DateTime.Now.ToString("dd.MM.yyyy") + " "
                     + "&FONT1& - "
-                    + "&FONT1&15:59:23 "
+                    + "&FONT1&" + DateTime.Now.ToString("HH:mm:ss") + " "
                     + "&FONT1& - "
-                    + "&FONT1&BON:&FONT1&15          &NEWLINE&"
-                    +"&FONT1&&FONT1&Bediener: &FONT1&Toni                &FONT1&#&FONT1&100        &NEWLINE&&FULLCUT&";
+                    + "&FONT1&BON:&FONT1&" + datas[0].EventNumber + "          &NEWLINE&"
+                    +"&FONT1&&FONT1&Bediener: &FONT1&" + waiter?.Name + "                &FONT1&#&FONT1&" + waiter?.Number + "        &NEWLINE&&FULLCUT&";
 
             // The table number is put in place of the "table.number" marker in the template.
             string tableHeaderString = tableheaderBonString.Replace("table.number", table.TableNumber);

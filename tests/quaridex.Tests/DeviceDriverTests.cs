@@ -87,6 +87,32 @@ namespace quaridex.Tests
             Assert.All(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => Assert.Equal("Y", td.Printed));
         }
 
+        private const string Font1 = "\x1b!\x00\x1d!\x00";
+
+        // Prints a bon of the given rows on a new table, booked by a new waiter of the given name.
+        private static (TableHeaderDTO table, string printed) PrintBonOfANewTable(string waiterName, params (string name, long count, long balance)[] rows)
+        {
+            _ = Printer.Value;
+            var waiter = new WaiterDTO { OrganizationId = -7, Number = Rnd.Next(7200000, 7300000), Name = waiterName, IsActive = "Y" };
+            waiter.Id = (int)WaiterDAO.GetInstance().CreateUpdate(waiter).Value;
+            var table = new TableHeaderDTO { OrganizationId = -7, TableNumber = "T" + Rnd.Next(7200000, 7300000), Bookdate = DateTime.Today, LastUpdated = DateTime.Now };
+            table.Id = TableHeaderDAO.GetInstance().CreateUpdate(table).Value;
+            PrintersThread.GetInstance().PrintTableDatas(null, table, rows.Select(r => new TableDataDTO { OrganizationId = -7, TableheaderId = table.Id, FinancetypeId = 1,
+                WaiterId = waiter.Id, Articlename = r.name, Count = r.count, Balance = r.balance, Bookdatetime = DateTime.Now, Printed = "N" }).ToList());
+            return (table, PrintedJob(table.TableNumber));
+        }
+
+        [Fact]
+        public void BonShowsTodayItsSlipNumberAndItsWaiter()
+        {
+            var (table, printed) = PrintBonOfANewTable("Vreni", ("Cola", 1, 2_500_000));
+
+            Assert.Contains(Font1 + DateTime.Now.ToString("dd.MM.yyyy") + " ", printed);
+            Assert.Contains("BON:" + Font1 + "1 ", printed); // the table's first slip
+            Assert.Contains("Bediener: " + Font1 + "Vreni ", printed);
+            Assert.All(TableDataDAO.GetInstance().ReadAllFromTableHeader(table.Id), td => Assert.Equal(1, td.EventNumber));
+        }
+
         [Fact]
         public void SlipToAPrinterThatDoesNotAnswerIsNotPrinted()
             => Assert.False(new EpsonTM88(new IPDevice(PeripheralDeviceType.PRINTER, "127.0.0.1", FreePort())).PrintSlip("text=&INIT&x&NEWLINE&"));
