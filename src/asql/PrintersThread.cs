@@ -108,8 +108,7 @@ namespace quaridex.asql
                     + "&NEWLINE&" 
                     + "&FONT1&"
                     + "&FONT1&------------------------------------------" 
-                    + "&NEWLINE&"
-                    + "&FONT2&&DOUBLE&1  &FONT1&";
+                    + "&NEWLINE&";
             // The footer names the waiter of the first row, as the first row also decides the title.
             DAL.dtos.impl.WaiterDTO waiter = DAL.daos.impl.WaiterDAO.GetInstance().ReadById(datas[0].WaiterId);
             string header = "&FONT1&"
@@ -131,13 +130,13 @@ namespace quaridex.asql
 
             // The table number is put in place of the "table.number" marker in the template.
             string tableHeaderString = tableheaderBonString.Replace("table.number", table.TableNumber);
-            string articleString = "&FONT1&x &FONT2&article.name         &FONT1&&FONT1&  2,00  &NEWLINE&";
+            string articleString = "&FONT2&&DOUBLE&article.count  &FONT1&&FONT1&x &FONT2&article.name         &FONT1&&FONT1&  article.price  &NEWLINE&";
 
             StringBuilder sb = new StringBuilder();
             foreach (DAL.dtos.impl.TableDataDTO data in datas)
             {
-                // Each row gives one line, with its article name put in the "article.name" slot.
-                sb.Append(articleString.Replace("article.name",data.Articlename));
+                // Each row gives one line with its count, article name and amount in their slots.
+                sb.Append(articleString.Replace("article.count", data.Count.ToString()).Replace("article.price", HelperClasses.MathImpl.Convert(data.Balance).ToString("0.00")).Replace("article.name",data.Articlename));
             }         
 
             return output + tableHeaderString + sb.ToString() + header;

@@ -114,6 +114,15 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void BonLinesShowTheirCountAndAmount()
+        {
+            var (_, printed) = PrintBonOfANewTable("Vreni", ("Cola", 2, 5_000_000), ("Pils", 1, 3_200_000));
+
+            Assert.Contains("2  " + Font1 + Font1 + "x \x1b!\x08" + "Cola         " + Font1 + Font1 + "  5.00  \n", printed);
+            Assert.Contains("1  " + Font1 + Font1 + "x \x1b!\x08" + "Pils         " + Font1 + Font1 + "  3.20  \n", printed);
+        }
+
+        [Fact]
         public void SlipToAPrinterThatDoesNotAnswerIsNotPrinted()
             => Assert.False(new EpsonTM88(new IPDevice(PeripheralDeviceType.PRINTER, "127.0.0.1", FreePort())).PrintSlip("text=&INIT&x&NEWLINE&"));
 
