@@ -306,6 +306,16 @@ REPLACE INTO Waiters (id, organization_id, number, person_id, provision_percent)
             File.WriteAllText(path, original);
         }
 
+        [Fact]
+        public void SetConfigDuringASynchroLeavesTheFileAndAnswersWithAnError()
+        {
+            var path = Cloud.GetConfig().FilePath;
+            var original = File.ReadAllText(path);
+            lock (Cloud.syncLock)
+                Assert.Equal("error", (string)cloud.Emit("SetConfig", original + "<!-- x -->")["Status"]);
+            Assert.Equal(original, File.ReadAllText(path));
+        }
+
         [Theory]
         [InlineData("GetValues", "{\"table\":\"waiter\",\"ids\":[1],\"cols\":[\"id\"]}", "Tabelle waiter kann nicht gelesen werden, da sie unbekannt ist!")]
         [InlineData("GetValues", "{\"table\":\"article\",\"ids\":[9001],\"cols\":[\"price\"]}", "Feld price kann nicht gelesen werden, da es unbekannt ist!")]

@@ -40,8 +40,8 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl
             SyrotecSocketIOGenericResponse response;
             try
             {
-                // SetConfig returns false when the lock is busy, yet both branches and the catch
-                // reply with status success.
+                // SetConfig returns false when the lock is busy (a synchro is running); the file is
+                // then left unchanged and the reply says so with status error.
                 if (SetConfig(callback.GetValue<String>()))
                 {
                     response = new SyrotecSocketIOGenericResponse
@@ -54,8 +54,8 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl
                 {
                     response = new SyrotecSocketIOGenericResponse
                     {
-                        Status = Success,
-                        Message = "Config erfolgreich neu gesetzt!"
+                        Status = Failure,
+                        Message = "Eine Synchro läuft gerade!"
                     };
                 }
             }
