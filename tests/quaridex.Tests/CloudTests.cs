@@ -321,6 +321,7 @@ REPLACE INTO Waiters (id, organization_id, number, person_id, provision_percent)
         [InlineData("GetValues", "{\"table\":\"article\",\"ids\":[9001],\"cols\":[\"price\"]}", "Feld price kann nicht gelesen werden, da es unbekannt ist!")]
         [InlineData("SetValue", "{\"table\":\"article\",\"id\":9001,\"data\":{\"price\":1}}", "Feld price kann nicht gesetzt werden, da es unbekannt ist!")]
         [InlineData("SetValue", "{\"table\":\"article\",\"id\":1,\"data\":{},\"extra\":1}", null)]
+        [InlineData("SetConfig", "", null)]
         public void MalformedOrUnknownRequestsAreAnsweredWithAnError(string name, string request, string message)
         {
             var reply = cloud.Emit(name, request);

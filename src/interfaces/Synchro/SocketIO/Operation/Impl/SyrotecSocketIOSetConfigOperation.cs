@@ -63,7 +63,7 @@ namespace quaridex.interfaces.Synchro.SocketIO.Operation.Impl
             {
                 response = new SyrotecSocketIOGenericResponse
                 {
-                    Status = Success,
+                    Status = Failure,
                     Message = e.Message
                 };
             }
