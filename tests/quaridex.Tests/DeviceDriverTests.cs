@@ -211,6 +211,10 @@ namespace quaridex.Tests
                 GuestDAO.GetInstance().DeleteByPeri(dev.Id);
             }
         }
+
+        [Fact]
+        public void HotelSettingsFileThatIsMissingFailsTheCheck()
+            => Assert.False(new HotelVelox().CheckParams(new Dictionary<string, object> { ["file"] = Path.Combine(TempDir(), "velox.ini") }, false));
         // The joins: a table paid through the finance command with a provider behind its finance type.
         private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device)
         {

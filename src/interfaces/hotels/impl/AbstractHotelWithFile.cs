@@ -131,9 +131,9 @@ namespace quaridex.interfaces.hotels.impl
             {
                 return false;
             }
-            string[] content = File.ReadAllLines(path);
             try
             {
+                string[] content = File.ReadAllLines(path);
                 foreach (string line in content)
                 {
                     if (!line.Contains("="))
