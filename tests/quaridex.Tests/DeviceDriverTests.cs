@@ -215,6 +215,15 @@ namespace quaridex.Tests
         [Fact]
         public void HotelSettingsFileThatIsMissingFailsTheCheck()
             => Assert.False(new HotelVelox().CheckParams(new Dictionary<string, object> { ["file"] = Path.Combine(TempDir(), "velox.ini") }, false));
+
+        [Fact]
+        public void HotelConnectionTestWithABadSettingsFileFails()
+        {
+            var file = Path.Combine(TempDir(), "velox.ini");
+            File.WriteAllLines(file, new[] { "bookingPath=a=b" });
+            var answer = new HotelVelox().TestConnection(new Dictionary<string, object> { ["file"] = file });
+            Assert.Equal((false, "Kann File nicht öffnen: " + file), (answer.isSuccess(), answer.getMessage()));
+        }
         // The joins: a table paid through the finance command with a provider behind its finance type.
         private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device)
         {

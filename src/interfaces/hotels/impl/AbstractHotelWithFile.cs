@@ -202,7 +202,7 @@ namespace quaridex.interfaces.hotels.impl
             {
                 return new ServiceProviderResult(ServiceProviderResult.TransactionResult.SUCCESS, "Okay");
             }
-            return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Kann File nicht öffnen: " + param["path"]);
+            return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Kann File nicht öffnen: " + param["file"]);
         }
         
     }
