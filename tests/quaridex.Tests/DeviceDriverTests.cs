@@ -224,6 +224,36 @@ namespace quaridex.Tests
             var answer = new HotelVelox().TestConnection(new Dictionary<string, object> { ["file"] = file });
             Assert.Equal((false, "Kann File nicht öffnen: " + file), (answer.isSuccess(), answer.getMessage()));
         }
+
+        [Fact]
+        public void HotelStartedAgainAfterShutDownReadsTheNewInhouseFile()
+        {
+            var dir = TempDir();
+            File.WriteAllLines(Path.Combine(dir, "old.txt"), new[] { "G|R7300001|101|Meier|20261201|20261231" });
+            File.WriteAllLines(Path.Combine(dir, "new.txt"), new[] { "G|R7300002|102|Huber|20261201|20261231" });
+            var dev = new PeripheralEquipmentDeviceDTO { Id = 7300001 };
+            var hotel = new HotelVelox();
+            // waits until the reader has written the guest
+            bool Loaded(string reservation)
+            {
+                for (var i = 0; i < 100; i++, Thread.Sleep(50))
+                    if (GuestDAO.GetInstance().ReadByReservationPeri(reservation, dev.Id) != null) return true;
+                return false;
+            }
+            try
+            {
+                hotel.StartUp(new Dictionary<string, object> { ["perId"] = (long)dev.Id, ["inhousePath"] = Path.Combine(dir, "old.txt") });
+                Assert.True(Loaded("R7300001"));
+                hotel.ShutDown();
+                hotel.StartUp(new Dictionary<string, object> { ["perId"] = (long)dev.Id, ["inhousePath"] = Path.Combine(dir, "new.txt") });
+                Assert.True(Loaded("R7300002"));
+            }
+            finally
+            {
+                hotel.ShutDown();
+                GuestDAO.GetInstance().DeleteByPeri(dev.Id);
+            }
+        }
         // The joins: a table paid through the finance command with a provider behind its finance type.
         private static (AmadeusSessionDTO session, TableHeaderDTO table, FinanceTypeDTO finance) TableToPay(string providerType, string swtype, string deviceParams, out PeripheralEquipmentDeviceDTO device)
         {

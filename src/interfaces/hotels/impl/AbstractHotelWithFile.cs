@@ -26,6 +26,7 @@ namespace quaridex.interfaces.hotels.impl
             private AbstractHotelWithFile _parent;
             private DateTime _lastCheck;
             private object _lock = new object();
+            private volatile bool _stopped;
             private static int SLEEP = 30000;
 
             public ReadInhouseFile(string path, long perId, AbstractHotelWithFile parent)
@@ -43,10 +44,15 @@ namespace quaridex.interfaces.hotels.impl
                 _thread.Start();
             }
 
+            public void Stop()
+            {
+                _stopped = true;
+            }
+
             private void Run()
             {
-                // The loop has no exit, so the thread runs until the process ends.
-                while (true)
+                // The loop runs until Stop; the thread then ends after its current pass and sleep.
+                while (!_stopped)
                 {
                     // A guest file that cannot be read now (not there yet, share away) is read on the next pass.
                     try { UpdateGuests(); } catch (Exception e) { NLog.LogManager.GetCurrentClassLogger().Warn("in-house file " + _path + ": " + e.Message); }
@@ -164,7 +170,7 @@ namespace quaridex.interfaces.hotels.impl
         {
             long id = (long) param["perId"];
             _perId = id;
-            // A device id already started keeps its first reader and path.
+            // A device id already started (and not shut down) keeps its first reader and path.
             if (_rThreads.ContainsKey(id))
             {
                 return true;
@@ -177,6 +183,11 @@ namespace quaridex.interfaces.hotels.impl
 
         public override void ShutDown()
         {
+            // Stops this device's reader and drops it, so a later StartUp starts a new one.
+            if (_rThreads.Remove(_perId, out ReadInhouseFile thread))
+            {
+                thread.Stop();
+            }
         }
 
         public override double? GetAvailableAmount(string accountId, Dictionary<string, object> param)
