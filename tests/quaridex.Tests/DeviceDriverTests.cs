@@ -185,6 +185,34 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void RegistrationRefusedByTheTerminalFailsTheInitialize()
+        {
+            var fake = new TcpListener(IPAddress.Loopback, 0);
+            fake.Start();
+            new Thread(() =>
+            {
+                using (var c = fake.AcceptTcpClient())
+                {
+                    var s = c.GetStream();
+                    s.ReadExactly(new byte[7]); // registration 06 00 04 + pin + config byte
+                    s.Write(new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x62 }); // ack, completion with result code 62
+                    s.ReadExactly(new byte[3]);
+                }
+            }) { IsBackground = true }.Start();
+            var zvt = ZVT.GetInstance();
+            try
+            {
+                zvt.StartUp(new Dictionary<string, object>());
+                Assert.False(zvt.Initialize("card3", new PeripheralEquipmentDeviceDTO { Parameters = "ip=127.0.0.1,port=" + ((IPEndPoint)fake.LocalEndpoint).Port }).isSuccess());
+            }
+            finally
+            {
+                zvt.ShutDown();
+                fake.Stop();
+            }
+        }
+
+        [Fact]
         public void RoomChargeWritesTheGuestsBookingAndPaymentToTheHotelFile()
         {
             var dir = TempDir();

@@ -384,7 +384,7 @@ namespace quaridex.interfaces.elpays.impl
                 logger.Log(NLog.LogLevel.Info, "ElPay", "  Registration OK: " + read);
                 return new ServiceProviderResult(ServiceProviderResult.TransactionResult.SUCCESS, "OK");
             }
-            return new ServiceProviderResult(ServiceProviderResult.TransactionResult.SUCCESS, "Fehler");
+            return new ServiceProviderResult(ServiceProviderResult.TransactionResult.FAILURE, "Fehler");
         }
 
         /*
