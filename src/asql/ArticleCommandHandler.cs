@@ -736,7 +736,6 @@ namespace quaridex.asql {
 			//CHECK PERMISSION
 			bool rksv=command.parameters.ContainsKey("rksv");
 			result = CheckRights.HasSessionParam(command, amaSession, CodeDefinition.ARTICLE_BOOK_INVALID_INPUT, ParameterDefinition.WaiterRolePermissions.PLU_ALLOWED.ToString(), null, null);
-			result = null; //allow always
 			if(!rksv && result!=null) {
 				resultsList.Add(result);
 				return resultsList;

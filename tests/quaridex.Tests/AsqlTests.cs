@@ -17,7 +17,7 @@ namespace quaridex.Tests
     {
         private static readonly string[] Seed =
         {
-            "REPLACE INTO waiterroles (id, organization_id, is_active, number, name, parameters) VALUES (7000001, -7, 'Y', 901, 'Service', '')",
+            "REPLACE INTO waiterroles (id, organization_id, is_active, number, name, parameters) VALUES (7000001, -7, 'Y', 901, 'Service', 'PLU_ALLOWED,NONE,Y')",
             "REPLACE INTO naturalpersons (id, organization_id, number) VALUES (7000001, -7, 912)",
             "REPLACE INTO naturalpersonpins (id, organization_id, person_id, pin) VALUES (7000001, -7, 7000001, MD5('4711'))",
             "REPLACE INTO waiters (id, organization_id, is_active, number, name, master, person_id, waiterrole_id, parameters, provision_percent) VALUES (7000001, -7, 'Y', 912, 'Anna', 'N', 7000001, 7000001, '', 0)",
@@ -95,6 +95,16 @@ namespace quaridex.Tests
             JsonDataset line = shown.GetJsonBase().document.section.Single(s => s.name == "table.details").dataset.Single();
             Assert.Equal((9401, 2, 7.0), (line.ArticleNumber.Value, line.ArticleCount, line.ArticleBalance));
             Assert.Equal(1, Rows());
+        }
+
+        [Fact]
+        public void AWaiterWhoseRoleLacksThePluRightBooksNothing()
+        {
+            using (var context = new syrotec_xxx_context(7))
+                context.Database.ExecuteSqlRaw("UPDATE waiterroles SET parameters = '' WHERE id = 7000001");
+            Asql("INIT TERMINAL 903; DEVICE 903: INITIALIZE 4711; DEVICE 903: TABLE " + table + ";");
+            Assert.Equal(83600005, Status(Asql("DEVICE 903: BOOK PLU 9401;")).ExecutionCode); // ARTICLE_BOOK_INVALID_INPUT
+            Assert.Equal(0, Rows());
         }
 
         [Fact]
@@ -185,7 +195,7 @@ namespace quaridex.Tests
             using (var context = new syrotec_xxx_context(7))
                 foreach (string sql in new[]
                 {
-                    "UPDATE waiterroles SET parameters = 'CHANGE_SITE,NONE,Y\\nCHANGE_PROFILE,NONE,Y' WHERE id = 7000001",
+                    "UPDATE waiterroles SET parameters = 'CHANGE_SITE,NONE,Y\\nCHANGE_PROFILE,NONE,Y\\nPLU_ALLOWED,NONE,Y' WHERE id = 7000001",
                     "REPLACE INTO sites (id, organization_id, is_active, number, name, pricelevel_id, vat_level) VALUES (7200001, -7, 'Y', 7201, 'Terrasse', 7000001, 1)",
                     "REPLACE INTO operationsprofiles (id, organization_id, is_active, number, name, csvparameters) " +
                         "VALUES (7200001, -7, 'Y', 7201, 'Abend', 'PERMITTED_WAITERS,NONE,*\\nSITE,NONE,7000001\\nMENUCARD,NONE,901')",
