@@ -208,11 +208,11 @@ namespace quaridex.asql
         }
 
         /// <summary>
-        /// Reads GUESTNUMBERS_TABLE, while the Before variant reads GUESTNUMBERS_TABLE_AFTER.
+        /// Reads GUESTNUMBERS_TABLE_AFTER, while the Before variant reads GUESTNUMBERS_TABLE.
         /// </summary>
         public bool IsGuestNumber4TablemandatoryAfter(SyrotecSessionDTO session)
         {
-            string param = GetValueFromTerminalSiteWaiterProfile(session, ParameterDefinition.OperationsProfileTable.GUESTNUMBERS_TABLE.ToString());
+            string param = GetValueFromTerminalSiteWaiterProfile(session, ParameterDefinition.OperationsProfileTable.GUESTNUMBERS_TABLE_AFTER.ToString());
             if ("Y".Equals(param))
             {
                 return true;
@@ -222,7 +222,7 @@ namespace quaridex.asql
 
         public bool IsGuestNumber4TablemandatoryBefore(SyrotecSessionDTO session)
         {
-            string param = GetValueFromTerminalSiteWaiterProfile(session, ParameterDefinition.OperationsProfileTable.GUESTNUMBERS_TABLE_AFTER.ToString());
+            string param = GetValueFromTerminalSiteWaiterProfile(session, ParameterDefinition.OperationsProfileTable.GUESTNUMBERS_TABLE.ToString());
             if ("Y".Equals(param))
             {
                 return true;

@@ -210,6 +210,16 @@ namespace quaridex.Tests
             }
         }
 
+        [Theory]
+        [InlineData("GUESTNUMBERS_TABLE", true, false)]
+        [InlineData("GUESTNUMBERS_TABLE_AFTER", false, true)]
+        public void TheGuestNumberIsMandatoryBeforeOrAfterTheTableAsItsParameterSays(string parameter, bool before, bool after)
+        {
+            var session = new AmadeusSessionDTO { WaiterParameters = parameter + ",NONE,Y" };
+            var manager = global::quaridex.asql.SyrotecSessionManager.GetInstance();
+            Assert.Equal((before, after), (manager.IsGuestNumber4TablemandatoryBefore(session), manager.IsGuestNumber4TablemandatoryAfter(session)));
+        }
+
         private SalesArticleDTO Unlocked()
         {
             SalesArticleDTO article = SalesArticleDAO.GetInstance().ReadByNumber(articles[0]);
