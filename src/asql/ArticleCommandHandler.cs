@@ -595,7 +595,7 @@ namespace quaridex.asql {
 
 			//CANCEL PLU
 			if(plu!=null) {
-				int pluid=int.Parse(plu);
+				int pluid=int.Parse(command.id.Substring(getCountIndex(command.id)+1));
 				SalesArticleDTO article=SalesArticleDAO.GetInstance().ReadByNumber(pluid);
 
 				Result res=CheckRights.IsArticleValid(command, amaSession, article, "", false, 1, false);

@@ -82,6 +82,16 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void AnUnprintedArticleIsTakenBackByItsNumber()
+        {
+            Ask("TABLE " + N());
+            long table = Session().TableheaderId.Value;
+            Ask("PLU PLU " + articles[0]);
+            Assert.Equal(CodeDefinition.ARTICLE_CANCEL_OK.ToString(), Ask("CANCEL PLU " + articles[0]).amadeusCode);
+            Assert.Equal((10, 0L), (Rows(table).Last().FinancetypeId, Rows(table).Sum(td => td.Balance.Value)));
+        }
+
+        [Fact]
         public void ALargeCountIsBookedWithItsAmount()
         {
             Ask("TABLE " + N());
