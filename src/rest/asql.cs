@@ -69,7 +69,7 @@ namespace quaridex.rest
                 obvidor.jsonmodels.JsonDataset dataset = new obvidor.jsonmodels.JsonDataset();
                 dataset.ExecutionSeverity = Severity.FAIL.ToString();
                 dataset.ExecutionCode = int.Parse(CodeDefinition.ARTICLE_CANCEL_INVALID_TABLE.ToString());
-                dataset.ExecutionMessage = CodeDefinition.ARTICLE_CANCEL_INVALID_TABLE.GetLongText(orga.Language, null);
+                dataset.ExecutionMessage = checkstring;
                 section.dataset.Add(dataset);
                 mydoc.section.Add(section);
 

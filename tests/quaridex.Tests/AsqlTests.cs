@@ -81,6 +81,13 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void TheRouteTellsWhyItRefusesARequestWithoutQuery()
+        {
+            var status = Newtonsoft.Json.Linq.JObject.Parse(client.GetStringAsync("/asql").Result).SelectTokens("..section").First()[0];
+            Assert.Equal("Query is null or empty", (string)status["dataset"][0]["em"]);
+        }
+
+        [Fact]
         public void TerminalRegistersWaiterLogsInTableOpensArticleIsBookedAndTableShown()
         {
             Assert.Equal(23204101, Status(Asql("INIT TERMINAL 903;")).ExecutionCode); // TERMINAL_STARTED
