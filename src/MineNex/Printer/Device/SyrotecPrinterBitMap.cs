@@ -85,17 +85,7 @@ namespace MineNex.Printer.Device
 
             _graphBytes[pos] = (char) (_graphBytes[pos] | bitMask);
 
-            IList<char> lineChars;
-            if (_needleLines.Count - 1 < line)
-            {
-                lineChars = new char[_widthPoints];
-                _needleLines.Add(lineChars);
-            }
-            else
-            {
-                lineChars = _needleLines[line];
-            }
-
+            IList<char> lineChars = _needleLines[line];
             lineChars[x] = _graphBytes[pos];
         }
 
