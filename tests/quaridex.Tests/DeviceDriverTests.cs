@@ -184,8 +184,10 @@ namespace quaridex.Tests
             }
         }
 
-        [Fact]
-        public void RegistrationRefusedByTheTerminalFailsTheInitialize()
+        [Theory]
+        [InlineData(8)] // whole reply in one write
+        [InlineData(7)] // the result code arrives in a later TCP segment
+        public void RegistrationRefusedByTheTerminalFailsTheInitialize(int cut)
         {
             var fake = new TcpListener(IPAddress.Loopback, 0);
             fake.Start();
@@ -195,7 +197,10 @@ namespace quaridex.Tests
                 {
                     var s = c.GetStream();
                     s.ReadExactly(new byte[7]); // registration 06 00 04 + pin + config byte
-                    s.Write(new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x62 }); // ack, completion with result code 62
+                    var reply = new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x62 }; // ack, completion with result code 62
+                    s.Write(reply, 0, cut);
+                    Thread.Sleep(200);
+                    s.Write(reply, cut, reply.Length - cut);
                     s.ReadExactly(new byte[3]);
                 }
             }) { IsBackground = true }.Start();

@@ -822,7 +822,7 @@ namespace quaridex.interfaces.elpays.impl
             try
             {
                 byte[] header = new byte[3];
-                t.GetSocket().Receive(header);
+                ReceiveFully(t, header);
                 answer = answer + BitConverter.ToString(header).Replace("-", string.Empty);
                 if (readbytes != null)
                     readbytes.AddRange(header);
@@ -830,7 +830,7 @@ namespace quaridex.interfaces.elpays.impl
                 if (length == 255)
                 {
                     byte[] header2 = new byte[2];
-                    t.GetSocket().Receive(header2);
+                    ReceiveFully(t, header2);
                     int low = header2[0] & 0xFF;
                     int high = header2[1] & 0xFF;
                     length = low | (high << 8);
@@ -838,7 +838,7 @@ namespace quaridex.interfaces.elpays.impl
                 if (length > 0)
                 {
                     byte[] data = new byte[length];
-                    t.GetSocket().Receive(data);
+                    ReceiveFully(t, data);
                     if (readbytes != null)
                         readbytes.AddRange(data);
                     answer = answer + BitConverter.ToString(data).Replace("-", string.Empty);
@@ -865,6 +865,12 @@ namespace quaridex.interfaces.elpays.impl
                     LogReadMessage(answer);
             }
             return answer;
+        }
+        private void ReceiveFully(Terminal t, byte[] buffer)
+        {// a message may arrive in several TCP segments; 0 bytes means the terminal closed the connection
+            for (int got = 0, n; got < buffer.Length; got += n)
+                if ((n = t.GetSocket().Receive(buffer, got, buffer.Length - got, System.Net.Sockets.SocketFlags.None)) == 0)
+                    throw new System.IO.EndOfStreamException();
         }
         private ServiceProviderResult SendAbort(Terminal t)
         {
