@@ -218,6 +218,50 @@ namespace quaridex.Tests
         }
 
         [Fact]
+        public void APaymentWithTwoReceiptTextBlocksOfTheSameKindIsBooked()
+        {
+            var fake = new TcpListener(IPAddress.Loopback, 0);
+            fake.Start();
+            new Thread(() =>
+            {
+                using (var c = fake.AcceptTcpClient())
+                {
+                    var s = c.GetStream();
+                    for (var i = 0; i < 2; i++) // registration in Initialize and in BookAmount: ack, completion with result 00
+                    {
+                        s.ReadExactly(new byte[7]);
+                        s.Write(new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x00 });
+                        s.ReadExactly(new byte[3]);
+                    }
+                    s.ReadExactly(new byte[10]); // authorisation 06 01 07 04 + amount
+                    s.Write(new byte[] { 0x80, 0x00, 0x00, 0x04, 0x0F, 0x02, 0x27, 0x00 }); // ack, status: payment booked
+                    s.ReadExactly(new byte[3]);
+                    foreach (var text in new[] { "BELEG 1", "BELEG 2" }) // print text blocks 06 D3: TLV 06 { 07 text }
+                    {
+                        s.Write(new byte[] { 0x06, 0xD3, (byte)(text.Length + 4), 0x06, (byte)(text.Length + 2), 0x07, (byte)text.Length }.Concat(Encoding.ASCII.GetBytes(text)).ToArray());
+                        s.ReadExactly(new byte[3]);
+                    }
+                    s.Write(new byte[] { 0x06, 0x0F, 0x00 });
+                    s.ReadExactly(new byte[3]);
+                }
+            }) { IsBackground = true }.Start();
+            var zvt = ZVT.GetInstance();
+            var param = new Dictionary<string, object>();
+            try
+            {
+                zvt.StartUp(new Dictionary<string, object>());
+                Assert.True(zvt.Initialize("card4", new PeripheralEquipmentDeviceDTO { Parameters = "ip=127.0.0.1,port=" + ((IPEndPoint)fake.LocalEndpoint).Port + ",print=N" }).isSuccess());
+                Assert.True(zvt.BookAmount("card4", -12.5, param).isSuccess());
+                Assert.Equal("BELEG 1" + Environment.NewLine + "BELEG 2" + Environment.NewLine, param["admin"]);
+            }
+            finally
+            {
+                zvt.ShutDown();
+                fake.Stop();
+            }
+        }
+
+        [Fact]
         public void RoomChargeWritesTheGuestsBookingAndPaymentToTheHotelFile()
         {
             var dir = TempDir();

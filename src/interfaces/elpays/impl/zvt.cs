@@ -577,11 +577,11 @@ namespace quaridex.interfaces.elpays.impl
                                     if (beleg != null)
                                     {
                                         if (beleg.Replace("-", "").ToUpper().Contains("DLERBELEG"))
-                                            param.Add("dealer", beleg);
+                                            D1InParam(beleg, 1, param);
                                         else if (beleg.Replace("-", "").ToUpper().Contains("KUNDENBELEG"))
-                                            param.Add("client", beleg);
+                                            D1InParam(beleg, 2, param);
                                         else
-                                            param.Add("admin", beleg);
+                                            D1InParam(beleg, 0, param);
                                     }
                                 }
                                 else if ("d1".Equals(zvtinstr, StringComparison.InvariantCultureIgnoreCase))
