@@ -184,26 +184,29 @@ namespace quaridex.Tests
             }
         }
 
+        // A card terminal on a free local port that plays the given exchange with the first connection
+        static TcpListener FakeTerminal(Action<NetworkStream> exchange)
+        {
+            var fake = new TcpListener(IPAddress.Loopback, 0);
+            fake.Start();
+            new Thread(() => { using (var c = fake.AcceptTcpClient()) exchange(c.GetStream()); }) { IsBackground = true }.Start();
+            return fake;
+        }
+
         [Theory]
         [InlineData(8)] // whole reply in one write
         [InlineData(7)] // the result code arrives in a later TCP segment
         public void RegistrationRefusedByTheTerminalFailsTheInitialize(int cut)
         {
-            var fake = new TcpListener(IPAddress.Loopback, 0);
-            fake.Start();
-            new Thread(() =>
+            var fake = FakeTerminal(s =>
             {
-                using (var c = fake.AcceptTcpClient())
-                {
-                    var s = c.GetStream();
-                    s.ReadExactly(new byte[7]); // registration 06 00 04 + pin + config byte
-                    var reply = new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x62 }; // ack, completion with result code 62
-                    s.Write(reply, 0, cut);
-                    Thread.Sleep(200);
-                    s.Write(reply, cut, reply.Length - cut);
-                    s.ReadExactly(new byte[3]);
-                }
-            }) { IsBackground = true }.Start();
+                s.ReadExactly(new byte[7]); // registration 06 00 04 + pin + config byte
+                var reply = new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x62 }; // ack, completion with result code 62
+                s.Write(reply, 0, cut);
+                Thread.Sleep(200);
+                s.Write(reply, cut, reply.Length - cut);
+                s.ReadExactly(new byte[3]);
+            });
             var zvt = ZVT.GetInstance();
             try
             {
@@ -220,31 +223,25 @@ namespace quaridex.Tests
         [Fact]
         public void APaymentWithTwoReceiptTextBlocksOfTheSameKindIsBooked()
         {
-            var fake = new TcpListener(IPAddress.Loopback, 0);
-            fake.Start();
-            new Thread(() =>
+            var fake = FakeTerminal(s =>
             {
-                using (var c = fake.AcceptTcpClient())
+                for (var i = 0; i < 2; i++) // registration in Initialize and in BookAmount: ack, completion with result 00
                 {
-                    var s = c.GetStream();
-                    for (var i = 0; i < 2; i++) // registration in Initialize and in BookAmount: ack, completion with result 00
-                    {
-                        s.ReadExactly(new byte[7]);
-                        s.Write(new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x00 });
-                        s.ReadExactly(new byte[3]);
-                    }
-                    s.ReadExactly(new byte[10]); // authorisation 06 01 07 04 + amount
-                    s.Write(new byte[] { 0x80, 0x00, 0x00, 0x04, 0x0F, 0x02, 0x27, 0x00 }); // ack, status: payment booked
-                    s.ReadExactly(new byte[3]);
-                    foreach (var text in new[] { "BELEG 1", "BELEG 2" }) // print text blocks 06 D3: TLV 06 { 07 text }
-                    {
-                        s.Write(new byte[] { 0x06, 0xD3, (byte)(text.Length + 4), 0x06, (byte)(text.Length + 2), 0x07, (byte)text.Length }.Concat(Encoding.ASCII.GetBytes(text)).ToArray());
-                        s.ReadExactly(new byte[3]);
-                    }
-                    s.Write(new byte[] { 0x06, 0x0F, 0x00 });
+                    s.ReadExactly(new byte[7]);
+                    s.Write(new byte[] { 0x80, 0x00, 0x00, 0x06, 0x0F, 0x02, 0x19, 0x00 });
                     s.ReadExactly(new byte[3]);
                 }
-            }) { IsBackground = true }.Start();
+                s.ReadExactly(new byte[10]); // authorisation 06 01 07 04 + amount
+                s.Write(new byte[] { 0x80, 0x00, 0x00, 0x04, 0x0F, 0x02, 0x27, 0x00 }); // ack, status: payment booked
+                s.ReadExactly(new byte[3]);
+                foreach (var text in new[] { "BELEG 1", "BELEG 2" }) // print text blocks 06 D3: TLV 06 { 07 text }
+                {
+                    s.Write(new byte[] { 0x06, 0xD3, (byte)(text.Length + 4), 0x06, (byte)(text.Length + 2), 0x07, (byte)text.Length }.Concat(Encoding.ASCII.GetBytes(text)).ToArray());
+                    s.ReadExactly(new byte[3]);
+                }
+                s.Write(new byte[] { 0x06, 0x0F, 0x00 });
+                s.ReadExactly(new byte[3]);
+            });
             var zvt = ZVT.GetInstance();
             var param = new Dictionary<string, object>();
             try
